@@ -1,0 +1,29 @@
+using System.Web.Mvc;
+
+namespace BookingGateway.Areas.Mobile
+{
+    public class MobileAreaRegistration : AreaRegistration
+    {
+        public MobileAreaRegistration()
+        {
+        }
+
+        public override string AreaName
+        {
+            get
+            {
+                return "Mobile";
+            }
+        }
+
+        public override void RegisterArea(AreaRegistrationContext context)
+        {
+            // Only the controller must come from the URL; a missing action falls back to Index and
+            // id may be left out.
+            context.MapRoute(
+                "Mobile_default",
+                "Mobile/{controller}/{action}/{id}",
+                new { action = "Index", id = UrlParameter.Optional });
+        }
+    }
+}
