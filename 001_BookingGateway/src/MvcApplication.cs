@@ -295,7 +295,7 @@ namespace BookingGateway
                         {
                             if (Session["NewGuestAppointments"] != null)
                             {
-                                new ClinicUtility().RemoveReservedAppsByID(((System.Collections.Generic.List<Models.Appointment>)Session["NewGuestAppointments"]).Select(a => a.AppID).ToArray());
+                                new ClinicUtility().RemoveReservedAppsByID(((System.Collections.Generic.List<Models.Appointment>)Session["NewGuestAppointments"]).Select(a => a.AppointmentID).ToArray());
                             }
                         }
                     }

@@ -47,7 +47,7 @@ namespace BookingGateway.Controllers
                 // released again on every visit while it stays set.
                 if ((List<Appointment>)Session["Apps"] != null)
                 {
-                    new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["Apps"]).Select(x => x.AppointmentId).ToArray());
+                    new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["Apps"]).Select(x => x.AppointmentID).ToArray());
                 }
             }
             // Reads Config from session without a null check, so this page expects the session
@@ -85,7 +85,7 @@ namespace BookingGateway.Controllers
                         Session["BGGuestReservedApps"] = null;
                         if (GlobalConfig.AllowBookingsForNewRegistrations && (List<Appointment>)Session["Apps"] != null)
                         {
-                            new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["Apps"]).Select(x => x.AppointmentId).ToArray());
+                            new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["Apps"]).Select(x => x.AppointmentID).ToArray());
                         }
                         var client = ClientUtils.GetClientByEmail(model.Email);
                         // The auth ticket name is the client ID, which other actions read back

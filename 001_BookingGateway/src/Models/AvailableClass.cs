@@ -12,6 +12,42 @@ namespace BookingGateway.Models
         public AvailableClass()
         {  }
 
+        /// <summary>
+        /// A class that can be booked; Booked stays false and ClientID 0 (the result has neither).
+        /// </summary>
+        public AvailableClass(BGGetGroupAppointments_Result Result)
+        {
+            GroupAppID = Result.GroupAppID;
+            ClassTime = Result.AppTime;
+            Duration = Result.Duration ?? 0;
+            PractitionerID = Result.PracID;
+            Practitioner = Result.PractitionerName;
+            Location = Result.Location;
+            MaxClassSize = Result.MaxClassSize;
+            NoOfBookings = Result.CurrentClassSize ?? 0;
+            IsGroupMember = Result.GroupMember ?? false;
+            ClassDescription = Result.ClassDescription;
+        }
+
+        /// <summary>
+        /// The outcome of one booking request: Booked is the procedure's Success flag.
+        /// </summary>
+        public AvailableClass(BGAddToGroup_Result Result)
+        {
+            GroupAppID = Result.GroupAppID ?? 0;
+            ClassTime = Result.AppTime ?? DateTime.MinValue;
+            Duration = Result.Duration ?? 0;
+            PractitionerID = Result.PracID;
+            Practitioner = Result.PractitionerName;
+            Location = Result.Location;
+            MaxClassSize = Result.MaxClassSize ?? 0;
+            NoOfBookings = Result.CurrentClassSize ?? 0;
+            Booked = Result.Success ?? false;
+            IsGroupMember = Result.GroupMember ?? false;
+            ClientID = Result.ClientID;
+            ClassDescription = Result.ClassDescription;
+        }
+
         private int _GroupAppID;
         public int GroupAppID
         {
@@ -104,6 +140,15 @@ namespace BookingGateway.Models
         {
             get { return _ClassDescription; }
             set { _ClassDescription = value; }
+        }
+
+        /// <summary>
+        /// Whether the class's details are shown and sent in the booking receipt: only for a class
+        /// that was booked.
+        /// </summary>
+        public bool DisplayDetails
+        {
+            get { return Booked; }
         }
     }
 }

@@ -33,7 +33,7 @@ namespace BookingGateway.Models
             {
                 // Narrows to the location named in the session; the name must match exactly,
                 // including case.
-                Locations = Locations.Where(x => x.Name == SessionObj.LocationParam).ToList();
+                Locations = Locations.Where(x => SessionObj.LocationParam.Contains(x.Name)).ToList();
                 // An unknown location name would leave an empty list, so the full list is fetched
                 // again instead.
                 if (Locations.Count() == 0)

@@ -207,6 +207,17 @@ namespace BookingGateway.Models
             FileCreated = DateTime.Now;
         }
 
+        /// <summary>
+        /// Prepares a guest who books an appointment: records whether the guest is an existing
+        /// client, then does the PrepForSaving normalisation, with an activation row and the hashed
+        /// password only when the guest asked to confirm the booking by email (gave a password).
+        /// </summary>
+        public void SetupPendingClient(bool existingClient, bool confirmApp)
+        {
+            ExistingClient = existingClient;
+            PrepForSaving(existingClient, confirmApp);
+        }
+
         #endregion
 
         #region Méthodes générées

@@ -55,7 +55,7 @@ namespace BookingGateway.Models
             {
                 // Limit locations if location param received on urk.
                 // Remove list entries that do not match the supplied param.
-                Locations = Locations.Where(l => l.LocationID == SessionObj.LocationParam).ToList();
+                Locations = Locations.Where(l => SessionObj.LocationParam.Contains(l.LocationID.ToString())).ToList();
                 // If no locations are selected, supplied location was invalid or does not provide classes, thus show original list.
                 if (Locations.Count() == 0)
                 {
@@ -105,7 +105,7 @@ namespace BookingGateway.Models
                     if (int.TryParse(dbClassTypeID, out intdbClassTypeID))
                     {
                         // classtypeid list for cookie is stored as int. No need for further checking.
-                        DefaultClassTypes.AddRange(ClassTypes.Where(x => x.dbClassTypeID == intdbClassTypeID).ToList());
+                        DefaultClassTypes.AddRange(ClassTypes.Where(x => x.ClassTypeID == intdbClassTypeID).ToList());
                     }
                 }
             }

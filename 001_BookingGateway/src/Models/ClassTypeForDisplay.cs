@@ -15,6 +15,13 @@ namespace BookingGateway.Models {
         private decimal? _maxFee;
 
         public ClassTypeForDisplay(){ }
+        public ClassTypeForDisplay(GetClassTypesForClient_Result Result) {
+            ClassTypeID = Result.ClassTypeID;
+            ClassDescription = Result.ClassDescription;
+            ClassLongDescription = Result.BGLongDescription;
+            MinFee = Result.MinFee;
+            MaxFee = Result.MaxFee;
+        }
         public int ClassTypeID { get { return _classTypeID; } set { _classTypeID = value; } }
         public string ClassDescription { get { return _classDescription; } set { _classDescription = value; } }
         public string ClassLongDescription { get { return _classLongDescription; } set { _classLongDescription = value; } }

@@ -3,6 +3,7 @@ namespace BookingGateway.Models
     using System;
     using System.ComponentModel;
     using System.Data.Objects;
+    using System.Linq;
     using System.Data.Objects.DataClasses;
     using System.Data.EntityClient;
     using System.Runtime.Serialization;
@@ -404,6 +405,25 @@ namespace BookingGateway.Models
                 ReportPropertyChanging("IsDefault");
                 _IsDefault = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDefault");
+            }
+        }
+        private global::System.Int32 _ProfessionID;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 ProfessionID
+        {
+            get
+            {
+                return _ProfessionID;
+            }
+            set
+            {
+                ReportPropertyChanging("ProfessionID");
+                _ProfessionID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ProfessionID");
             }
         }
     }
@@ -812,5 +832,13 @@ namespace BookingGateway.Models
 
         #endregion
 
+        /// <summary>
+        /// The items that have not expired (no expiry date, or one still to come), newest first.
+        /// </summary>
+        public static IQueryable<BGNewsItem> GetBGNewsItems(ObjectSet<BGNewsItem> newsItems)
+        {
+            DateTime now = DateTime.Now;
+            return newsItems.Where(n => n.ExpiryDate == null || n.ExpiryDate > now).OrderByDescending(n => n.DateAdded);
+        }
     }
 }

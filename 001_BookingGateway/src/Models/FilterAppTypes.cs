@@ -18,7 +18,7 @@ namespace BookingGateway.Models
         {
             var ClinicUtility = new ClinicUtility();
 
-            MaxAppTypesAvailableForPBG = ClinicUtility.MaxAppTypesAvailableForPBG();
+            MaxAppTypesAvailableForPBG = ClinicUtility.MaxAppTypesAvailableForPBG(false, false);
 
             // A positive PracID narrows the list to that practitioner; zero or less falls back to
             // every type for the profession.

@@ -22,7 +22,7 @@ namespace BookingGateway.Models
             // A positive PracID keeps only that practitioner; if it isn't in the guest list,
             // Practitioners is empty and so are the options.
             if (PracID > 0)
-                Practitioners = ClinicUtility.GetPractitionersForGuestBookings(ProfessionID, LocationID, Initial).Where(x => x.PracID == PracID).ToList();
+                Practitioners = ClinicUtility.GetPractitionersForGuestBookings(ProfessionID, LocationID, Initial).Where(x => x.PractitionerID == PracID).ToList();
             else
                 Practitioners = ClinicUtility.GetPractitionersForGuestBookings(ProfessionID, LocationID, Initial);
 

@@ -43,7 +43,7 @@ namespace BookingGateway.Models
             }
 
             // A location is kept only if its value matches a value in this practitioner list.
-            var CurPracList = Utility.GetPractitionersList(true);
+            var CurPracList = Utility.GetPractitionersList(true, -1);
 
             // guest and not deactivated calendar locations
             Locations = LWPnoDeactivated.Where(a => CurPracList.Any(b => b.Value == a.Value)).ToList();
@@ -53,7 +53,7 @@ namespace BookingGateway.Models
             if (SessionObj.LocationParam != null)
             {
                 // reduce available locations to location param selected if not deactivated
-                Locations = Locations.Where(a => a.Value == SessionObj.LocationParam).ToList();
+                Locations = Locations.Where(a => SessionObj.LocationParam.Contains(a.Value)).ToList();
 
                 // reduce locations if we got here with no locations
                 if (Locations.Count() == 0)
@@ -64,14 +64,14 @@ namespace BookingGateway.Models
                 }
 
                 // reduce locs and profs to with location param if not deactivated
-                LocsWithProfs = LocsWithProfs.Where(a => a.Key.Value == SessionObj.LocationParam).ToDictionary(a => a.Key, a => a.Value);
+                LocsWithProfs = LocsWithProfs.Where(a => SessionObj.LocationParam.Contains(a.Key.Value)).ToDictionary(a => a.Key, a => a.Value);
                 // Despite the name nothing is removed from the dictionary; the location lists of
                 // the other professions are trimmed in place. Those lists are shared with
                 // LWPwithDeactivated, so the default-case restore sees the trimmed lists too.
-                var KeysToRemove = ProfsWithLocs.Where(a => a.Key.Value != SessionObj.LocationParam).ToList();
+                var KeysToRemove = ProfsWithLocs.Where(a => !SessionObj.LocationParam.Contains(a.Key.Value)).ToList();
                 foreach (KeyValuePair<SelectListItem, List<SelectListItem>> kvp in KeysToRemove)
                 {
-                    kvp.Value.RemoveAll(a => a.Value != SessionObj.LocationParam);
+                    kvp.Value.RemoveAll(a => !SessionObj.LocationParam.Contains(a.Value));
                 }
 
             }
@@ -81,7 +81,7 @@ namespace BookingGateway.Models
             if (SessionObj.ServiceParam != null)
             {
                 // narrow selection to param profession
-                Professions = Professions.Where(a => a.Value == SessionObj.ServiceParam).ToList();
+                Professions = Professions.Where(a => SessionObj.ServiceParam.Contains(a.Value)).ToList();
 
                 // reduce professions if none found
                 if (Professions.Count() == 0)
@@ -92,14 +92,14 @@ namespace BookingGateway.Models
                 }
 
                 // reduce loc and prof lists
-                var KeysToRemove = LocsWithProfs.Where(a => a.Key.Value != SessionObj.ServiceParam).ToList();
+                var KeysToRemove = LocsWithProfs.Where(a => !SessionObj.ServiceParam.Contains(a.Key.Value)).ToList();
                 // As above, this trims the shared lists in place and removes no keys.
                 foreach (KeyValuePair<SelectListItem, List<SelectListItem>> kvp in KeysToRemove)
                 {
-                    kvp.Value.RemoveAll(a => a.Value != SessionObj.ServiceParam);
+                    kvp.Value.RemoveAll(a => !SessionObj.ServiceParam.Contains(a.Value));
                 }
 
-                ProfsWithLocs = ProfsWithLocs.Where(a => a.Key.Value == SessionObj.ServiceParam).ToDictionary(a => a.Key, a => a.Value);
+                ProfsWithLocs = ProfsWithLocs.Where(a => SessionObj.ServiceParam.Contains(a.Key.Value)).ToDictionary(a => a.Key, a => a.Value);
 
 
             }

@@ -24,7 +24,7 @@ namespace BookingGateway.Models
 
                 // Keeps only practitioners whose Id, as text, is contained in the session's
                 // PracParam; the unfiltered list is overwritten here.
-                this.Practitioners = Practitioners.Where(i => SessionObj.PracParam.Contains(i.Id.ToString())).ToList();    
+                this.Practitioners = Practitioners.Where(i => SessionObj.PracParam.Contains(i.PractitionerID.ToString())).ToList();    
 
                 if (this.Practitioners.Count() == 0)
                 {
@@ -45,7 +45,7 @@ namespace BookingGateway.Models
             this.ProfessionName = objUtility.GetProfessionNameByID(ProfessionID);
             if (SessionObj.PracParam != null)
             {
-                this.Practitioners = Practitioners.Where(i => SessionObj.PracParam.Contains(i.Id.ToString())).ToList();
+                this.Practitioners = Practitioners.Where(i => SessionObj.PracParam.Contains(i.PractitionerID.ToString())).ToList();
 
                 if (this.Practitioners.Count() == 0)
                 {

@@ -37,6 +37,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("Charge_Type_3");
             }
         }
+        private string _Charge_Type_3;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
@@ -53,6 +54,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("Charge_Type_4");
             }
         }
+        private string _Charge_Type_4;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -69,6 +71,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("Charge_Type_5");
             }
         }
+        private string _Charge_Type_5;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -85,6 +88,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("Charge_Type_6");
             }
         }
+        private string _Charge_Type_6;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
@@ -101,6 +105,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("Charge_Type_7");
             }
         }
+        private string _Charge_Type_7;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
@@ -117,6 +122,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("Charge_Type_8");
             }
         }
+        private string _Charge_Type_8;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -133,6 +139,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("Charge_Type_9");
             }
         }
+        private string _Charge_Type_9;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
@@ -149,6 +156,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("Charge_Type_10");
             }
         }
+        private string _Charge_Type_10;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -165,6 +173,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("Charge_Type_11");
             }
         }
+        private string _Charge_Type_11;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
@@ -181,6 +190,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("Charge_Type_12");
             }
         }
+        private string _Charge_Type_12;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
@@ -200,6 +210,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("MS_Receipt");
             }
         }
+        private string _MS_Receipt;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -216,6 +227,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("MS_Account");
             }
         }
+        private string _MS_Account;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -232,6 +244,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("MS_Payment");
             }
         }
+        private string _MS_Payment;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -248,6 +261,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("MS_Statement");
             }
         }
+        private string _MS_Statement;
 
         /// <summary>
         /// Unlike the bool key columns further down, this nullable int can hold null. Null is a
@@ -270,6 +284,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("DefaultPracID");
             }
         }
+        private Nullable<int> _DefaultPracID;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -286,6 +301,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("AccountName");
             }
         }
+        private string _AccountName;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
@@ -302,6 +318,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("BSB");
             }
         }
+        private string _BSB;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -318,6 +335,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("AccountNo");
             }
         }
+        private string _AccountNo;
 
         /// <summary>
         /// This nullable bool has three states: true, false and null. Treating null as false must
@@ -338,6 +356,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("BankingSheets");
             }
         }
+        private Nullable<bool> _BankingSheets;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -354,6 +373,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("PrintCards");
             }
         }
+        private Nullable<bool> _PrintCards;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -370,6 +390,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("PrintCash");
             }
         }
+        private Nullable<bool> _PrintCash;
 
         /// <summary>
         /// A short holds values from -32768 to 32767. Larger input overflows or fails at the cast
@@ -390,6 +411,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("RecallPeriod");
             }
         }
+        private Nullable<short> _RecallPeriod;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -406,6 +428,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("UseFileNo");
             }
         }
+        private Nullable<bool> _UseFileNo;
 
         /// <summary>
         /// The slot length, start time and end time are stored as independent shorts. Nothing here
@@ -426,6 +449,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("AppointmentTimeSlots");
             }
         }
+        private Nullable<short> _AppointmentTimeSlots;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -442,6 +466,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("AppointmentStartTime");
             }
         }
+        private Nullable<short> _AppointmentStartTime;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -458,6 +483,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("AppointmentEndTime");
             }
         }
+        private Nullable<short> _AppointmentEndTime;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -474,6 +500,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("MS_Statement_60");
             }
         }
+        private string _MS_Statement_60;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
@@ -490,6 +517,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("MS_Statement_90");
             }
         }
+        private string _MS_Statement_90;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -506,6 +534,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("AutoFileNo");
             }
         }
+        private Nullable<bool> _AutoFileNo;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -522,6 +551,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("NormalPatientTypeID");
             }
         }
+        private Nullable<int> _NormalPatientTypeID;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -538,6 +568,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("NewPatientTypeID");
             }
         }
+        private Nullable<int> _NewPatientTypeID;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -554,6 +585,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("MS_Invoice");
             }
         }
+        private string _MS_Invoice;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -570,6 +602,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("ACN");
             }
         }
+        private string _ACN;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
@@ -586,6 +619,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("Version");
             }
         }
+        private string _Version;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -602,6 +636,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("DiscountDesc");
             }
         }
+        private string _DiscountDesc;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -618,6 +653,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("AppRecTypeID");
             }
         }
+        private Nullable<int> _AppRecTypeID;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
@@ -634,6 +670,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("PrintCheques");
             }
         }
+        private Nullable<bool> _PrintCheques;
 
         /// <summary>
         /// EntityKeyProperty = true puts this column in the entity key, and it is also
@@ -665,6 +702,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private string _RegistrationName;
 
         /// <summary>
         /// This bool is also a key column. The effective key therefore includes this flag, and
@@ -690,6 +728,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _UseServerTime;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [DataMemberAttribute()]
@@ -709,6 +748,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _RefreshApp;
 
         /// <summary>
         /// This nullable int is not part of the key, so it can change freely while the entity is
@@ -729,6 +769,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("RefreshRate");
             }
         }
+        private Nullable<int> _RefreshRate;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [DataMemberAttribute()]
@@ -748,6 +789,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _UseColour;
 
         /// <summary>
         /// ABN is a key column and cannot be null. SetValidValue(value, false) below throws on
@@ -773,6 +815,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private string _ABN;
 
         /// <summary>
         /// GSTRate is a nullable float, while UseGST and the ChargeGST flags are non-nullable key
@@ -795,6 +838,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("GSTRate");
             }
         }
+        private Nullable<float> _GSTRate;
 
         /// <summary>
         /// UseGST is part of the entity key. Switching GST on or off for an attached entity counts
@@ -818,6 +862,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _UseGST;
 
         /// <summary>
         /// ChargeGST1 through ChargeGST12 are each non-nullable key columns with the same equality
@@ -844,6 +889,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST1;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [DataMemberAttribute()]
@@ -863,6 +909,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST2;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [DataMemberAttribute()]
@@ -882,6 +929,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST3;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
@@ -901,6 +949,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST4;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [DataMemberAttribute()]
@@ -920,6 +969,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST5;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [DataMemberAttribute()]
@@ -939,6 +989,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST6;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [DataMemberAttribute()]
@@ -958,6 +1009,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST7;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
@@ -977,6 +1029,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST8;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
@@ -996,6 +1049,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST9;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [DataMemberAttribute()]
@@ -1015,6 +1069,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST10;
 
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
@@ -1034,6 +1089,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST11;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [DataMemberAttribute()]
@@ -1053,6 +1109,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST12;
 
         /// <summary>
         /// MaxUsers is nullable and has no range check here. A null value or a negative value
@@ -1073,6 +1130,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("MaxUsers");
             }
         }
+        private Nullable<int> _MaxUsers;
 
         /// <summary>
         /// Both version properties are free-form nullable strings. Any comparison between them
@@ -1093,6 +1151,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("EXEVersion");
             }
         }
+        private string _EXEVersion;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
@@ -1109,6 +1168,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged("DBVersion");
             }
         }
+        private string _DBVersion;
 
     }
 

@@ -2553,6 +2553,57 @@ namespace BookingGateway.Models
             }
         }
 
+        private global::System.String _FirstName;
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String FirstName
+        {
+            get
+            {
+                return _FirstName;
+            }
+            set
+            {
+                this.ReportPropertyChanging("FirstName");
+                _FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("FirstName");
+            }
+        }
+
+        private global::System.String _Initials;
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String Initials
+        {
+            get
+            {
+                return _Initials;
+            }
+            set
+            {
+                this.ReportPropertyChanging("Initials");
+                _Initials = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("Initials");
+            }
+        }
+
+        private global::System.Boolean _IsGrowler;
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Boolean IsGrowler
+        {
+            get
+            {
+                return _IsGrowler;
+            }
+            set
+            {
+                this.ReportPropertyChanging("IsGrowler");
+                _IsGrowler = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("IsGrowler");
+            }
+        }
+
         #endregion
         #region Navigation Properties
     

@@ -15,5 +15,13 @@ namespace BookingGateway.Models
         public int ProfessionID { get; set; }
         public string ProfessionName { get; set; }
         public IEnumerable<PracProfession> Professions { get; set; }
+        public string RecordNumber { get; set; }
+        public bool InactiveTag { get; set; }
+        public string Title { get; set; }
+        public string FirstName { get; set; }
+        public string Initials { get; set; }
+        public bool IsGrowlerPrac { get; set; }
+        public string ProFacilityCode { get; set; }
+        public string ContactGUID { get; set; }
     }
 }

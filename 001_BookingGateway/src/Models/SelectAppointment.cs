@@ -14,7 +14,7 @@ namespace BookingGateway.Models
     {
         public SelectAppointment() { }
 
-        public SelectAppointment(SelectDateTime Model, int ClientID, bool FirstSearch, DateTime? GetMoreTimeFrom, int? TimeFrom2, int? TimeTo2)
+        public SelectAppointment(SelectDateTime Model, int ClientID, bool FirstSearch, DateTime? GetMoreTimeFrom = null, int? TimeFrom2 = null, int? TimeTo2 = null)
         {
             SelectDateTime = Model;
             var ClinicUtility = new ClinicUtility();
@@ -22,7 +22,7 @@ namespace BookingGateway.Models
             UpdateLastAppTimeSpecific();
         }
 
-        public SelectAppointment(SelectDateTime Model, HttpRequestBase Request, bool FirstSearch, HttpSessionStateBase Session, HttpResponseBase Response, DateTime? GetMoreTimeFrom, int? TimeFrom2, int? TimeTo2)
+        public SelectAppointment(SelectDateTime Model, HttpRequestBase Request, bool FirstSearch, HttpSessionStateBase Session, HttpResponseBase Response, DateTime? GetMoreTimeFrom = null, int? TimeFrom2 = null, int? TimeTo2 = null)
         {
             SelectDateTime = Model;
             var ClinicUtility = new ClinicUtility();

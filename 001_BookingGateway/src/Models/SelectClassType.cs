@@ -33,7 +33,7 @@ namespace BookingGateway.Models
             // restored, so Locations never ends up empty because of a bad parameter.
             if (SessionObj.LocationParam != null)
             {
-                Locations = Locations.Where(x => x.LocationID == SessionObj.LocationParam.Value).ToList();
+                Locations = Locations.Where(x => SessionObj.LocationParam.Contains(x.LocationID.ToString())).ToList();
                 if (Locations.Count() == 0)
                 {
                     Locations = ClinicUtility.GetLocationsForClasses(false, Client.ClientID);

@@ -31,6 +31,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778979));
             }
         }
+        private DateTime? _DBLastChanged;
 
         /// <summary>
         /// Charge_Type_13 through Charge_Type_25 each pair with the ChargeGST member of the same
@@ -53,6 +54,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778959));
             }
         }
+        private string _Charge_Type_13;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
@@ -69,6 +71,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778972));
             }
         }
+        private string _Charge_Type_14;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
@@ -85,6 +88,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659779045));
             }
         }
+        private string _Charge_Type_15;
 
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [DataMember]
@@ -101,6 +105,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659779058));
             }
         }
+        private string _Charge_Type_16;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
@@ -117,6 +122,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659779035));
             }
         }
+        private string _Charge_Type_17;
 
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [DataMember]
@@ -133,6 +139,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778088));
             }
         }
+        private string _Charge_Type_18;
 
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [DataMember]
@@ -149,6 +156,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778097));
             }
         }
+        private string _Charge_Type_19;
 
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [DataMember]
@@ -165,6 +173,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778078));
             }
         }
+        private string _Charge_Type_20;
 
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [DataMember]
@@ -181,6 +190,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778151));
             }
         }
+        private string _Charge_Type_21;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
@@ -197,6 +207,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778164));
             }
         }
+        private string _Charge_Type_22;
 
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [DataMember]
@@ -213,6 +224,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778141));
             }
         }
+        private string _Charge_Type_23;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
@@ -229,6 +241,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778218));
             }
         }
+        private string _Charge_Type_24;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
@@ -245,6 +258,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778227));
             }
         }
+        private string _Charge_Type_25;
 
         /// <summary>
         /// This member is flagged as part of the entity key. Entity Framework will not accept a
@@ -274,6 +288,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST13;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -293,6 +308,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST14;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -312,6 +328,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST15;
 
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [DataMember]
@@ -331,6 +348,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST16;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -350,6 +368,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST17;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -369,6 +388,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST18;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -388,6 +408,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST19;
 
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [DataMember]
@@ -407,6 +428,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST20;
 
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [DataMember]
@@ -426,6 +448,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST21;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -445,6 +468,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST22;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -464,6 +488,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST23;
 
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [DataMember]
@@ -483,6 +508,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST24;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -502,6 +528,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ChargeGST25;
 
         /// <summary>
         /// This uses the same key flag and compare-before-write pattern as the ChargeGST members.
@@ -524,6 +551,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ShowTitles;
 
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [DataMember]
@@ -540,6 +568,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778486));
             }
         }
+        private string _DefaultState;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
@@ -556,6 +585,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778433));
             }
         }
+        private DateTime? _LastBackupDate;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
@@ -572,6 +602,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778542));
             }
         }
+        private int? _LastBackupStatus;
 
         /// <summary>
         /// Key flagged like the bools above. Toggling it on a tracked instance meets the same
@@ -595,6 +626,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _InvoiceNumbers;
 
         /// <summary>
         /// RStatus and RStatus2 are separate nullable strings with their own notice names. Each
@@ -615,6 +647,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659778498));
             }
         }
+        private string _RStatus;
 
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [DataMember]
@@ -634,6 +667,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _Rounding;
 
         /// <summary>
         /// Template text can be long or null. Null is stored as a database null, not as an empty
@@ -654,6 +688,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659777571));
             }
         }
+        private string _MS_Statement_30;
 
         /// <summary>
         /// StartDay is a non-nullable int, so a new row starts at 0 until something assigns it.
@@ -676,6 +711,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _StartDay;
 
         /// <summary>
         /// Flags is held as a plain int. This class does no masking or range check, so any int is
@@ -699,6 +735,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _Flags;
 
         /// <summary>
         /// Profession takes any int. The compare guard means re-saving the same code raises no
@@ -722,6 +759,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _Profession;
 
         /// <summary>
         /// Key flagged. The guard skips the notices when the value is unchanged.
@@ -744,6 +782,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _bSingleRecForHICAPS;
 
         /// <summary>
         /// SMSUser, SMSPass and SMSPrefix are nullable strings stored exactly as assigned. No
@@ -764,6 +803,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659777658));
             }
         }
+        private string _SMSUser;
 
         /// <summary>
         /// This value is included in data contract serialization through DataMember, the same as
@@ -784,6 +824,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659777612));
             }
         }
+        private string _SMSPass;
 
         /// <summary>
         /// DefaultQuoteType and DefaultState are free text. Null is allowed and kept.
@@ -803,6 +844,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659777630));
             }
         }
+        private string _DefaultQuoteType;
 
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [DataMember]
@@ -819,6 +861,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659777701));
             }
         }
+        private string _MS_Quote;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
@@ -835,6 +878,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659777720));
             }
         }
+        private string _RStatus2;
 
         /// <summary>
         /// AdvPrintCards and AdvStatementCards are non-nullable ints flagged as key members, and
@@ -858,6 +902,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _AdvPrintCards;
 
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [DataMember]
@@ -874,6 +919,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659777671));
             }
         }
+        private string _MS_AppSchedule;
 
         [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [DataMember]
@@ -890,6 +936,7 @@ namespace BookingGateway.Models
                 this.ReportPropertyChanged(StringLookup.op(-659777684));
             }
         }
+        private string _SMSPrefix;
 
         /// <summary>
         /// ReferDrUpdated, CashBookUpdated and PhotoUpdated are change markers. Setting one to its
@@ -913,6 +960,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ReferDrUpdated;
 
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [DataMember]
@@ -932,6 +980,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _CBIncludeGST;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -951,6 +1000,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _AdvStatementCards;
 
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [DataMember]
@@ -970,6 +1020,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _CashBookUpdated;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -989,6 +1040,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _PhotoUpdated;
 
         /// <summary>
         /// CheckExistingPatient is an int, not a bool, so values other than 0 and 1 are stored
@@ -1012,6 +1064,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _CheckExistingPatient;
 
         /// <summary>
         /// PayOnBilling1 through PayOnBilling5 are independent flags. Nothing here enforces that
@@ -1035,6 +1088,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _PayOnBilling1;
 
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [DataMember]
@@ -1054,6 +1108,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _PayOnBilling2;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -1073,6 +1128,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _PayOnBilling3;
 
         [DataMember]
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
@@ -1092,6 +1148,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _PayOnBilling4;
 
         [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [DataMember]
@@ -1111,5 +1168,6 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _PayOnBilling5;
     }
 }

@@ -41,6 +41,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private short _Postcode;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -60,6 +61,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _ShowWarningsInWAB;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -79,6 +81,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _WantLastBilledApp;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -98,6 +101,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _BPAYAcceptCredit;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -119,6 +123,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775935));
             }
         }
+        private string _WebAppBookURL;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -138,6 +143,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _WABShowTooltip;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -157,6 +163,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _MailChimpEnabled;
         
         /// <summary>
         /// The mailing-list API key is kept as plain text in this field. Null means no key has been
@@ -177,6 +184,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775999));
             }
         }
+        private string _MailChimpAPIKey;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -193,6 +201,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775945));
             }
         }
+        private string _MailChimpListID;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -209,6 +218,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775955));
             }
         }
+        private string _MailChimpAccountName;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -225,6 +235,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775034));
             }
         }
+        private string _MailChimpUserName;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -241,6 +252,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659774978));
             }
         }
+        private string _MailChimpEmail;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -260,6 +272,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _MailChimpExcludeArchived;
         
         /// <summary>
         /// Null means no mailing-list upload has been recorded. Assigning null is reported as a
@@ -280,6 +293,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659753720));
             }
         }
+        private Nullable<global::System.DateTime> _MailChimpLastUpload;
         
         /// <summary>
         /// This nullable timestamp is null when no archive flag time has been recorded.
@@ -299,6 +313,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775054));
             }
         }
+        private Nullable<global::System.DateTime> _MailChimpSetArchiveFlag;
         
         /// <summary>
         /// Null means no unsubscribe run has been recorded.
@@ -318,6 +333,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775152));
             }
         }
+        private Nullable<global::System.DateTime> _MailChimpLastUnsubscribe;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -334,6 +350,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775119));
             }
         }
+        private string _WCQAPIKey;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -350,6 +367,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775135));
             }
         }
+        private string _WCQUsername;
         
         /// <summary>
         /// This password is held as an ordinary nullable string, and the entity does not transform
@@ -370,6 +388,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775213));
             }
         }
+        private string _WCQPassword;
         
         /// <summary>
         /// The template ID is non-nullable, so a value must always be present. Zero is stored like
@@ -393,6 +412,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _ReceiptEmailTemplateID;
         
         /// <summary>
         /// The colours are stored as one opaque nullable string and are not parsed here.
@@ -412,6 +432,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775227));
             }
         }
+        private string _DefaultColours;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -428,6 +449,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775176));
             }
         }
+        private string _WCQURL;
         
         /// <summary>
         /// This value has three states: true, false and null. Callers must treat null separately,
@@ -448,6 +470,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775193));
             }
         }
+        private Nullable<bool> _WCQEnabled;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -464,6 +487,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659783487));
             }
         }
+        private string _WCQAccountName;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -480,6 +504,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659783436));
             }
         }
+        private string _WCQAccountNumber;
         
         /// <summary>
         /// The stored integer selects a check-digit routine for payment references. The value is
@@ -503,6 +528,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _BPAYCheckDigitRoutine;
         
         /// <summary>
         /// The channel names are stored as given. Null means no channel has been configured.
@@ -522,6 +548,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659775246));
             }
         }
+        private string _PNChannel;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -541,6 +568,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _MessengerIsGlobal;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -560,6 +588,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _AddiCalendarToSMSReminders;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -579,6 +608,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _UseSMSReminderRule;
         
         /// <summary>
         /// This field is an int with no range check at this level. Zero and negative values are
@@ -602,6 +632,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _SMSReminderBeforeApp;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -621,6 +652,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _SMSReminderExclusions;
         
         /// <summary>
         /// The start and end of the exclusion window are stored independently. Nothing here makes
@@ -644,6 +676,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private global::System.DateTime _SMSReminderExcludeStart;
         
         /// <summary>
         /// This field is the end of the SMS reminder exclusion window. It is not checked against
@@ -667,6 +700,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private global::System.DateTime _SMSReminderExcludeEnd;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -686,6 +720,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _SMSReminderSetTime;
         
         /// <summary>
         /// This is an index, not a time. Nothing here checks it against a list bound, so
@@ -709,6 +744,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _SMSReminderSetTimeIndex;
         
         /// <summary>
         /// Being non-nullable, this DateTime always holds a value, even when SMSReminderSetTime is
@@ -732,6 +768,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private global::System.DateTime _SMSReminderTime;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -751,6 +788,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _AutoSMS;
         
         /// <summary>
         /// Null means no template has been selected for automatic SMS. In contrast, the email
@@ -771,6 +809,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659780310));
             }
         }
+        private Nullable<int> _AutoSMSTemplateID;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -790,6 +829,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _AutoSMSiCalendar;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -806,6 +846,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659774581));
             }
         }
+        private string _PNChannelSMSReceipt;
         
         /// <summary>
         /// The time token is stored as a string, so no numeric parsing or validation happens here.
@@ -825,6 +866,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659774555));
             }
         }
+        private string _PNDeliveryReceiptTimeToken;
         
         /// <summary>
         /// This field is stored as a byte, so values from 0 to 255 are accepted without further
@@ -848,6 +890,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private byte _ConvertAttachmentsToPDF;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -874,6 +917,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private string _MailChimpAPIVersion;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -890,6 +934,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659774692));
             }
         }
+        private string _MailChimpUpgradeCode;
         
         /// <summary>
         /// This field and MailChimpUpgradeCode are set independently, and nothing here keeps the
@@ -910,6 +955,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659774663));
             }
         }
+        private string _NewMailChimpUpgradeCode;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -929,6 +975,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _AllowMultipleInst;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -948,6 +995,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _AMISetFromIni;
         
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
@@ -967,6 +1015,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private bool _UseNewStatements;
         
         /// <summary>
         /// This field follows the same rule as ReceiptEmailTemplateID: it always has a value, and
@@ -990,6 +1039,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _StatementEmailTemplateID;
         
         /// <summary>
         /// This byte preference is accepted without range checks. How each value is interpreted is
@@ -1013,6 +1063,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private byte _StateInvDeliveryPreference;
         
         /// <summary>
         /// The API key is held as a plain nullable string. Null means the key has not been
@@ -1033,6 +1084,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659774789));
             }
         }
+        private string _SendGridAPIKey;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -1049,6 +1101,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659774802));
             }
         }
+        private string _SendGridFromEmail;
         
         /// <summary>
         /// This field is non-nullable and unchecked, like the other email template IDs.
@@ -1071,6 +1124,7 @@ namespace BookingGateway.Models
                 }
             }
         }
+        private int _InvoiceEmailTemplateID;
         
         /// <summary>
         /// The consumer key and the consumer secret are separate nullable fields. If one is set
@@ -1091,6 +1145,7 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659782743));
             }
         }
+        private string _XeroConsumerKey;
         
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
@@ -1107,5 +1162,6 @@ namespace BookingGateway.Models
                 ReportPropertyChanged(StringLookup.op(-659774906));
             }
         }
+        private string _XeroConsumerSecret;
     }
 }

@@ -31,6 +31,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroOrganisationID");
         }
     }
+    private Nullable<int> _XeroOrganisationID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public string WABVersion {
@@ -45,6 +46,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("WABVersion");
         }
     }
+    private string _WABVersion;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public string RemittanceMessage {
@@ -57,6 +59,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("RemittanceMessage");
         }
     }
+    private string _RemittanceMessage;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public string XeroPassword {
@@ -69,6 +72,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroPassword");
         }
     }
+    private string _XeroPassword;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroDefaultInvoiceAccountID {
@@ -81,6 +85,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroDefaultInvoiceAccountID");
         }
     }
+    private Nullable<int> _XeroDefaultInvoiceAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroDefaultPaymentAccountID {
@@ -93,6 +98,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroDefaultPaymentAccountID");
         }
     }
+    private Nullable<int> _XeroDefaultPaymentAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroPreviousCreditAccountID {
@@ -105,6 +111,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroPreviousCreditAccountID");
         }
     }
+    private Nullable<int> _XeroPreviousCreditAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroCashAccountID {
@@ -117,6 +124,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroCashAccountID");
         }
     }
+    private Nullable<int> _XeroCashAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroChequeAccountID {
@@ -129,6 +137,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroChequeAccountID");
         }
     }
+    private Nullable<int> _XeroChequeAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroGroupChequeAccountID {
@@ -141,6 +150,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroGroupChequeAccountID");
         }
     }
+    private Nullable<int> _XeroGroupChequeAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroGroupDepositAccountID {
@@ -153,6 +163,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroGroupDepositAccountID");
         }
     }
+    private Nullable<int> _XeroGroupDepositAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroCreditCardAccountID {
@@ -165,6 +176,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroCreditCardAccountID");
         }
     }
+    private Nullable<int> _XeroCreditCardAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroEFTPOSAccountID {
@@ -177,6 +189,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroEFTPOSAccountID");
         }
     }
+    private Nullable<int> _XeroEFTPOSAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroTyroHealthpointAccountID {
@@ -189,6 +202,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroTyroHealthpointAccountID");
         }
     }
+    private Nullable<int> _XeroTyroHealthpointAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroHICAPSAccountID {
@@ -201,6 +215,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroHICAPSAccountID");
         }
     }
+    private Nullable<int> _XeroHICAPSAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroMedicareDVAAccountID {
@@ -213,6 +228,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroMedicareDVAAccountID");
         }
     }
+    private Nullable<int> _XeroMedicareDVAAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroDirectDepositAccountID {
@@ -225,6 +241,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroDirectDepositAccountID");
         }
     }
+    private Nullable<int> _XeroDirectDepositAccountID;
     /// <summary>
     /// Non-nullable setters compare first and skip both notifications when the value is unchanged.
     /// Re-saving an identical form therefore leaves these columns unmodified, unlike the nullable
@@ -244,6 +261,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private bool _StatementCVV;
     /// <summary>
     /// This timestamp is stored as given, with no conversion between local time and UTC. Every
     /// writer must use the same convention as every reader.
@@ -260,6 +278,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroLastSync");
         }
     }
+    private Nullable<System.DateTime> _XeroLastSync;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
     public bool InvoicesInSeparatePDFs {
@@ -274,6 +293,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private bool _InvoicesInSeparatePDFs;
     /// <summary>
     /// Any int is accepted here, including zero and negatives. No range is enforced at this level.
     /// </summary>
@@ -291,6 +311,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private int _MaxAttachmentsPerEmail;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
     public bool ConsolidateInvoices {
@@ -305,6 +326,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private bool _ConsolidateInvoices;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public string TouchDXCID {
@@ -317,6 +339,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("TouchDXCID");
         }
     }
+    private string _TouchDXCID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public string TouchSecretKey {
@@ -329,6 +352,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("TouchSecretKey");
         }
     }
+    private string _TouchSecretKey;
     /// <summary>
     /// The utilisation timestamps are separate nullable columns. Nothing here keeps Started before
     /// Finished or First before Last, so each one can be null on its own.
@@ -345,6 +369,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("UtilisationFirstRun");
         }
     }
+    private Nullable<System.DateTime> _UtilisationFirstRun;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<System.DateTime> UtilisationLastRun {
@@ -357,6 +382,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("UtilisationLastRun");
         }
     }
+    private Nullable<System.DateTime> _UtilisationLastRun;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<System.DateTime> UtilisationFirstRunStarted {
@@ -369,6 +395,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("UtilisationFirstRunStarted");
         }
     }
+    private Nullable<System.DateTime> _UtilisationFirstRunStarted;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<System.DateTime> UtilisationFirstRunFinished {
@@ -381,6 +408,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("UtilisationFirstRunFinished");
         }
     }
+    private Nullable<System.DateTime> _UtilisationFirstRunFinished;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<System.DateTime> UtilisationLastRunStarted {
@@ -393,6 +421,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("UtilisationLastRunStarted");
         }
     }
+    private Nullable<System.DateTime> _UtilisationLastRunStarted;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<System.DateTime> UtilisationLastRunFinished {
@@ -405,6 +434,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("UtilisationLastRunFinished");
         }
     }
+    private Nullable<System.DateTime> _UtilisationLastRunFinished;
     /// <summary>
     /// This is stored as a plain int with no enum or range check in the setter.
     /// </summary>
@@ -422,6 +452,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private int _XeroIntegrationType;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroDefaultPrepaymentAccountID {
@@ -434,6 +465,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroDefaultPrepaymentAccountID");
         }
     }
+    private Nullable<int> _XeroDefaultPrepaymentAccountID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> XeroDefaultWriteOffAccountID {
@@ -446,6 +478,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("XeroDefaultWriteOffAccountID");
         }
     }
+    private Nullable<int> _XeroDefaultWriteOffAccountID;
     /// <summary>
     /// Any int is accepted here, including zero and negatives. Its unit is not defined in this
     /// class.
@@ -464,6 +497,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private int _XeroInvoicesDue;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> AutoSMSAppMadeTemplateID {
@@ -476,6 +510,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("AutoSMSAppMadeTemplateID");
         }
     }
+    private Nullable<int> _AutoSMSAppMadeTemplateID;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
     public bool AutoSMSAppMadeiCalendar {
@@ -490,6 +525,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private bool _AutoSMSAppMadeiCalendar;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
     public bool AutoSMSAppointmentMade {
@@ -504,6 +540,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private bool _AutoSMSAppointmentMade;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
     public bool AutoSMSAppointmentTypes {
@@ -518,6 +555,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private bool _AutoSMSAppointmentTypes;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
     public bool AutoSMSDoNotSendFollowUp {
@@ -532,6 +570,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private bool _AutoSMSDoNotSendFollowUp;
     /// <summary>
     /// This index is stored independently of AutoSMSDoNotSendFollowUp. Setting one does not change
     /// the other.
@@ -550,6 +589,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private int _AutoSMSDoNotSendFollowUpIndex;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
     public bool AutoSMSDoNotSend {
@@ -564,6 +604,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private bool _AutoSMSDoNotSend;
     /// <summary>
     /// This index is stored independently of AutoSMSDoNotSend. Setting one does not change the
     /// other.
@@ -582,6 +623,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private int _AutoSMSDoNotSendIndex;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
     public bool XeroExcludePatientNames {
@@ -596,6 +638,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private bool _XeroExcludePatientNames;
     /// <summary>
     /// The four Whitecoat string settings accept null and are stored exactly as assigned.
     /// </summary>
@@ -611,6 +654,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("WhitecoatIntegrationKey");
         }
     }
+    private string _WhitecoatIntegrationKey;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public string WhitecoatUserKey {
@@ -623,6 +667,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("WhitecoatUserKey");
         }
     }
+    private string _WhitecoatUserKey;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public string WhitecoatPIN {
@@ -635,6 +680,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("WhitecoatPIN");
         }
     }
+    private string _WhitecoatPIN;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public string WhitecoatCertificate {
@@ -647,6 +693,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("WhitecoatCertificate");
         }
     }
+    private string _WhitecoatCertificate;
     /// <summary>
     /// This is a non-nullable int, so an unset value reads as zero rather than null.
     /// </summary>
@@ -664,6 +711,7 @@ public partial class SystemData : EntityObject {
             }
         }
     }
+    private int _CancellationRecTypeID;
     /// <summary>
     /// The two nullable AutoSMS numbers that follow accept null, zero and negatives. No range is
     /// enforced at this level.
@@ -680,6 +728,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("AutoSMSUploadFrequency");
         }
     }
+    private Nullable<int> _AutoSMSUploadFrequency;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> AutoSMSFutureSend {
@@ -692,6 +741,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("AutoSMSFutureSend");
         }
     }
+    private Nullable<int> _AutoSMSFutureSend;
     [DataMember()]
     [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
     public Nullable<int> WhitecoatUserID {
@@ -704,6 +754,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("WhitecoatUserID");
         }
     }
+    private Nullable<int> _WhitecoatUserID;
     /// <summary>
     /// Like the other nullable setters, assigning the same date still marks this column modified.
     /// </summary>
@@ -719,6 +770,7 @@ public partial class SystemData : EntityObject {
             this.ReportPropertyChanged("WhitecoatDate");
         }
     }
+    private Nullable<System.DateTime> _WhitecoatDate;
     #endregion
 }
 }

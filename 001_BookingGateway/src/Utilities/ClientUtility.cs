@@ -399,19 +399,18 @@ namespace BookingGateway.Utilities
             return (from c in db.BGGetClassesForDisplay(ClientID).ToList()
                     select new ClassWithClient
                     {
-                        ClassID = c.ClassID,
-                        ClassName = c.ClassName,
-                        StartDate = c.StartDate,
-                        EndDate = c.EndDate,
-                        ForBGDisplay = c.ForBGDisplay,
-                        MinAttendees = c.MinAttendees,
-                        MaxAttendees = c.MaxAttendees,
-                        Occurence = c.Occurence,
-                        Time = c.Time,
-                        TotalNumberOfSessions = c.TotalNumberOfSessions,
-                        LocationName = c.LocationName,
-                        PractitionerFN = c.FirstName,
-                        PractitionerLN = c.LastName,
+                        GroupAppID = c.GroupAppID,
+                        ClassTime = c.ClassTime ?? DateTime.MinValue,
+                        ClassDescription = c.ClassDescription,
+                        PractitionerName = c.PractitionerName,
+                        Location = c.Location,
+                        Duration = c.Duration ?? 0,
+                        Notes = c.Notes,
+                        Address1 = c.Address1,
+                        Address2 = c.Address2,
+                        Address3 = c.Address3,
+                        LocationPhone = c.LocationPhone,
+                        LocationEmail = c.LocationEmail,
                         ClientID = ClientID
                     }).ToList();
 
@@ -427,24 +426,23 @@ namespace BookingGateway.Utilities
                 List<BGGetClassesForDisplay_Result> AdditionalClasses = db.BGGetClassesForDisplay(ClientID).ToList();
                 returnible = returnible.Concat(AdditionalClasses.Select(c => new ClassWithClient
                 {
-                    ClassID = c.ClassID,
-                    ClassName = c.ClassName,
-                    StartDate = c.StartDate,
-                    EndDate = c.EndDate,
-                    ForBGDisplay = c.ForBGDisplay,
-                    MinAttendees = c.MinAttendees,
-                    MaxAttendees = c.MaxAttendees,
-                    Occurence = c.Occurence,
-                    Time = c.Time,
-                    TotalNumberOfSessions = c.TotalNumberOfSessions,
-                    LocationName = c.LocationName,
-                    PractitionerFN = c.FirstName,
-                    PractitionerLN = c.LastName,
+                    GroupAppID = c.GroupAppID,
+                    ClassTime = c.ClassTime ?? DateTime.MinValue,
+                    ClassDescription = c.ClassDescription,
+                    PractitionerName = c.PractitionerName,
+                    Location = c.Location,
+                    Duration = c.Duration ?? 0,
+                    Notes = c.Notes,
+                    Address1 = c.Address1,
+                    Address2 = c.Address2,
+                    Address3 = c.Address3,
+                    LocationPhone = c.LocationPhone,
+                    LocationEmail = c.LocationEmail,
                     ClientID = ClientID
                 })).ToList();
             }
 
-            return returnible.OrderBy(x => x.StartDate).ToList();
+            return returnible.OrderBy(x => x.ClassTime).ToList();
         }
 
         public CLIENT GetClientByEmail(string Email)
@@ -580,16 +578,16 @@ namespace BookingGateway.Utilities
                     select c).ToList()
                     .Select(c => new BGPendingClient
                     {
-                        AddressLine1 = c.AddressLine1,
-                        AddressLine2 = c.AddressLine2,
-                        DOB = c.DOB.Value,
+                        Address1 = c.Address1,
+                        Address2 = c.Address2,
+                        DateOfBirth = c.DateOfBirth,
                         HomePhone = c.HomePhone,
                         WorkPhone = c.WorkPhone,
                         Mobile = c.Mobile,
-                        Gender = c.Gender.Value,
+                        Gender = c.Gender,
                         Name = c.Name,
                         Surname = c.Surname,
-                        TitleID = c.TitleID,
+                        Title = c.Title,
                         Email = c.Email,
                         ParentID = c.ClientID
                     }).First();

@@ -4,14 +4,12 @@ using System.Linq;
 using System.Web;
 using System.Threading;
 using BookingGateway.Models;
-using DDay.iCal;
 using System.Net.Mail;
 
 namespace BookingGateway.Utilities
 {
     public partial class ClinicUtility
     {
-        private FrontDeskEntities frontDesk;
         
         //*********
         //Appointments
@@ -167,7 +165,7 @@ namespace BookingGateway.Utilities
             // Single throws when there is no class type with this ID, or more than one.
             return frontDesk.ClassTypes.Single(o => o.ClassTypeID == ClassTypeID).ClassDescription;
         }
-        public List<LocationDisplay> GetLocationsForClasses(bool Guest, int? ClientID)
+        public List<LocationDisplay> GetLocationsForClasses(bool Guest, int? ClientID = null)
         {
             List<LocationDisplay> locationDisplays;
             if (Guest)

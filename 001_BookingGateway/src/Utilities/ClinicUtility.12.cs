@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
 using BookingGateway.Models;
-using BookingGateway.Law_Programs;
-using BookingGateway.RoadTestFees;
 namespace BookingGateway.Utilities
 {
     public partial class ClinicUtility
@@ -70,13 +68,13 @@ namespace BookingGateway.Utilities
         public Boolean[] AvailableDaysForPracs(Int32[] PracIDs) {
             List<Practice> PracSet = frontDesk.Practices.Where(e => PracIDs.Contains(e.PracID)).ToList();
             return new Boolean[] {
-                PracSet.Any(e => e.BGSunday ?? false == true),
-                PracSet.Any(e => e.BGMonday ?? false == true),
-                PracSet.Any(e => e.BGTuesday ?? false == true),
-                PracSet.Any(e => e.BGWednesday ?? false == true),
-                PracSet.Any(e => e.BGThursday ?? false == true),
-                PracSet.Any(e => e.BGFriday ?? false == true),
-                PracSet.Any(e => e.BGSaturday ?? false == true)
+                PracSet.Any(e => e.ShowSunday == true),
+                PracSet.Any(e => e.ShowMonday == true),
+                PracSet.Any(e => e.ShowTuesday == true),
+                PracSet.Any(e => e.ShowWednesday == true),
+                PracSet.Any(e => e.ShowThursday == true),
+                PracSet.Any(e => e.ShowFriday == true),
+                PracSet.Any(e => e.ShowSaturday == true)
             };
         }
         /// <summary>Calculates Days available based on Prac->Location.
@@ -84,13 +82,13 @@ namespace BookingGateway.Utilities
         public Boolean[] AvailableDaysForPracsClass(Int32[] LocIDs) {
             List<Practice> PracSet = frontDesk.Practices.Where(e => LocIDs.Contains( e.PhysicalLocationID == null ? -1 : (Int32)e.PhysicalLocationID ) ).ToList();
             return new Boolean[] {
-                PracSet.Any(e => e.BGSunday ?? false == true),
-                PracSet.Any(e => e.BGMonday ?? false == true),
-                PracSet.Any(e => e.BGTuesday ?? false == true),
-                PracSet.Any(e => e.BGWednesday ?? false == true),
-                PracSet.Any(e => e.BGThursday ?? false == true),
-                PracSet.Any(e => e.BGFriday ?? false == true),
-                PracSet.Any(e => e.BGSaturday ?? false == true)
+                PracSet.Any(e => e.ShowSunday == true),
+                PracSet.Any(e => e.ShowMonday == true),
+                PracSet.Any(e => e.ShowTuesday == true),
+                PracSet.Any(e => e.ShowWednesday == true),
+                PracSet.Any(e => e.ShowThursday == true),
+                PracSet.Any(e => e.ShowFriday == true),
+                PracSet.Any(e => e.ShowSaturday == true)
             };
         }
 

@@ -6,12 +6,9 @@ using System.Web.SessionState;
 using System.Web.Security;
 using BookingGateway.Models;
 using System.Web.Configuration;
-using DDay.iCal;
 using System.Threading;
-using RazorEngine.Templating;
 using System.Security.Claims;
 using System.Data.Entity;
-using System.Data.Entity.Infrastructure;
 using System.Linq.Expressions;
 
 namespace BookingGateway.Utilities

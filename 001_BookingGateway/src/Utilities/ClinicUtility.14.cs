@@ -11,29 +11,6 @@ namespace BookingGateway.Utilities
 {
 	public partial class ClinicUtility
 	{
-		private sealed partial class DefaultPractitionerContext
-		{
-			/// <summary>
-			/// Maps a practice to a Practitioner, taking the location name from Owner.frontDesk.
-			/// </summary>
-			internal Practitioner BuildPractitioner(Practice practice)
-			{
-				Practitioner practitioner = new Practitioner();
-				// Value throws InvalidOperationException when the practice has no physical
-				// location.
-				practitioner.LocationID = practice.PhysicalLocationID.Value;
-				// FirstOrDefault returns null when no location has this ID, and reading
-				// DisplayName then throws NullReferenceException.
-				practitioner.LocationName = Owner.frontDesk.PhysicalLocations.FirstOrDefault((PhysicalLocation l) => l.PhysicalLocationID == practice.PhysicalLocationID.Value).DisplayName;
-				practitioner.PractitionerID = practice.PracID;
-				practitioner.PractitionerName = practice.Name;
-				// The selector delegate is created once and cached in a static field. Select is
-				// deferred, so Professions is re-projected each time it is enumerated.
-				practitioner.Professions = Professions2.Select(DelegateCache.ProfessionSelector ?? (DelegateCache.ProfessionSelector = new Func<BGGetProfessions_Result, PracProfession>(DelegateCache.SharedInstance.ToPracProfession)));
-				return practitioner;
-			}
-		}
-
 		private sealed class LocationIdSet
 		{
 			public int[] Ids;
@@ -164,8 +141,6 @@ namespace BookingGateway.Utilities
 			public int ResourceId;
 
 			public DateTime StartDate;
-
-			public SlotRecord<int, int, string, string, string, int, DateTime?, string> Record;
 		}
 
 		private sealed class LocationLookup
@@ -673,6 +648,17 @@ namespace BookingGateway.Utilities
 			set
 			{
 				linkedAccounts = value;
+			}
+		}
+
+		/// <summary>
+		/// The signed-in client's own account among LinkedAccounts.
+		/// </summary>
+		public int PrimaryClientID
+		{
+			get
+			{
+				return linkedAccounts.First(a => a.IsMainAccount).ClientID;
 			}
 		}
 	}

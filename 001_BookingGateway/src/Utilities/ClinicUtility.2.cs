@@ -7,7 +7,6 @@ using System.Web;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
 using DDay.iCal;
-using DDay.iCal.Serialization.iCalendar;
 using System.Xml.Serialization;
 using MimeKit;
 using MailKit;

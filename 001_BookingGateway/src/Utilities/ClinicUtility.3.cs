@@ -85,14 +85,14 @@ namespace BookingGateway.Utilities {
 		}
 		public IEnumerable<Practitioner> FilterPractitionersForGuestBookings(int LocationID, int ProfessionID, bool IsExisting) {
 			// Loaded into a local list so the query below can use Contains.
-			List<int?> PracListForGuestBookings = a.BGGetPracsForGuestBookings(false).ToList();
+			List<int?> PracListForGuestBookings = frontDesk.BGGetPracsForGuestBookings(false).ToList();
 			IQueryable<Practitioner> prac;
-			prac = from p in a.Practices
+			prac = from p in frontDesk.Practices
 			       where p.Professions.Any(d => d.ProfessionID == ProfessionID) && p.PhysicalLocationID == LocationID && PracListForGuestBookings.Contains(p.PracID) &&
 			       p.AvailableForWebAppoints == true && p.Active == "True" &&
-			       a.Slots.Any(Slots => Slots.PractitionerID == p.PracID) && p.BGAllowFirstBooking == true && (p.PBGNoNewGuests == false || (p.PBGNoNewGuests == true && IsExisting == true)) //does have appoint list and is allowed first appointments
+			       frontDesk.Slots.Any(Slots => Slots.PractitionerID == p.PracID) && p.BGAllowFirstBooking == true && (p.PBGNoNewGuests == false || (p.PBGNoNewGuests == true && IsExisting == true)) //does have appoint list and is allowed first appointments
 			       select new Practitioner {
-				       LocationID = LocationID, LocationName = a.PhysicalLocations.Where(pl => pl.PhysicalLocationID == LocationID).FirstOrDefault().DisplayName, PractitionerID = p.PracID, PractitionerName = p.Name, Professions = p.
+				       LocationID = LocationID, LocationName = frontDesk.PhysicalLocations.Where(pl => pl.PhysicalLocationID == LocationID).FirstOrDefault().DisplayName, PractitionerID = p.PracID, PractitionerName = p.Name, Professions = p.
 				       Professions.Select(ds => new PracProfession {
 					       ProfessionID = ds.ProfessionID, ProfessionName = ds.ProfessionName
 				       })
@@ -100,22 +100,22 @@ namespace BookingGateway.Utilities {
 			List<Practitioner> practitioners = prac.ToList();
 			// First() throws if BGSystemDatas is empty. A null PracFilterOrder counts as 0, which
 			// sorts by name, and 1 shuffles the list on every call.
-			int filterOrder = this.a.BGSystemDatas.Select(bsd => bsd.PracFilterOrder).First().GetValueOrDefault(0);
+			int filterOrder = this.frontDesk.BGSystemDatas.Select(bsd => bsd.PracFilterOrder).First().GetValueOrDefault(0);
 			if (filterOrder == 1) {
 				return practitioners.OrderBy(p => Guid.NewGuid()).ToList();
 			}
 			return practitioners.OrderBy(p => p.PractitionerName).ToList();
 		}
 		public string GetLocationNameByID(int LocationID) {
-			var res = from pl in a.PhysicalLocations where pl.PhysicalLocationID == LocationID select pl;
+			var res = from pl in frontDesk.PhysicalLocations where pl.PhysicalLocationID == LocationID select pl;
 			if (res.Count() > 0) { return res.First().DisplayName; } else { return String.Empty; }
 		}
 		public string GetProfessionNameByID(int ProfessionID) {
-			var res = from p in a.Professions where p.ProfessionID == ProfessionID select p;
+			var res = from p in frontDesk.Professions where p.ProfessionID == ProfessionID select p;
 			if (res.Count() > 0) { return res.First().ProfessionName; } else { return String.Empty; }
 		}
 		public string GetLocationForPrac(int PractitionerID) {
-			var res = from p in a.Practices where p.PracID == PractitionerID select p;
+			var res = from p in frontDesk.Practices where p.PracID == PractitionerID select p;
 			if (res.Count() > 0) {
 				var loc = res.First().PhysicalLocationID;
 				// A practitioner with no PhysicalLocationID gets an empty string.

@@ -86,13 +86,13 @@ namespace BookingGateway.Utilities
                 return null;
             }
 
-            // First throws InvalidOperationException when no row has DefaultOnBookPage set, even
+            // First throws InvalidOperationException when no row has IsDefault set, even
             // though the list is non-empty; a null PracID becomes 0.
-            int blueprecPracID = bgv_brav.First(e => e.DefaultOnBookPage == true).PracID.GetValueOrDefault();
+            int blueprecPracID = bgv_brav.First(e => e.IsDefault == true).PracID.GetValueOrDefault();
 
-            // OrderBy on a bool puts rows with DefaultPractitionerFilter false or null first and
+            // OrderBy on a bool puts rows with IsDefault false or null first and
             // true last.
-            var DefaultPractitioners = frontDesk.BGGetProfessions(ClientID, blueprecPracID).OrderBy(e => e.DefaultPractitionerFilter == true).ToList();
+            var DefaultPractitioners = frontDesk.BGGetProfessions(ClientID, blueprecPracID).OrderBy(e => e.IsDefault == true).ToList();
 
             //if a practitioner is to be displayed, we just display practitioner(s) else we do the same as for the profession page filter
             switch (ValidPractitioner(blueprecPracID))
@@ -107,13 +107,13 @@ namespace BookingGateway.Utilities
                                                                           select new Practitioner()
                                                                           {
                                                                               RecordNumber = p.PracID.ToString(),
-                                                                              Name = p.Name,
+                                                                              PractitionerName = p.Name,
                                                                               InactiveTag = (p.Active != "Y") ? true : false,
                                                                               Title = p.Title,
                                                                               FirstName = p.FirstName,
                                                                               Initials = p.Initials,
                                                                               IsGrowlerPrac = p.IsGrowler,
-                                                                              ProFacilityCode = p.PhysicalLocation.RecordNumber
+                                                                              ProFacilityCode = p.PhysicalLocationID.ToString()
                                                                           };
                         return FDDefaultPractitioner;
                     }

@@ -32,7 +32,7 @@ namespace BookingGateway.Utilities
 
             // App types are loaded one practitioner at a time after the list is materialised.
             foreach (var gbp in GBPList)
-                gbp.AppTypes = GetAppTypesByPractitioner(gbp.PractitionerID);
+                gbp.AppTypes = GetAppTypesByPractitioner(gbp.PractitionerID, -1);
 
             return GBPList;
         }
@@ -65,8 +65,8 @@ namespace BookingGateway.Utilities
 
             // Stored times are the display value divided by 5, so multiplying restores it. A
             // stored 100 gives 500. With no matching rows, Max gives null and .Value throws.
-            EndTime = (Timing.Max(t => t.EndTime) * 5).Value;
-            StartTime = (Timing.Min(t => t.StartTime) * 5).Value;
+            EndTime = (Timing.Max(t => t.AppointmentEndTime) * 5).Value;
+            StartTime = (Timing.Min(t => t.AppointmentStartTime) * 5).Value;
 
             // The configured value is multiplied by 30, so 3 gives a 90-day search window.
             EndDateOffset = GlobalConfig.DefaultAppEndTime * 30;

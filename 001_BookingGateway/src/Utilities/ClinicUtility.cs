@@ -7,6 +7,7 @@ using System.Data.EntityClient;
 using System.Data.Objects.SqlClient;
 using System.Data.SqlClient;
 using System.Web.Mvc;
+using MoreLinq;
 
 namespace BookingGateway.Utilities
 {

@@ -1,6 +1,4 @@
 using BookingGateway.Models;
-using DDay.iCal;
-using DDay.iCal.Serialization.iCalendar;
 using MimeKit;
 using System;
 using System.Data.Entity;

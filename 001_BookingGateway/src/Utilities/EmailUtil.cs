@@ -292,7 +292,7 @@ namespace BookingGateway.Utilities
                         var target = item.Trim();
                         if (!String.IsNullOrWhiteSpace(target))
                         {
-                            message.To.Add(new MailboxAddress(target));
+                            message.To.Add(MailboxAddress.Parse(target));
                         }
                     }
                 }
@@ -306,7 +306,7 @@ namespace BookingGateway.Utilities
                         var target = item.Trim();
                         if (!String.IsNullOrWhiteSpace(target))
                         {
-                            message.Bcc.Add(new MailboxAddress(target));
+                            message.Bcc.Add(MailboxAddress.Parse(target));
                         }
                     }
                 }
@@ -384,7 +384,7 @@ namespace BookingGateway.Utilities
                 message.From.Add(new MailboxAddress(CE.SenderName, CE.SenderEmail));
 
                 // Recipient List
-                message.To.Add(new MailboxAddress(CE.TestRecipient));
+                message.To.Add(MailboxAddress.Parse(CE.TestRecipient));
 
                 // BCC List
                 if (!String.IsNullOrWhiteSpace(BDS.SMTPBCCEmail))
@@ -395,7 +395,7 @@ namespace BookingGateway.Utilities
                         var target = item.Trim();
                         if (!String.IsNullOrWhiteSpace(target))
                         {
-                            message.Bcc.Add(new MailboxAddress(target));
+                            message.Bcc.Add(MailboxAddress.Parse(target));
                         }
                     }
                 }

@@ -21,8 +21,8 @@ namespace BookingGateway.Utilities
         FrontDeskEntities db = new FrontDeskEntities(Connection.GetConnectionString());
 
         /// <summary>
-        /// Daily series for the last month. distinct picks an exact match on the login text;
-        /// otherwise any Login text containing "SUCCESSFUL" in any case counts.
+        /// Daily series for the last month. A successful login is a UserLogin entry, which
+        /// AuditUtility writes only after a sign-in succeeds, so both branches pick the same rows.
         /// </summary>
         public IEnumerable<NoLoginsDate> GetUserLoginsDaily(bool distinct)
         {
@@ -30,9 +30,9 @@ namespace BookingGateway.Utilities
             if (distinct)
             {
                 result = (from bgA in db.BGAudits.AsEnumerable()
-                          where bgA.Login == "Successful Login"
+                          where bgA.Type == (int)AuditUtility.Types.UserLogin
                           group bgA by
-                    bgA.CreatedDate into g
+                    bgA.TimeStamp into g
                           select g)
                     .Select(grp => new NoLoginsDate()
                     {
@@ -44,12 +44,11 @@ namespace BookingGateway.Utilities
             }
             else
             {
-                // ToUpper on Login means a null Login throws here during enumeration, not when the
-                // query is built.
+                // The audit log keeps no login text, so this branch matches the distinct one.
                 result = (from bgA in db.BGAudits.AsEnumerable()
-                          where bgA.Login.ToUpper().Contains("SUCCESSFUL")
+                          where bgA.Type == (int)AuditUtility.Types.UserLogin
                           group bgA by
-                     bgA.CreatedDate into g
+                     bgA.TimeStamp into g
                           select g)
                     .Select(grp => new NoLoginsDate()
                     {
@@ -95,9 +94,9 @@ namespace BookingGateway.Utilities
             if (distinct)
             {
                 result = (from bgA in db.BGAudits.AsEnumerable()
-                          where bgA.Login == "Successful Login"
+                          where bgA.Type == (int)AuditUtility.Types.UserLogin
                           group bgA by
-                    new { bgA.CreatedDate.Year, bgA.CreatedDate.Month } into g
+                    new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                           select g).Select(grp => new NoLoginsDate()
                           {
                               Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
@@ -107,9 +106,9 @@ namespace BookingGateway.Utilities
             else
             {
                 result = (from bgA in db.BGAudits.AsEnumerable()
-                          where bgA.Login.ToUpper().Contains("SUCCESSFUL")
+                          where bgA.Type == (int)AuditUtility.Types.UserLogin
                           group bgA by
-                          new { bgA.CreatedDate.Year, bgA.CreatedDate.Month } into g
+                          new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                           select g).Select(grp => new NoLoginsDate()
                           {
                               Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
@@ -166,14 +165,14 @@ namespace BookingGateway.Utilities
             if (distinct)
             {
                 result = (from bgA in db.BGAudits.AsEnumerable()
-                          where bgA.Login == "Successful Login"
+                          where bgA.Type == (int)AuditUtility.Types.UserLogin
                           group bgA by
                     new {
                         // The year part of the key comes from GetCurrentDay, not straight from
-                        // CreatedDate. Both helpers must agree on the year, or the week start
+                        // TimeStamp. Both helpers must agree on the year, or the week start
                         // built from the key will not line up with a slot.
-                        Year = GlobalDateTime.GetCurrentDay(bgA.CreatedDate).Year,
-                        Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.CreatedDate) } into g
+                        Year = GlobalDateTime.GetCurrentDay(bgA.TimeStamp).Year,
+                        Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.TimeStamp) } into g
                           select g).Select(grp => new NoLoginsDate()
                           {
                               Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
@@ -183,11 +182,11 @@ namespace BookingGateway.Utilities
             else
             {
                 result = (from bgA in db.BGAudits.AsEnumerable()
-                          where bgA.Login.ToUpper().Contains("SUCCESSFUL")
+                          where bgA.Type == (int)AuditUtility.Types.UserLogin
                           group bgA by
                           new {
-                              Year = GlobalDateTime.GetCurrentDay(bgA.CreatedDate).Year,
-                              Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.CreatedDate) } into g
+                              Year = GlobalDateTime.GetCurrentDay(bgA.TimeStamp).Year,
+                              Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.TimeStamp) } into g
                           select g).Select(grp => new NoLoginsDate()
                           {
                               Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
@@ -244,9 +243,9 @@ namespace BookingGateway.Utilities
             // The upper bound is inclusive, so an entry at exactly midnight after the chosen end
             // day is also returned.
             return ((from bgA in db.BGAudits.AsEnumerable()
-                     where bgA.CreatedDate >= GF.StartDate
-                     && bgA.CreatedDate <= GF.EndDate
-                     orderby bgA.CreatedDate descending
+                     where bgA.TimeStamp >= GF.StartDate
+                     && bgA.TimeStamp <= GF.EndDate
+                     orderby bgA.TimeStamp descending
                      select bgA).Select(bgA => new UserLoginGridItem(bgA))).ToArray();
         }
 
@@ -260,14 +259,14 @@ namespace BookingGateway.Utilities
             // through, so after exporting, the caller sees the end date moved on by a day.
             GF.EndDate = GF.EndDate.AddDays(1);
 
-            // Only these AuditActivityID values appear in the activity grid and the CSV. An ID
+            // Only these Type values appear in the activity grid and the CSV. An ID
             // missing from this list never shows in either.
             var Types = new int[] { 10, 11, 12, 14, 15, 20, 21, 24, 25 };
             return ((from bgA in db.BGAudits.AsEnumerable()
-                     where bgA.CreatedDate >= GF.StartDate
-                     && bgA.CreatedDate <= GF.EndDate
-                     && Types.Contains(bgA.AuditActivityID)
-                     orderby bgA.CreatedDate descending
+                     where bgA.TimeStamp >= GF.StartDate
+                     && bgA.TimeStamp <= GF.EndDate
+                     && Types.Contains(bgA.Type)
+                     orderby bgA.TimeStamp descending
                      select bgA).Select(bgA => new AppActivityGridItem(bgA))).ToArray();
         }
 
@@ -311,7 +310,7 @@ namespace BookingGateway.Utilities
 
         /// <summary>
         /// Monthly appointment series. Each category filters the audit entries by activity ID and
-        /// Ref5 status, then groups by calendar month of CreatedDate. All categories are laid over
+        /// Ref5 status, then groups by calendar month of TimeStamp. All categories are laid over
         /// one shared zero-filled list of months.
         /// </summary>
         public AppActivities GetAppointmentActivityMonthly()
@@ -319,7 +318,7 @@ namespace BookingGateway.Utilities
             // New bookings are entries with activity 8 whose Ref5 is any of the listed
             // non-cancelled statuses. Any status not listed here is left out of the "new" counts.
             var newAppts = (from bgA in db.BGAudits.AsEnumerable()
-                            where bgA.AuditActivityID == 8
+                            where bgA.Type == 8
                             && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                 || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                 || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -328,7 +327,7 @@ namespace BookingGateway.Utilities
                                 || bgA.Ref5 == GlobalConstants.ApptStatusDNW
                                 || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                             group bgA by
-                    new { bgA.CreatedDate.Year, bgA.CreatedDate.Month } into g
+                    new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                             select g).Select(grp => new AppActivity()
                             {
                                 Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
@@ -336,7 +335,7 @@ namespace BookingGateway.Utilities
                             });
 
             var newGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                 where bgA.AuditActivityID == 126
+                                 where bgA.Type == 126
                                  && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                      || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                      || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -345,7 +344,7 @@ namespace BookingGateway.Utilities
                                      || bgA.Ref5 == GlobalConstants.ApptStatusDNW
                                      || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                                  group bgA by
-                     new { bgA.CreatedDate.Year, bgA.CreatedDate.Month } into g
+                     new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                  select g).Select(grp => new AppActivity()
                                  {
                                      Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
@@ -356,7 +355,7 @@ namespace BookingGateway.Utilities
             // the "not existing" series, so every matching entry falls into exactly one of the
             // two.
             var newGuestExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                where bgA.AuditActivityID == 128
+                                                where bgA.Type == 128
                                                 && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                     || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                     || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -366,7 +365,7 @@ namespace BookingGateway.Utilities
                                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                                                 && bgA.ExistingNHSPatient == true
                                                 group bgA by
-                       new { bgA.CreatedDate.Year, bgA.CreatedDate.Month } into g
+                       new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                                 select g).Select(grp => new AppActivity()
                                                 {
                                                     Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
@@ -374,7 +373,7 @@ namespace BookingGateway.Utilities
                                                 });
 
             var newGuestExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                              where bgA.AuditActivityID == 129
+                                              where bgA.Type == 129
                                               && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                   || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                   || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -384,7 +383,7 @@ namespace BookingGateway.Utilities
                                                   || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                                               && bgA.ExistingNHSPatient == true
                                               group bgA by
-                        new { bgA.CreatedDate.Year, bgA.CreatedDate.Month } into g
+                        new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                               select g).Select(grp => new AppActivity()
                                               {
                                                   Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
@@ -393,7 +392,7 @@ namespace BookingGateway.Utilities
 
             // A null ExistingNHSPatient counts as not existing.
             var newGuestNotExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                   where bgA.AuditActivityID == 128
+                                                   where bgA.Type == 128
                                                    && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                        || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                        || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -403,7 +402,7 @@ namespace BookingGateway.Utilities
                                                        || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                                                    && (bgA.ExistingNHSPatient == false || bgA.ExistingNHSPatient == null)
                                                    group bgA by
-                       new { bgA.CreatedDate.Year, bgA.CreatedDate.Month } into g
+                       new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                                    select g).Select(grp => new AppActivity()
                                                    {
                                                        Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
@@ -411,7 +410,7 @@ namespace BookingGateway.Utilities
                                                    });
 
             var newGuestNotExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                                 where bgA.AuditActivityID == 129
+                                                 where bgA.Type == 129
                                                  && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                      || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                      || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -421,7 +420,7 @@ namespace BookingGateway.Utilities
                                                      || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                                                  && (bgA.ExistingNHSPatient == false || bgA.ExistingNHSPatient == null)
                                                  group bgA by
-                       new { bgA.CreatedDate.Year, bgA.CreatedDate.Month } into g
+                       new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                                  select g).Select(grp => new AppActivity()
                                                  {
                                                      Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
@@ -431,10 +430,10 @@ namespace BookingGateway.Utilities
             // Activity 49 with a cancelled status is counted both here and in cancelledGroupAppts.
             // Summing the two series counts such entries twice.
             var cancelledAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                  where (bgA.AuditActivityID == 8 || bgA.AuditActivityID == 49)
+                                  where (bgA.Type == 8 || bgA.Type == 49)
                                   && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
                                   group bgA by
-                    new { bgA.CreatedDate.Year, bgA.CreatedDate.Month } into g
+                    new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                   select g).Select(grp => new AppActivity()
                                   {
                                       Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
@@ -442,22 +441,22 @@ namespace BookingGateway.Utilities
                                   });
 
             var cancelledGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                       where (bgA.AuditActivityID == 126 || bgA.AuditActivityID == 49)
+                                       where (bgA.Type == 126 || bgA.Type == 49)
                                        && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
                                        group bgA by
-                    new { bgA.CreatedDate.Year, bgA.CreatedDate.Month } into g
+                    new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                        select g).Select(grp => new AppActivity()
                                        {
                                            Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
                                            ActivityCount = 1
                                        });
 
-            // Reschedules are activity 127 with Type exactly "Scheduled", case-sensitive. No Ref5
+            // Reschedules are activity 127 with ApptType exactly "Scheduled", case-sensitive. No Ref5
             // check is applied.
             var rescheduledAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                           where (bgA.AuditActivityID == 127 && bgA.Type == "Scheduled")
+                                           where (bgA.Type == 127 && bgA.ApptType == "Scheduled")
                                            group bgA by
-                    new { bgA.CreatedDate.Year, bgA.CreatedDate.Month } into g
+                    new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                            select g).Select(grp => new AppActivity()
                                            {
                                                Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
@@ -559,13 +558,13 @@ namespace BookingGateway.Utilities
 
         /// <summary>
         /// Daily appointment series for the last month only. Groups are keyed by the full
-        /// CreatedDate value, and a slot is filled only when that value equals the slot's date
+        /// TimeStamp value, and a slot is filled only when that value equals the slot's date
         /// exactly.
         /// </summary>
         public AppActivities GetAppointmentActivityDaily()
         {
             var newAppts = (from bgA in db.BGAudits.AsEnumerable()
-                            where bgA.AuditActivityID == 8
+                            where bgA.Type == 8
                             && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                 || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                 || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -574,7 +573,7 @@ namespace BookingGateway.Utilities
                                 || bgA.Ref5 == GlobalConstants.ApptStatusDNW
                                 || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                             group bgA by
-                    bgA.CreatedDate into g
+                    bgA.TimeStamp into g
                             select g).Select(grp => new AppActivity()
                             {
                                 Date = grp.Key,
@@ -582,7 +581,7 @@ namespace BookingGateway.Utilities
                             });
 
             var newGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                 where bgA.AuditActivityID == 126
+                                 where bgA.Type == 126
                                  && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                      || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                      || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -591,7 +590,7 @@ namespace BookingGateway.Utilities
                                      || bgA.Ref5 == GlobalConstants.ApptStatusDNW
                                      || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                                  group bgA by
-                     bgA.CreatedDate into g
+                     bgA.TimeStamp into g
                                  select g).Select(grp => new AppActivity()
                                  {
                                      Date = grp.Key,
@@ -599,7 +598,7 @@ namespace BookingGateway.Utilities
                                  });
 
             var newGuestExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                where bgA.AuditActivityID == 128
+                                                where bgA.Type == 128
                                                 && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                     || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                     || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -609,7 +608,7 @@ namespace BookingGateway.Utilities
                                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                                                 && bgA.ExistingNHSPatient == true
                                                 group bgA by
-                       bgA.CreatedDate into g
+                       bgA.TimeStamp into g
                                                 select g).Select(grp => new AppActivity()
                                                 {
                                                     Date = grp.Key,
@@ -617,7 +616,7 @@ namespace BookingGateway.Utilities
                                                 });
 
             var newGuestExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                              where bgA.AuditActivityID == 129
+                                              where bgA.Type == 129
                                               && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                   || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                   || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -627,7 +626,7 @@ namespace BookingGateway.Utilities
                                                   || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                                               && bgA.ExistingNHSPatient == true
                                               group bgA by
-                        bgA.CreatedDate into g
+                        bgA.TimeStamp into g
                                               select g).Select(grp => new AppActivity()
                                               {
                                                   Date = grp.Key,
@@ -635,7 +634,7 @@ namespace BookingGateway.Utilities
                                               });
 
             var newGuestNotExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                   where bgA.AuditActivityID == 128
+                                                   where bgA.Type == 128
                                                    && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                        || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                        || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -645,7 +644,7 @@ namespace BookingGateway.Utilities
                                                        || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                                                    && (bgA.ExistingNHSPatient == false || bgA.ExistingNHSPatient == null)
                                                    group bgA by
-                       bgA.CreatedDate into g
+                       bgA.TimeStamp into g
                                                    select g).Select(grp => new AppActivity()
                                                    {
                                                        Date = grp.Key,
@@ -653,7 +652,7 @@ namespace BookingGateway.Utilities
                                                    });
 
             var newGuestNotExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                                 where bgA.AuditActivityID == 129
+                                                 where bgA.Type == 129
                                                  && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                      || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                      || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -663,7 +662,7 @@ namespace BookingGateway.Utilities
                                                      || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
                                                  && (bgA.ExistingNHSPatient == false || bgA.ExistingNHSPatient == null)
                                                  group bgA by
-                       bgA.CreatedDate into g
+                       bgA.TimeStamp into g
                                                  select g).Select(grp => new AppActivity()
                                                  {
                                                      Date = grp.Key,
@@ -671,10 +670,10 @@ namespace BookingGateway.Utilities
                                                  });
 
             var cancelledAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                  where (bgA.AuditActivityID == 8 || bgA.AuditActivityID == 49)
+                                  where (bgA.Type == 8 || bgA.Type == 49)
                                   && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
                                   group bgA by
-                    bgA.CreatedDate into g
+                    bgA.TimeStamp into g
                                   select g).Select(grp => new AppActivity()
                                   {
                                       Date = grp.Key,
@@ -682,10 +681,10 @@ namespace BookingGateway.Utilities
                                   });
 
             var cancelledGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                       where (bgA.AuditActivityID == 126 || bgA.AuditActivityID == 49)
+                                       where (bgA.Type == 126 || bgA.Type == 49)
                                        && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
                                        group bgA by
-                    bgA.CreatedDate into g
+                    bgA.TimeStamp into g
                                        select g).Select(grp => new AppActivity()
                                        {
                                            Date = grp.Key,
@@ -693,9 +692,9 @@ namespace BookingGateway.Utilities
                                        });
 
             var rescheduledAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                           where bgA.AuditActivityID == 127 && bgA.Type == "Scheduled"
+                                           where bgA.Type == 127 && bgA.ApptType == "Scheduled"
                                            group bgA by
-                    bgA.CreatedDate into g
+                    bgA.TimeStamp into g
                                            select g).Select(grp => new AppActivity()
                                            {
                                                Date = grp.Key,
@@ -781,12 +780,12 @@ namespace BookingGateway.Utilities
 
         /// <summary>
         /// Weekly appointment series keyed by ISO year and week. New, cancelled and rescheduled
-        /// entries are keyed on CreatedDate; group and guest entries are keyed on RequestDate.
+        /// entries are keyed on TimeStamp; group and guest entries are keyed on RequestDate.
         /// </summary>
         public AppActivities GetAppointmentActivityWeekly()
         {
             var newAppts = (from bgA in db.BGAudits.AsEnumerable()
-                            where bgA.AuditActivityID == 8
+                            where bgA.Type == 8
                             && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                 || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                 || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -797,8 +796,8 @@ namespace BookingGateway.Utilities
                             group bgA by
                    new
                    {
-                       Year = GlobalDateTime.GetCurrentDay(bgA.CreatedDate).Year,
-                       Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.CreatedDate)
+                       Year = GlobalDateTime.GetCurrentDay(bgA.TimeStamp).Year,
+                       Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.TimeStamp)
                    } into g
                             select g).Select(grp => new AppActivity()
                             {
@@ -807,7 +806,7 @@ namespace BookingGateway.Utilities
                             });
 
             var newGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                 where bgA.AuditActivityID == 126
+                                 where bgA.Type == 126
                                  && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                      || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                      || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -821,8 +820,8 @@ namespace BookingGateway.Utilities
                          // Group and guest series use RequestDate, so they are counted by the week
                          // requested, not the week the audit entry was written. Requested weeks
                          // before the first slot are dropped by the join.
-                         Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate).Year,
-                         Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate)
+                         Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
+                         Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
                      } into g
                                  select g).Select(grp => new AppActivity()
                                  {
@@ -831,7 +830,7 @@ namespace BookingGateway.Utilities
                                  });
 
             var newGuestExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                where bgA.AuditActivityID == 128
+                                                where bgA.Type == 128
                                                 && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                     || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                     || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -843,8 +842,8 @@ namespace BookingGateway.Utilities
                                                 group bgA by
                          new
                          {
-                             Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate).Year,
-                             Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate)
+                             Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
+                             Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
                          } into g
                                                 select g).Select(grp => new AppActivity()
                                                 {
@@ -853,7 +852,7 @@ namespace BookingGateway.Utilities
                                                 });
 
             var newGuestExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                              where bgA.AuditActivityID == 129
+                                              where bgA.Type == 129
                                               && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                   || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                   || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -865,8 +864,8 @@ namespace BookingGateway.Utilities
                                               group bgA by
                         new
                         {
-                            Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate).Year,
-                            Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate)
+                            Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
+                            Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
                         } into g
                                               select g).Select(grp => new AppActivity()
                                               {
@@ -875,7 +874,7 @@ namespace BookingGateway.Utilities
                                               });
 
             var newGuestNotExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                   where bgA.AuditActivityID == 128
+                                                   where bgA.Type == 128
                                                    && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                        || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                        || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -887,8 +886,8 @@ namespace BookingGateway.Utilities
                                                    group bgA by
                            new
                            {
-                               Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate).Year,
-                               Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate)
+                               Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
+                               Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
                            } into g
                                                    select g).Select(grp => new AppActivity()
                                                    {
@@ -897,7 +896,7 @@ namespace BookingGateway.Utilities
                                                    });
 
             var newGuestNotExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                                 where bgA.AuditActivityID == 129
+                                                 where bgA.Type == 129
                                                  && (bgA.Ref5 == GlobalConstants.ApptStatusPending
                                                      || bgA.Ref5 == GlobalConstants.ApptStatusRequested
                                                      || bgA.Ref5 == GlobalConstants.ApptStatusBooked
@@ -909,8 +908,8 @@ namespace BookingGateway.Utilities
                                                  group bgA by
                        new
                        {
-                           Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate).Year,
-                           Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate)
+                           Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
+                           Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
                        } into g
                                                  select g).Select(grp => new AppActivity()
                                                  {
@@ -919,13 +918,13 @@ namespace BookingGateway.Utilities
                                                  });
 
             var cancelledAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                  where (bgA.AuditActivityID == 8 || bgA.AuditActivityID == 49)
+                                  where (bgA.Type == 8 || bgA.Type == 49)
                                   && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
                                   group bgA by
                       new
                       {
-                          Year = GlobalDateTime.GetCurrentDay(bgA.CreatedDate).Year,
-                          Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.CreatedDate)
+                          Year = GlobalDateTime.GetCurrentDay(bgA.TimeStamp).Year,
+                          Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.TimeStamp)
                       } into g
                                   select g).Select(grp => new AppActivity()
                                   {
@@ -934,16 +933,16 @@ namespace BookingGateway.Utilities
                                   });
 
             var cancelledGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                       where (bgA.AuditActivityID == 126 || bgA.AuditActivityID == 49)
+                                       where (bgA.Type == 126 || bgA.Type == 49)
                                        && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
                                        group bgA by
                       new
                       {
                           // Group cancellations are keyed by RequestDate, while single
-                          // cancellations use CreatedDate. The same activity 49 entry can
+                          // cancellations use TimeStamp. The same activity 49 entry can
                           // therefore land in different weeks in the two series.
-                          Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate).Year,
-                          Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate)
+                          Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
+                          Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
                       } into g
                                        select g).Select(grp => new AppActivity()
                                        {
@@ -952,12 +951,12 @@ namespace BookingGateway.Utilities
                                        });
 
             var rescheduledAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                           where bgA.AuditActivityID == 127 && bgA.Type == "Scheduled"
+                                           where bgA.Type == 127 && bgA.ApptType == "Scheduled"
                                            group bgA by
                       new
                       {
-                          Year = GlobalDateTime.GetCurrentDay(bgA.CreatedDate).Year,
-                          Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.CreatedDate)
+                          Year = GlobalDateTime.GetCurrentDay(bgA.TimeStamp).Year,
+                          Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.TimeStamp)
                       } into g
                                            select g).Select(grp => new AppActivity()
                                            {
@@ -966,7 +965,7 @@ namespace BookingGateway.Utilities
                                            });
 
             // The start week comes only from rescheduled, new and cancelled rows, which all use
-            // CreatedDate. RequestDate-keyed series cannot move the start earlier.
+            // TimeStamp. RequestDate-keyed series cannot move the start earlier.
             var result = rescheduledAppointments.Union(newAppts).Union(cancelledAppts).ToList();
 
             List<AppActivity> list;

@@ -3,12 +3,6 @@ namespace ASP
     using BookingGateway;
     using BookingGateway.Models;
     using BookingGateway.Utilities;
-    using Infragistics.Web.UI.EditorControls;
-    using Infragistics.Web.UI.GridControls;
-    using Infragistics.Web.UI.Layout;
-    using Infragistics.Web.UI.ListControls;
-    using Infragistics.Web.UI.NavigationControls;
-    using Infragistics.Web.UI.TreeControls;
     using System.Runtime.CompilerServices;
     using System.Web;
     using System.Web.Configuration;
@@ -23,7 +17,6 @@ namespace ASP
     using System.Web.WebPages;
     using System.Web.WebPages.Html;
 
-    [WebPageHierarchy(@"-watchfile C:\BookingX-0.0.0[react]_v2\BookingGateway\Areas\Mobile\Views\BookClassNow\AvailableClasses.cshtml --layoutpage /Areas/Mobile/Views/Shared/_SiteLayout.cshtml --content /Areas/Mobile/Views/BookClassNow/AvailableClasses.cshtml --content /Areas/Shared/Views/BookClassNow/AvailableClass.cshtml -content /Areas/Mobile/Views/Shared/_AvailableClassesList.cshtml", @"\fs4\areas\mobile\views\bookclassnow\availableclasses.cshtml")]
     public class _Page_Areas_Mobile_Views_BookClassNow_AvailableClasses_cshtml : System.Web.Mvc.WebViewPage<BookingGateway.Models.AvailableClasses>
     {
         public _Page_Areas_Mobile_Views_BookClassNow_AvailableClasses_cshtml()

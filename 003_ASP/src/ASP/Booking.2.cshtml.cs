@@ -11,7 +11,6 @@ namespace ASP
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
-    using BookingContractDll;
     using BookingGateway;
     using BookingGateway.Controllers;
     using BookingGateway.Models;

@@ -96,49 +96,41 @@ namespace ASP {
     #line hidden
     
     #line 21 "..\..\Mobile\Views\Appointment\CannotMakeApp.cshtml"
-  using Braritor.BookingGateway;
     
     #line default
     #line hidden
     
     #line 3 "..\..\Mobile\Views\Appointment\CannotMakeApp.cshtml"
-  using Braritor.BookingGateway.Common.Classes;
     
     #line default
     #line hidden
     
     #line 2 "..\..\Mobile\Views\Appointment\CannotMakeApp.cshtml"
-  using Braritor.BookingGateway.Mobile;
     
     #line default
     #line hidden
     
     #line 1 "..\..\Mobile\Views\Appointment\CannotMakeApp.cshtml"
-  using Braritor.BookingGateway.Mobile.Controllers;
     
     #line default
     #line hidden
     
     #line 4 "..\..\Mobile\Views\Appointment\CannotMakeApp.cshtml"
-  using Braritor.BookingGateway.Mobile.Controls;
     
     #line default
     #line hidden
     
     #line 5 "..\..\Mobile\Views\Appointment\CannotMakeApp.cshtml"
-  using Braritor.BookingGateway.Mobile.Models;
     
     #line default
     #line hidden
     
     #line 6 "..\..\Mobile\Views\Appointment\CannotMakeApp.cshtml"
-  using Braritor.BookingGateway.Mobile.Models.Domain;
     
     #line default
     #line hidden
     
     #line 7 "..\..\Mobile\Views\Appointment\CannotMakeApp.cshtml"
-using BraritorBaseControllerMobile = Braritor.BookingGateway.Mobile.BraritorBaseControllerMobile;
     
     #line default
     #line hidden

@@ -3,12 +3,6 @@ namespace ASP
     using BookingGateway;
     using BookingGateway.Models;
     using BookingGateway.Utilities;
-    using Infragistics.Web.UI.EditorControls;
-    using Infragistics.Web.UI.GridControls;
-    using Infragistics.Web.UI.Layout;
-    using Infragistics.Web.UI.ListControls;
-    using Infragistics.Web.UI.NavigationControls;
-    using Infragistics.Web.UI.TreeControls;
     using System;
     using System.Collections.Generic;
     using System.Globalization;
@@ -29,7 +23,6 @@ namespace ASP
     using System.Web.WebPages;
     using System.Web.WebPages.Html;
 
-    [WebPageHierarchy(@"-watchfile C:\BookingX-0.0.0[react]_v2\BookingGateway\Areas\Mobile\Views\BookClassNow\ConfirmBookings.cshtml --layoutpage /Areas/Mobile/Views/Shared/_SiteLayout.cshtml --content /Areas/Mobile/Views/BookClassNow/ConfirmBookings.cshtml --content /Areas/Shared/Views/BookClassNow/AvailableClass.cshtml", @"\fs4\areas\mobile\views\bookclassnow\confirmbookings.cshtml")]
     public class _Page_Areas_Mobile_Views_BookClassNow_ConfirmBookings_cshtml : System.Web.Mvc.WebViewPage<BookingGateway.Models.ConfirmBookings>
     {
         public _Page_Areas_Mobile_Views_BookClassNow_ConfirmBookings_cshtml()

@@ -17,7 +17,6 @@ namespace ASP
     using BookingGateway;
     using BookingGateway.Models;
     using BookingGateway.Utilities;
-    using BookingGateway.Utilities.Interface;
     
     [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.WebPages.Razor", "3.0.0.0")]

@@ -4,10 +4,7 @@ namespace ASP
 {
     using BookingGateway;
     using BookingGateway.Controllers;
-    using BookingGateway.CustomWebControl;
-    using BookingGateway.DataAccessLogic;
     using BookingGateway.Models;
-    using BookingGateway.Models.HomeViewModels;
     using BookingGateway.Utilities;
     using Newtonsoft.Json;
     using System.Web;
@@ -18,7 +15,6 @@ namespace ASP
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.SessionState;
-    using System.Web.Optimization;
     using System.Web.UI;
     using ASP;
     using System.Web.Mvc.Html;

@@ -36,7 +36,6 @@ namespace ASP
     
     #line default
     #line hidden
-    using System.Web.Optimization;
     using System.IO;
     using Newtonsoft.Json;
     

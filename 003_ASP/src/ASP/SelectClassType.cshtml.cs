@@ -5,6 +5,7 @@ namespace ASP {
     using System.IO;
     using System.Web;
     using System.Web.Mvc;
+    using System.Web.Mvc.Html;
     using System.Web.Optimization;
     using Newtonsoft.Json;
     using BookingGateway.Models;

@@ -13,6 +13,7 @@ namespace ASP
     
     #line 3 "..\..\Areas\Mobile\Views\Appointment\SelectDateTime.cshtml"
     using System.Web.Mvc;
+    using System.Web.Mvc.Html;
     
     #line default
     #line hidden

@@ -4,10 +4,7 @@ namespace ASP
 {
     using BookingGateway;
     using BookingGateway.Controllers;
-    using BookingGateway.CustomWebControl;
-    using BookingGateway.DataAccessLogic;
     using BookingGateway.Models;
-    using BookingGateway.Models.HomeViewModels;
     using BookingGateway.Utilities;
     using Newtonsoft.Json;
     using System;
@@ -19,7 +16,6 @@ namespace ASP
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.SessionState;
-    using System.Web.Optimization;
     using System.Web.UI;
     using ASP;
 

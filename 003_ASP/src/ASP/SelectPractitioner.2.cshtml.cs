@@ -34,13 +34,11 @@ namespace ASP
     #line hidden
     
     #line 4 "..\..\Areas\Mobile\Views\BookNow\SelectPractitioner.cshtml"
-    using BookingGateway.Models.Search;
     
     #line default
     #line hidden
     
     #line 5 "..\..\Areas\Mobile\Views\BookNow\SelectPractitioner.cshtml"
-    using BookingGateway.Models.Views;
     
     #line default
     #line hidden

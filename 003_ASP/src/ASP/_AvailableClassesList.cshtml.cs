@@ -15,7 +15,6 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
@@ -23,9 +22,6 @@ namespace ASP
     using BookingGateway;
     using BookingGateway.Models;
     using Newtonsoft.Json.Linq;
-    using Braritor.BookingGateway;
-    using Braritor.BookingGateway.Helpers;
-    using Braritor.BookingGateway.Models;
     
     #line 2 "..\..\Areas\Mobile\Views\Class\_AvailableClassesList.cshtml"
     using BookingGateway.Utilities;
@@ -51,10 +47,8 @@ namespace ASP
     
     #line default
     #line hidden
-    using Braritor.BookingGateway.Models;
     
     #line 5 "..\..\Areas\Mobile\Views\Class\_AvailableClassesList.cshtml"
-    using Braritor.BookingGateway.Helpers;
     
     #line default
     #line hidden

@@ -1,5 +1,6 @@
 namespace ASP
 {
+    using System.Web.Mvc.Html;
     public class _Page_Areas_Admin_Views_Access_LogOn_cshtml : System.Web.Mvc.WebViewPage<BookingGateway.Areas.Admin.Models.AdminLogOnModel>
     {
         public _Page_Areas_Admin_Views_Access_LogOn_cshtml()

@@ -1,5 +1,6 @@
 namespace ASP {
     using System;
+    using System.Web.Mvc.Html;
     
     
     public class _Page_Areas_Mobile_Views_Account_ContactMe_cshtml : System.Web.Mvc.WebViewPage<BookingGateway.Models.ContactMe> {

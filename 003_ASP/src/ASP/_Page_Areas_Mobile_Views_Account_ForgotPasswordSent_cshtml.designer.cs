@@ -1,5 +1,6 @@
 namespace ASP
 {
+    using System.Web.Mvc.Html;
     public class _Page_Areas_Mobile_Views_Account_ForgotPasswordSent_cshtml : System.Web.Mvc.WebViewPage<dynamic>
     {
         public _Page_Areas_Mobile_Views_Account_ForgotPasswordSent_cshtml()

@@ -3,7 +3,6 @@
 namespace ASP
 {
     #line 1 "..\..\..\Areas\Mobile\Views\Account\MyPreferences.cshtml"
-    using System.Web.Optimization;
     
     #line default
     #line hidden
@@ -21,7 +20,6 @@ namespace ASP
     #line hidden
     
     #line 4 "..\..\..\Areas\Mobile\Views\Account\MyPreferences.cshtml"
-    using BookingGateway.Localization;
     
     #line default
     #line hidden

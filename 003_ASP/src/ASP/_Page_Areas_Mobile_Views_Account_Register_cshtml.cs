@@ -12,7 +12,6 @@ namespace ASP {
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
     using System.Web.Routing;
-    using RouteCollectionExtensions;
     using System.Web.Helpers;
     using System.Web.WebPages;
     

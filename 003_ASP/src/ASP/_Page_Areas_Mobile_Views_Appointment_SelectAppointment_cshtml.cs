@@ -10,7 +10,6 @@ namespace ASP {
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
     using System.Web.Routing;
-    using System.Web.Optimization;
     using System.Web.Helpers;
     using System.Web.UI;
     using Newtonsoft.Json;

@@ -53,7 +53,6 @@ namespace ASP {
     
     #line default
     #line hidden
-    using System.Web.Optimization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Areas/Mobile/Views/BookClassNow/DateTimeOptions.cshtml")]

@@ -10,13 +10,11 @@ namespace ASP {
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Globalization;
     using System.ComponentModel.DataAnnotations;
     using BookingGateway.Models;
     using BookingGateway.Utilities;
-    using BookingGateway.Services;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json;
     using BookingGateway;

@@ -14,7 +14,6 @@ namespace ASP
     using System.Threading;
     using BookingGateway;
     using BookingGateway.Controllers;
-    using BookingGateway.Extensions;
     using BookingGateway.Models;
     using BookingGateway.Utilities;
 

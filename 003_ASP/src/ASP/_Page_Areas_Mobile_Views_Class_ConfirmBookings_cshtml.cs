@@ -7,7 +7,6 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
@@ -16,7 +15,6 @@ namespace ASP
     using System.Threading;
     using BookingGateway;
     using BookingGateway.Controllers;
-    using BookingGateway.Extensions;
     using BookingGateway.Models;
     using BookingGateway.Utilities;
 

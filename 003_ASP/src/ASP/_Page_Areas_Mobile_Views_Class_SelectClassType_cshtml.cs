@@ -15,14 +15,9 @@ namespace ASP
     using System.Web.UI;
     using System.Web.WebPages;
     using System.Web.WebPages.Html;
-    using Recaptcha.Web.Mvc;
     using BookingGateway;
-    using BookingGateway.Analytics;
     using BookingGateway.Models;
-    using BookingGateway.Models.AnonymousCharges;
-    using BookingGateway.Models.Home;
     using BookingGateway.Utilities;
-    using BookingGateway.Utilities.Constants;
     using System.Web.UI.HtmlControls;
     
     #line 1 "C:\inetpub\wwwroot\5.4\Source\BookingGateway\Areas\Mobile\Views\Class\SelectClassType.cshtml"
@@ -39,7 +34,6 @@ namespace ASP
     #line hidden
     using System.Web.UI.WebControls;
     using Newtonsoft.Json;
-    using WebGrease.Css.Extensions;
     
     /// <summary>
     /// Renders the mobile class search page. There are two branches. One is a search form with

@@ -12,7 +12,6 @@ namespace ASP
 	using System.Web.Mvc;
 	using System.Web.Mvc.Ajax;
 	using System.Web.Mvc.Html;
-	using System.Web.Optimization;
 	using System.Web.Routing;
 	
 	#line 1 "D:\Git\BookingHub2.0\BookingGateway\Views\MyAppointmentsAndClasses\Print.cshtml"

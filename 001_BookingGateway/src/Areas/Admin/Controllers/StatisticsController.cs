@@ -36,7 +36,7 @@ namespace BookingGateway.Areas.Admin.Controllers
             // Dates and Counters are separate parallel arrays taken from the same sequence in the
             // same order, so index i of one pairs with index i of the other on the chart.
             var dates = statistics.Select(x => x.Date).ToArray();
-            var counters = statistics.Select(x => x.Counter).ToArray();
+            var counters = statistics.Select(x => x.NoOfLogins).ToArray();
 
             // Controller.Json without JsonRequestBehavior.AllowGet rejects GET requests, which is
             // consistent with the HttpPost attribute on this action.
@@ -54,7 +54,7 @@ namespace BookingGateway.Areas.Admin.Controllers
             var statistics = statisticsUtility.GetUserLoginsWeekly(distinct ?? false);
 
             var dates = statistics.Select(x => x.Date).ToArray();
-            var counters = statistics.Select(x => x.Counter).ToArray();
+            var counters = statistics.Select(x => x.NoOfLogins).ToArray();
 
             return Json(new
             {
@@ -70,7 +70,7 @@ namespace BookingGateway.Areas.Admin.Controllers
             var statistics = statisticsUtility.GetUserLoginsMonthly(distinct ?? false);
 
             var dates = statistics.Select(x => x.Date).ToArray();
-            var counters = statistics.Select(x => x.Counter).ToArray();
+            var counters = statistics.Select(x => x.NoOfLogins).ToArray();
 
             return Json(new
             {
@@ -200,15 +200,15 @@ namespace BookingGateway.Areas.Admin.Controllers
             // means changing it in the daily and weekly actions and in the page script as well.
             return Json(new
             {
-                NewAppointments = new { Dates = statistics.NewAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewAppointments.Select(x => x.Counter).ToArray() },
-                NewGroupAppointments = new { Dates = statistics.NewGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGroupAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestExistingAppointments = new { Dates = statistics.NewGuestExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestExistingGroupAppointments = new { Dates = statistics.NewGuestExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingGroupAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestNotExistingAppointments = new { Dates = statistics.NewGuestNotExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestNotExistingGroupAppointments = new { Dates = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.Counter).ToArray() },
-                CancelledAppointments = new { Dates = statistics.CancelledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledAppointments.Select(x => x.Counter).ToArray() },
-                CancelledGroupAppointments = new { Dates = statistics.CancelledGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledGroupAppointments.Select(x => x.Counter).ToArray() },
-                RescheduledAppointments = new { Dates = statistics.RescheduledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.RescheduledAppointments.Select(x => x.Counter).ToArray() }
+                NewAppointments = new { Dates = statistics.NewAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGroupAppointments = new { Dates = statistics.NewGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestExistingAppointments = new { Dates = statistics.NewGuestExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestExistingGroupAppointments = new { Dates = statistics.NewGuestExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestNotExistingAppointments = new { Dates = statistics.NewGuestNotExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestNotExistingGroupAppointments = new { Dates = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                CancelledAppointments = new { Dates = statistics.CancelledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledAppointments.Select(x => x.ActivityCount).ToArray() },
+                CancelledGroupAppointments = new { Dates = statistics.CancelledGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                RescheduledAppointments = new { Dates = statistics.RescheduledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.RescheduledAppointments.Select(x => x.ActivityCount).ToArray() }
             });
         }
 
@@ -220,15 +220,15 @@ namespace BookingGateway.Areas.Admin.Controllers
 
             return Json(new
             {
-                NewAppointments = new { Dates = statistics.NewAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewAppointments.Select(x => x.Counter).ToArray() },
-                NewGroupAppointments = new { Dates = statistics.NewGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGroupAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestExistingAppointments = new { Dates = statistics.NewGuestExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestExistingGroupAppointments = new { Dates = statistics.NewGuestExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingGroupAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestNotExistingAppointments = new { Dates = statistics.NewGuestNotExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestNotExistingGroupAppointments = new { Dates = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.Counter).ToArray() },
-                CancelledAppointments = new { Dates = statistics.CancelledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledAppointments.Select(x => x.Counter).ToArray() },
-                CancelledGroupAppointments = new { Dates = statistics.CancelledGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledGroupAppointments.Select(x => x.Counter).ToArray() },
-                RescheduledAppointments = new { Dates = statistics.RescheduledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.RescheduledAppointments.Select(x => x.Counter).ToArray() }
+                NewAppointments = new { Dates = statistics.NewAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGroupAppointments = new { Dates = statistics.NewGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestExistingAppointments = new { Dates = statistics.NewGuestExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestExistingGroupAppointments = new { Dates = statistics.NewGuestExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestNotExistingAppointments = new { Dates = statistics.NewGuestNotExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestNotExistingGroupAppointments = new { Dates = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                CancelledAppointments = new { Dates = statistics.CancelledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledAppointments.Select(x => x.ActivityCount).ToArray() },
+                CancelledGroupAppointments = new { Dates = statistics.CancelledGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                RescheduledAppointments = new { Dates = statistics.RescheduledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.RescheduledAppointments.Select(x => x.ActivityCount).ToArray() }
             });
         }
 
@@ -240,15 +240,15 @@ namespace BookingGateway.Areas.Admin.Controllers
 
             return Json(new
             {
-                NewAppointments = new { Dates = statistics.NewAppointments.Select(x => x.Date) .ToArray(), Counters = statistics.NewAppointments.Select(x => x.Counter).ToArray() },
-                NewGroupAppointments = new { Dates = statistics.NewGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGroupAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestExistingAppointments = new { Dates = statistics.NewGuestExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestExistingGroupAppointments = new { Dates = statistics.NewGuestExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingGroupAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestNotExistingAppointments = new { Dates = statistics.NewGuestNotExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingAppointments.Select(x => x.Counter).ToArray() },
-                NewGuestNotExistingGroupAppointments = new { Dates = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.Counter).ToArray() },
-                CancelledAppointments = new { Dates = statistics.CancelledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledAppointments.Select(x => x.Counter).ToArray() },
-                CancelledGroupAppointments = new { Dates = statistics.CancelledGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledGroupAppointments.Select(x => x.Counter).ToArray() },
-                RescheduledAppointments = new { Dates = statistics.RescheduledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.RescheduledAppointments.Select(x => x.Counter).ToArray() }
+                NewAppointments = new { Dates = statistics.NewAppointments.Select(x => x.Date) .ToArray(), Counters = statistics.NewAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGroupAppointments = new { Dates = statistics.NewGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestExistingAppointments = new { Dates = statistics.NewGuestExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestExistingGroupAppointments = new { Dates = statistics.NewGuestExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestExistingGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestNotExistingAppointments = new { Dates = statistics.NewGuestNotExistingAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingAppointments.Select(x => x.ActivityCount).ToArray() },
+                NewGuestNotExistingGroupAppointments = new { Dates = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.NewGuestNotExistingGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                CancelledAppointments = new { Dates = statistics.CancelledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledAppointments.Select(x => x.ActivityCount).ToArray() },
+                CancelledGroupAppointments = new { Dates = statistics.CancelledGroupAppointments.Select(x => x.Date).ToArray(), Counters = statistics.CancelledGroupAppointments.Select(x => x.ActivityCount).ToArray() },
+                RescheduledAppointments = new { Dates = statistics.RescheduledAppointments.Select(x => x.Date).ToArray(), Counters = statistics.RescheduledAppointments.Select(x => x.ActivityCount).ToArray() }
             });
         }
     }

@@ -1,4 +1,6 @@
 using System;
+using BookingGateway.Models;
+using BookingGateway.Utilities;
 
 namespace BookingGateway.Areas.Admin.Models
 {
@@ -27,6 +29,20 @@ namespace BookingGateway.Areas.Admin.Models
         /// </summary>
         string _ipAddress;
         #endregion Fields
+
+        /// <summary>
+        /// One row from an audit entry: Activity is the text AuditUtility wrote, Type the name of
+        /// its AuditUtility.Types value.
+        /// </summary>
+        public AppActivityGridItem(BGAudit bgA)
+        {
+            Date = bgA.TimeStamp.Date;
+            Time = bgA.TimeStamp;
+            Activity = bgA.Description;
+            Type = ((AuditUtility.Types)bgA.Type).ToString();
+            Email = UserLoginGridItem.EmailOf(bgA);
+            IPAddress = bgA.IPAddress;
+        }
 
         #region Properties (6)
         /// <summary>

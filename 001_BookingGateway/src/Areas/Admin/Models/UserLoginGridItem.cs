@@ -1,4 +1,5 @@
 using System;
+using BookingGateway.Models;
 
 namespace BookingGateway.Areas.Admin.Models
 {
@@ -22,6 +23,31 @@ namespace BookingGateway.Areas.Admin.Models
         /// </summary>
         string _ipAddress;
         #endregion Fields
+
+        /// <summary>
+        /// One row from an audit entry: its time stamp, the e-mail it names and its IP address.
+        /// </summary>
+        public UserLoginGridItem(BGAudit bgA)
+        {
+            Date = bgA.TimeStamp.Date;
+            Time = bgA.TimeStamp;
+            Email = EmailOf(bgA);
+            IPAddress = bgA.IPAddress;
+        }
+
+        /// <summary>
+        /// The e-mail in the entry's Description: the whole text for a login entry, otherwise the
+        /// part after "Email: " or "Guest: " up to the next ", ".
+        /// </summary>
+        internal static string EmailOf(BGAudit bgA)
+        {
+            string text = bgA.Description ?? string.Empty;
+            if (text.StartsWith("Email: ") || text.StartsWith("Guest: "))
+                text = text.Substring(7);
+            int end = text.IndexOf(", ");
+            return end < 0 ? text : text.Substring(0, end);
+        }
+
         #region Properties (4)
 
         /// <summary>

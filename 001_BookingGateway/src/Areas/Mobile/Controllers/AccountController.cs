@@ -45,7 +45,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
 
             if (GlobalConfig.AllowBookingsForNewRegistrations && Session["ReservedAppsToRemove"] != null)
             {
-                new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["ReservedAppsToRemove"]).Select(x => x.ApptID).ToArray());
+                new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["ReservedAppsToRemove"]).Select(x => x.AppointmentID).ToArray());
             }
 
             if (new ClinicUtility().IsMobile(Request, Session))
@@ -82,7 +82,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
 
                         if (GlobalConfig.AllowBookingsForNewRegistrations && Session["ReservedAppsToRemove"] != null)
                         {
-                            new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["ReservedAppsToRemove"]).Select(x => x.ApptID).ToArray());
+                            new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["ReservedAppsToRemove"]).Select(x => x.AppointmentID).ToArray());
                         }
 
                         _client = cu.GetClientByEmail(model.Email);

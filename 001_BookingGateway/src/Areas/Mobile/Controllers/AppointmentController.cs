@@ -198,7 +198,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             SelectPractitioner mod = new SelectPractitioner((Config)Session["Config"], LinkAcc);
             output = mod.LocationID.ToString()
                     + "|" + mod.AppTypeProfessionID.ToString()
-                    + "|" + String.Join("|", mod.DefaultPractitioners.Select(p => p.ID).ToArray());
+                    + "|" + String.Join("|", mod.DefaultPractitioners.Select(p => p.PractitionerID).ToArray());
             return Content(output);
         }
 
@@ -603,7 +603,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             ViewBag.CT = cu.CancellationThreshold;
             ViewBag.RT = cu.RescheduleThreshold;
             List<ReschedulableAppointment> dr = new ClientUtility().GetAppointments(ClientID);
-            ReschedulableAppointment dr2 = dr.Where(r => r.AppID == AppID).Single();
+            ReschedulableAppointment dr2 = dr.Where(r => r.Appointment.AppointmentID == AppID).Single();
             return PartialView(dr2);
         }
 

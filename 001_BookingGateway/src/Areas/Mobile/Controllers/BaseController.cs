@@ -13,6 +13,8 @@ namespace BookingGateway.Areas.Mobile.Controllers
 {
     public class BaseController : Controller
     {
+        protected const string CurrentConfig = "Config";
+
         public BaseController()
         { }
 

@@ -119,7 +119,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
         public ActionResult UpdateAvailableClasses(UpdateAvailableClasses UAC)
         {
             int BGAppRequestID = 0;
-            List<AvailableClass> AvailableClassesList = new ClinicUtility().GetAvailableClasses(UAC, null, out BGAppRequestID);
+            List<AvailableClass> AvailableClassesList = new ClinicUtility().GetAvailableClasses(UAC, null, ref BGAppRequestID);
             Session["BGAppRequestID"] = BGAppRequestID;
             Session["AvailableClassesList"] = AvailableClassesList;
             var ids = UAC.LocationIDs.Split(',');
@@ -173,7 +173,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 db.SaveChanges();
                 var arrSessions = Array.ConvertAll(Session["SelectedClasses"].ToString().Split(','), int.Parse);
                 var theClick = ((List<AvailableClass>)Session["AvailableClassesList"])
-                    .Where(x => arrSessions.Contains(x.ClassAvailableClassTimeID)).FirstOrDefault();
+                    .Where(x => arrSessions.Contains(x.GroupAppID)).FirstOrDefault();
                 int PracID = theClick.PractitionerID;
                 PendingClientID = db.BGCreateTemporaryPatient(Client.PendingClientID, PracID).FirstOrDefault();
                 var ar = db.BGAppRequests.Where(x => x.BGAppRequestID == BGAppRequestID).FirstOrDefault();
@@ -183,7 +183,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 BookingResult = cu.BookSelectedClasses(BGAppRequestID, Session["SelectedClasses"].ToString());
                 if (ViewBag.EmailVerif)
                 {
-                    cu.SendFDBookingMessage(Client);
+                    cu.SendFDBookingMessage(Client, true, false);
                 }
                 else if (!string.IsNullOrEmpty(Client.Email))
                 {
@@ -205,7 +205,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 var confirmedBookings = BookingResult.FindAll(x => x.Booked == true);
                 if (confirmedBookings.Count() > 0)
                 {
-                    new EmailUtility().SendEmail(new EmailClassBookingReceipt(typeof(EmailClassBookingReceipt),
+                    new EmailUtility().SendEmail(new EmailClassBookingReceipt(
                         ((int)PendingClientID), GlobalConfig.DisplayClassDescPlural.ToLower(), confirmedBookings, ViewBag.EmailVerif, GlobalConfig.ShowAppDuration));
                 }
 

@@ -368,7 +368,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             {
                 var reservedAppList = (List<Appointment>)Session[Common.RESERVED_APP_INFO];
 
-                var appToComplete = reservedAppList.First(x => x.AppointmentID == Model.AppointmentID);
+                var appToComplete = reservedAppList.First(x => x.AppointmentID == Model.SelectedAppointment);
 
                 ViewBag.BookingAppTime = "Your Appointment Time: " + appToComplete.AppTime.ToString("dddd, dd MMMM yyyy") + " at " + appToComplete.AppTime.ToString("h:mm tt") + " with " + appToComplete.PractitionerName;
 

@@ -60,7 +60,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             List<GetClassTypesForClient_Result> classTypes = new ClinicUtility().GetClassesForLocation(false, ClientID, PhysLocationID);
             if (classTypes.Count() > 0)
             {
-                return JsonConvert.SerializeObject(classTypes.Select(c => c.ID));
+                return JsonConvert.SerializeObject(classTypes.Select(c => c.ClassTypeID));
             }
             else return null;
         }
@@ -233,7 +233,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             ViewBag.CancellationThreshold = clinicUtil.CancellationThreshold;
             var viewModel = new ClientUtility()
                 .GetClasses(((Config)Session["Config"]).LinkedAccounts)
-                .Where(c => c.ClientID == ClientID && c.ID == groupAppID)
+                .Where(c => c.ClientID == ClientID && c.GroupAppID == groupAppID)
                 .Single();
             return PartialView(viewModel);
         }

@@ -1,0 +1,8 @@
+namespace BookingGateway.Utilities
+{
+    public class LocationPhone
+    {
+        public string LocationName { get; set; }
+        public string Phone { get; set; }
+    }
+}
