@@ -32,6 +32,9 @@ namespace BookingGateway
             // Keeps handler requests such as WebResource.axd away from MVC routing.
             routes.IgnoreRoute("{resource}.axd/{*pathInfo}");
 
+            // ~/error is where a failed session set-up (ClinicUtility.InitPBG) sends the visitor.
+            routes.MapRoute("Error", "error", new { controller = "Home", action = "Error" }, new string[] { "BookingGateway.Controllers" });
+
             // MapRoute takes the following parameters, in order:
             // (1) Route name
             // (2) URL with parameters
@@ -249,6 +252,10 @@ namespace BookingGateway
         {
             // In the debug release version, disable code optimizations (bundling and compression)
             BundleTable.EnableOptimizations = !new ClinicUtility().IsDebug(); 
+
+            CompiledViewEngine compiledViews = new CompiledViewEngine();
+            ViewEngines.Engines.Insert(0, compiledViews);
+            System.Web.WebPages.VirtualPathFactoryManager.RegisterVirtualPathFactory(compiledViews);
 
             AreaRegistration.RegisterAllAreas();
 

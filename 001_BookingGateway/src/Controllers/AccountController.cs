@@ -113,14 +113,15 @@ namespace BookingGateway.Controllers
                             Response.Cookies.Add(new HttpCookie("email", model.Email));
                             Response.Cookies["email"].Expires = DateTime.Now.AddYears(1);
                             Response.Cookies["email"].Secure = true;
-                            Response.Cookies["email"].SameSite = SameSiteMode.None;
+                            // Mono's HttpCookie has no SameSite but writes Path as given, so SameSite=None rides on the path.
+                            Response.Cookies["email"].Path = "/; SameSite=None";
                             Response.Cookies[".BGA"].Expires = DateTime.Now.AddYears(1);
                         }
                         // The auth cookie already exists in Response.Cookies after SetAuthCookie,
                         // so its flags can be changed here. Secure is needed because browsers
                         // refuse SameSite=None without it.
                         Response.Cookies[".BGA"].Secure = true;
-                        Response.Cookies[".BGA"].SameSite = SameSiteMode.None;
+                        Response.Cookies[".BGA"].Path = "/; SameSite=None";
                         // Accepts only app-relative paths; "//host" and "/\host" are turned away
                         // because browsers read them as links to another site.
                         if (Url.IsLocalUrl(returnUrl)

@@ -128,9 +128,10 @@ namespace BookingGateway.Controllers
             Session.Abandon();
             var authCookie = new HttpCookie(FormsAuthentication.FormsCookieName, "")
             {
+                // Mono's HttpCookie has no SameSite but writes Path as given, so SameSite=None rides on the path.
                 Expires = DateTime.Now.AddYears(-1),
                 Secure = true,
-                SameSite = SameSiteMode.None
+                Path = "/; SameSite=None"
             };
             Response.Cookies.Add(authCookie);
             // The session cookie name is read from the sessionState settings, so it follows any
@@ -140,7 +141,7 @@ namespace BookingGateway.Controllers
             {
                 Expires = DateTime.Now.AddYears(-1),
                 Secure = true,
-                SameSite = SameSiteMode.None
+                Path = "/; SameSite=None"
             };
             Response.Cookies.Add(authCookie2);
         }

@@ -106,11 +106,12 @@ namespace BookingGateway.Areas.Mobile.Controllers
                             Response.Cookies.Add(new HttpCookie("BG_Email", model.Email));
                             Response.Cookies["BG_Email"].Expires = DateTime.Now.AddYears(1);
                             Response.Cookies["BG_Email"].Secure = true;
-                            Response.Cookies["BG_Email"].SameSite = SameSiteMode.None;
+                            // Mono's HttpCookie has no SameSite but writes Path as given, so SameSite=None rides on the path.
+                            Response.Cookies["BG_Email"].Path = "/; SameSite=None";
                             Response.Cookies[FormsAuthentication.FormsCookieName].Expires = DateTime.Now.AddYears(1);
                         }
                         Response.Cookies[FormsAuthentication.FormsCookieName].Secure = true;
-                        Response.Cookies[FormsAuthentication.FormsCookieName].SameSite = SameSiteMode.None;
+                        Response.Cookies[FormsAuthentication.FormsCookieName].Path = "/; SameSite=None";
 
                         if (Url.IsLocalUrl(returnUrl) && returnUrl.Length > 1 && returnUrl.StartsWith("/")
                             && !returnUrl.StartsWith("//") && !returnUrl.StartsWith("/\\"))

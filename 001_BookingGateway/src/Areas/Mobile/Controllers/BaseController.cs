@@ -117,16 +117,17 @@ namespace BookingGateway.Areas.Mobile.Controllers
             FormsAuthentication.SignOut();
             Session.Clear();
             Session.Abandon();
+// Mono's HttpCookie has no SameSite but writes Path as given, so SameSite=None rides on the path.
 
             // The expired, empty cookie overwrites the browser's authentication cookie; its Secure
             // and SameSite settings have to match the issued cookie for the browser to replace it.
-            HttpCookie authCookie = new HttpCookie(FormsAuthentication.FormsCookieName, string.Empty) { Expires = DateTime.Now.AddYears(-1), Secure = true, SameSite = SameSiteMode.None };
+            HttpCookie authCookie = new HttpCookie(FormsAuthentication.FormsCookieName, string.Empty) { Expires = DateTime.Now.AddYears(-1), Secure = true, Path = "/; SameSite=None" };
             Response.Cookies.Add(authCookie);
 
             // The session cookie name comes from configuration, so a renamed cookie is still
             // cleared.
             SessionStateSection sessionStateSection = (SessionStateSection)WebConfigurationManager.GetSection("system.web/sessionState");
-            HttpCookie sessionCookie = new HttpCookie(sessionStateSection.CookieName, string.Empty) { Expires = DateTime.Now.AddYears(-1), Secure = true, SameSite = SameSiteMode.None };
+            HttpCookie sessionCookie = new HttpCookie(sessionStateSection.CookieName, string.Empty) { Expires = DateTime.Now.AddYears(-1), Secure = true, Path = "/; SameSite=None" };
             Response.Cookies.Add(sessionCookie);
         }
     }

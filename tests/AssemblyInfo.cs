@@ -1,0 +1,2 @@
+// The tests share one site and one clinic database.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]

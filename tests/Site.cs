@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Web.Hosting;
+using BookingGateway.TestHost;
+
+namespace BookingGateway.Tests
+{
+    /// <summary>
+    /// A browser on the site hosted in-process (one ASP.NET AppDomain on the web root for all tests):
+    /// keeps its cookies and sends every request as HTTPS.
+    /// </summary>
+    public class Site
+    {
+        public static readonly string Root = FindRoot();
+        public static readonly string WebRoot = Path.Combine(Root, "001_BookingGateway", "src");
+        private static SiteHost host;
+        private readonly Dictionary<string, string> cookies = new Dictionary<string, string>();
+
+        private static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "001_BookingGateway")))
+                dir = Path.GetDirectoryName(dir);
+            return dir;
+        }
+
+        public static SiteHost Host
+        {
+            get
+            {
+                if (host == null)
+                {
+                    File.Copy(typeof(SiteHost).Assembly.Location, Path.Combine(WebRoot, "bin", Path.GetFileName(typeof(SiteHost).Assembly.Location)), true);
+                    host = (SiteHost)ApplicationHost.CreateApplicationHost(typeof(SiteHost), "/", WebRoot);
+                }
+                return host;
+            }
+        }
+
+        /// <summary>A visitor behind the registration check, as the jobs' tests begin.</summary>
+        public static Site Visitor()
+        {
+            Host.SetRegistrationCheck(false);
+            return new Site();
+        }
+
+        public SiteResponse Get(string url)
+        {
+            return Send("GET", url, null);
+        }
+
+        public SiteResponse Post(string url, IDictionary<string, string> form)
+        {
+            return Send("POST", url, Encoding.UTF8.GetBytes(string.Join("&", form.Select(f => WebUtility.UrlEncode(f.Key) + "=" + WebUtility.UrlEncode(f.Value)))));
+        }
+
+        private SiteResponse Send(string method, string url, byte[] body)
+        {
+            string[] parts = url.Split(new[] { '?' }, 2);
+            var headers = new Dictionary<string, string>();
+            if (cookies.Count > 0)
+                headers["Cookie"] = string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value));
+            if (body != null)
+                headers["Content-Type"] = "application/x-www-form-urlencoded";
+            SiteResponse response = Host.Send(method, parts[0], parts.Length > 1 ? parts[1] : "", headers, body);
+            foreach (var header in response.Headers.Where(h => h.Key.Equals("Set-Cookie", StringComparison.OrdinalIgnoreCase)))
+            {
+                string[] pair = header.Value.Split(';')[0].Split(new[] { '=' }, 2);
+                if (header.Value.IndexOf("expires=", StringComparison.OrdinalIgnoreCase) >= 0 && pair[1].Length == 0)
+                    cookies.Remove(pair[0].Trim());
+                else
+                    cookies[pair[0].Trim()] = pair[1];
+            }
+            return response;
+        }
+    }
+}
