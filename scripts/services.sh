@@ -16,6 +16,9 @@ start_pg() {
   local fresh=
   if [ ! -d "$RUN/pg/data" ]; then
     mkdir -p "$RUN/pg" && chown postgres "$RUN/pg"
+    # PostgreSQL runs as the postgres user, who must be able to reach the checkout's folder.
+    local dir=$RUN
+    until su postgres -c "test -x '$RUN/pg'" || [ "$dir" = / ]; do chmod o+x "$dir"; dir=$(dirname "$dir"); done
     su postgres -c "$PGBIN/initdb -D '$RUN/pg/data' -U postgres --auth-local=trust --auth-host=scram-sha-256" >/dev/null
     fresh=1
   fi
