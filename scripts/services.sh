@@ -7,7 +7,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 RUN=$PWD/.run
 PGBIN=$(ls -d /usr/lib/postgresql/*/bin | tail -1)
-PGPORT=55432 TDSPORT=51433 SMTPPORT=52525
+PGPORT=${PGPORT:-55432} TDSPORT=${TDSPORT:-51433} SMTPPORT=${SMTPPORT:-52525}
 DB=001_BookingGateway/Database
 
 psql_admin() { psql -h "$RUN/pg" -p $PGPORT -U postgres -v ON_ERROR_STOP=1 -q "$@"; }

@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Data.Objects;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -55,6 +57,18 @@ namespace BookingGateway.TestHost
             Type type = Type.GetType(typeName + ", BookingGateway", true);
             var method = type.GetMethods().Single(m => m.Name == methodName && m.GetParameters().Length == args.Length);
             return method.Invoke(method.IsStatic ? null : Activator.CreateInstance(type), args);
+        }
+
+        /// <summary>Reads a row of every entity set of the site's EF model; returns the set names.</summary>
+        public string[] ReadEveryEntitySet()
+        {
+            Type context = Type.GetType("BookingGateway.Models.FrontDeskEntities, BookingGateway", true);
+            object connection = Type.GetType("BookingGateway.Utilities.Connection, BookingGateway", true).GetMethod("GetConnectionString").Invoke(null, null);
+            using (var db = (IDisposable)Activator.CreateInstance(context, connection))
+            {
+                return context.GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(ObjectSet<>))
+                    .Where(p => ((IEnumerable)p.GetValue(db)).Cast<object>().Any() || true).Select(p => p.Name).ToArray();
+            }
         }
 
         public SiteResponse Send(string method, string path, string query, Dictionary<string, string> headers, byte[] body)

@@ -7,8 +7,8 @@ namespace BookingGateway.Utilities
     #pragma warning disable 1591      // remove comment warnings
     /* Role info is obtained by this user, instead of storing it in DB.
      * If username is numeric (default), then the
-     * user is in the Clients role.
-     * Otherwise, the user is in the Admins role.
+     * user is in the Client role.
+     * Otherwise, the user is in the Admin role.
      *  */
     public class BGRoles : RoleProvider
     {
@@ -61,9 +61,9 @@ namespace BookingGateway.Utilities
         {
             int result;
             if (Int32.TryParse(username, out result))
-                return new string[]{ "Clients" };
+                return new string[]{ "Client" };
             else
-                return new string[]{ "Admins" };
+                return new string[]{ "Admin" };
         }
 
         public override string[] GetUsersInRole(string roleName)
