@@ -59,6 +59,31 @@ namespace BookingGateway.TestHost
             return method.Invoke(method.IsStatic ? null : Activator.CreateInstance(type), args);
         }
 
+        /// <summary>
+        /// As Call, for a method that takes or returns the site's own types, which cannot cross into the tests'
+        /// AppDomain: an argument given as a name/value dictionary becomes an object of the parameter's type with
+        /// those properties set (overloads are told apart by the other arguments' types), and the result comes back
+        /// as the property values of each object it holds.
+        /// </summary>
+        public List<Dictionary<string, object>> CallForValues(string typeName, string methodName, params object[] args)
+        {
+            Type type = Type.GetType(typeName + ", BookingGateway", true);
+            var method = type.GetMethods().Single(m => m.Name == methodName && m.GetParameters().Length == args.Length && m.GetParameters().Zip(args, (p, a) =>
+                a == null || a is Dictionary<string, object> || (p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType).IsInstanceOfType(a)).All(fits => fits));
+            for (int i = 0; i < args.Length; i++)
+            {
+                var values = args[i] as Dictionary<string, object>;
+                if (values == null)
+                    continue;
+                args[i] = Activator.CreateInstance(method.GetParameters()[i].ParameterType);
+                foreach (var value in values)
+                    args[i].GetType().GetProperty(value.Key).SetValue(args[i], value.Value);
+            }
+            object result = method.Invoke(method.IsStatic ? null : Activator.CreateInstance(type), args);
+            return (result as IEnumerable ?? new[] { result }).Cast<object>()
+                .Select(o => o.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0).ToDictionary(p => p.Name, p => p.GetValue(o))).ToList();
+        }
+
         /// <summary>Reads a row of every entity set of the site's EF model; returns the set names.</summary>
         public string[] ReadEveryEntitySet()
         {

@@ -209,7 +209,7 @@ namespace BookingGateway.Utilities
                     {
                         Day = (i + 1),
                         StartTime = DateTime.Today.AddMinutes(UAC.StartTime),
-                        EndTime = ((UAC.EndTime >= 24) ? DateTime.Today.AddDays(1).AddSeconds(-1) : DateTime.Today.AddMinutes(UAC.EndTime))
+                        EndTime = ((UAC.EndTime >= 24 * 60) ? DateTime.Today.AddDays(1).AddSeconds(-1) : DateTime.Today.AddMinutes(UAC.EndTime))
                     });
             }
 
