@@ -56,6 +56,15 @@ namespace BookingGateway.Tests
             return appTypeId;
         }
 
+        /// <summary>An appointment the front desk made in the first column of the practitioner's book: cells of 15 minutes from the time.</summary>
+        public static int Appointment(int pracId, int? clientId, DateTime time, int cells = 2)
+        {
+            int appId = Insert("INSERT INTO Appoint (ClientID, AppTypeID, FirstAppointment, PatientIn, Reminder) VALUES (@p0, 0, @p1, 'N', 'N')", (object)clientId ?? DBNull.Value, time);
+            for (int i = 0; i < cells; i++)
+                Db.Execute("INSERT INTO AppDetail (AppTime, AppointmentID, PractitionerID, SlotNo, ShowRecord) VALUES (@p0, @p1, @p2, 1, @p3)", time.AddMinutes(15 * i), appId, pracId, i == 0 ? "Y" : "N");
+            return appId;
+        }
+
         /// <summary>A client who may sign in with the e-mail and password, the password stored as the site hashes it.</summary>
         public static int Client(string email, string password)
         {

@@ -54,9 +54,9 @@ namespace BookingGateway.Utilities
         }
 
         /// <summary>
-        /// A guest's search: as for a client, but recorded by IP address, counted in the session's
-        /// search limit, and the held appointments are kept in the session for the booking steps
-        /// and for release when the session ends.
+        /// A guest's search: as for a client, but recorded (and its holds marked) by IP address,
+        /// counted in the session's search limit, and the held appointments are kept in the session
+        /// for the booking steps and for release when the session ends.
         /// </summary>
         public List<Appointment> FindAppointments(SelectDateTime Model, HttpRequestBase Request, bool FirstSearch, HttpSessionStateBase Session, HttpResponseBase Response, DateTime? GetMoreTimeFrom, int? TimeFrom2, int? TimeTo2)
         {
@@ -64,6 +64,7 @@ namespace BookingGateway.Utilities
             List<Appointment> apps = ReserveFoundAppointments(Model, null, GetMoreTimeFrom, TimeFrom2, TimeTo2, out holds);
 
             frontDesk.BGGuestSearchResults.AddObject(new BGGuestSearchResult { IPAddress = ClientIPAddress(Request), SearchDateTime = DateTime.Now, NoOfAppsSeen = apps.Count, NextAvailableAppointment = FirstSearch });
+            holds.ForEach(h => h.IPAddress = ClientIPAddress(Request));
             frontDesk.SaveChanges();
 
             if (!FirstSearch)
