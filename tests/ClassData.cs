@@ -9,20 +9,15 @@ namespace BookingGateway.Tests
     /// </summary>
     public static class ClassData
     {
-        private static int Insert(string sql, params object[] values)
-        {
-            return Convert.ToInt32(Db.Scalar(sql + "; SELECT SCOPE_IDENTITY()", values));
-        }
-
         public static int ClassType(string name, bool guestsMayBook = false)
         {
-            return Insert("INSERT INTO ClassType (ClassDescription, AllowGuestBooking) VALUES (@p0, @p1)", name, guestsMayBook);
+            return Db.Insert("INSERT INTO ClassType (ClassDescription, AllowGuestBooking) VALUES (@p0, @p1)", name, guestsMayBook);
         }
 
         /// <summary>A class of the type at the time in the practitioner's book, with room for maxClassSize (0: no limit).</summary>
         public static int Class(int pracId, int classTypeId, DateTime time, int maxClassSize)
         {
-            int groupAppId = Insert("INSERT INTO GroupAppoint (AppTime, ClassTypeID, MaxClassSize) VALUES (@p0, @p1, @p2)", time, classTypeId, maxClassSize);
+            int groupAppId = Db.Insert("INSERT INTO GroupAppoint (AppTime, ClassTypeID, MaxClassSize) VALUES (@p0, @p1, @p2)", time, classTypeId, maxClassSize);
             Db.Execute("INSERT INTO AppDetail (AppTime, PractitionerID, SlotNo, ShowRecord, GroupAppID) VALUES (@p0, @p1, 1, '', @p2)", time, pracId, groupAppId);
             return groupAppId;
         }
@@ -30,7 +25,7 @@ namespace BookingGateway.Tests
         /// <summary>The client's place in the class, as the clinic books it.</summary>
         public static int Place(int groupAppId, int clientId)
         {
-            return Insert("INSERT INTO GroupAppDetail (GroupAppID, ClientID) VALUES (@p0, @p1)", groupAppId, clientId);
+            return Db.Insert("INSERT INTO GroupAppDetail (GroupAppID, ClientID) VALUES (@p0, @p1)", groupAppId, clientId);
         }
     }
 }

@@ -10,22 +10,17 @@ namespace BookingGateway.Tests
     /// </summary>
     public static class Clinic
     {
-        private static int Insert(string sql, params object[] values)
-        {
-            return Convert.ToInt32(Db.Scalar(sql + "; SELECT SCOPE_IDENTITY()", values));
-        }
-
         /// <summary>An active physical location.</summary>
         public static int Location(string name)
         {
-            return Insert("INSERT INTO tblPhysicalLocation (DisplayName, Address1, ContactPhone) VALUES (@p0, @p1, @p2)", name, "1 Test Street", "5550 0000");
+            return Db.Insert("INSERT INTO tblPhysicalLocation (DisplayName, Address1, ContactPhone) VALUES (@p0, @p1, @p2)", name, "1 Test Street", "5550 0000");
         }
 
         /// <summary>An active, online-bookable profession; with monthsSinceLastApp > 0 only clients seen for it
         /// within that many months may book it online.</summary>
         public static int Profession(string name, int monthsSinceLastApp = 0)
         {
-            return Insert("INSERT INTO tblProfession (ProfessionName, MonthsSinceLastApp, ConditionChangedFailText) VALUES (@p0, @p1, '')", name, monthsSinceLastApp);
+            return Db.Insert("INSERT INTO tblProfession (ProfessionName, MonthsSinceLastApp, ConditionChangedFailText) VALUES (@p0, @p1, '')", name, monthsSinceLastApp);
         }
 
         /// <summary>
@@ -38,7 +33,7 @@ namespace BookingGateway.Tests
             name = name ?? "Prac " + Guid.NewGuid().ToString("N").Substring(0, 8);
             if (professionId == 0)
                 professionId = Profession(name + " profession");
-            int pracId = Insert("INSERT INTO Practice (Name, Active, PhysicalLocationID, ProfessionID, AvailableForWebAppoints, BGAllowFirstBooking, MedicareServiceTypeCode, DVAServiceTypeCode, "
+            int pracId = Db.Insert("INSERT INTO Practice (Name, Active, PhysicalLocationID, ProfessionID, AvailableForWebAppoints, BGAllowFirstBooking, MedicareServiceTypeCode, DVAServiceTypeCode, "
                 + "ShowMonday, ShowTuesday, ShowWednesday, ShowThursday, ShowFriday, ShowSaturday, ShowSunday) VALUES (@p0, 'True', @p1, @p2, 1, 1, '', '', 1, 1, 1, 1, 1, 1, 1)", name, locationId, professionId);
             // Book times are kept in 5-minute units: 108 = 9:00, 204 = 17:00.
             Db.Execute("INSERT INTO PracAppBookTime (PracID, PGroupID, AppointmentTimeSlots, AppointmentStartTime, AppointmentEndTime) VALUES (@p0, 0, 15, 108, 204); "
@@ -51,7 +46,7 @@ namespace BookingGateway.Tests
         /// <summary>An appointment type the practitioner offers online, lasting the given number of book slots.</summary>
         public static int AppType(int pracId, string name, int slots = 2)
         {
-            int appTypeId = Insert("INSERT INTO AppType (Description, ShortDesc, BGDisplayName) VALUES (@p0, @p0, @p0)", name);
+            int appTypeId = Db.Insert("INSERT INTO AppType (Description, ShortDesc, BGDisplayName) VALUES (@p0, @p0, @p0)", name);
             Db.Execute("INSERT INTO PracAppType (AppTypeID, PracID, Interval) VALUES (@p0, @p1, @p2)", appTypeId, pracId, slots);
             return appTypeId;
         }
@@ -59,7 +54,7 @@ namespace BookingGateway.Tests
         /// <summary>An appointment the front desk made in the first column of the practitioner's book: cells of 15 minutes from the time.</summary>
         public static int Appointment(int pracId, int? clientId, DateTime time, int cells = 2)
         {
-            int appId = Insert("INSERT INTO Appoint (ClientID, AppTypeID, FirstAppointment, PatientIn, Reminder) VALUES (@p0, 0, @p1, 'N', 'N')", (object)clientId ?? DBNull.Value, time);
+            int appId = Db.Insert("INSERT INTO Appoint (ClientID, AppTypeID, FirstAppointment, PatientIn, Reminder) VALUES (@p0, 0, @p1, 'N', 'N')", (object)clientId ?? DBNull.Value, time);
             for (int i = 0; i < cells; i++)
                 Db.Execute("INSERT INTO AppDetail (AppTime, AppointmentID, PractitionerID, SlotNo, ShowRecord) VALUES (@p0, @p1, @p2, 1, @p3)", time.AddMinutes(15 * i), appId, pracId, i == 0 ? "Y" : "N");
             return appId;
@@ -69,7 +64,7 @@ namespace BookingGateway.Tests
         public static int Client(string email, string password)
         {
             string hash = Convert.ToBase64String(SHA256.Create().ComputeHash(Encoding.ASCII.GetBytes(password)));
-            return Insert("INSERT INTO CLIENT (Name, Surname, Email, BGEmail, BGPassword, BGAccess, BGVerified) VALUES ('Test', @p0, @p0, @p0, @p1, 1, 1)", email, hash);
+            return Db.Insert("INSERT INTO CLIENT (Name, Surname, Email, BGEmail, BGPassword, BGAccess, BGVerified) VALUES ('Test', @p0, @p0, @p0, @p1, 1, 1)", email, hash);
         }
     }
 }

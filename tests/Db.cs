@@ -25,6 +25,12 @@ namespace BookingGateway.Tests
             }
         }
 
+        /// <summary>Inserts a row and returns its generated id.</summary>
+        public static int Insert(string sql, params object[] values)
+        {
+            return System.Convert.ToInt32(Scalar(sql + "; SELECT SCOPE_IDENTITY()", values));
+        }
+
         public static object Scalar(string sql, params object[] values)
         {
             using (var connection = new SqlConnection(ConnectionString))
