@@ -1,11 +1,11 @@
 #!/usr/bin/env bash
-# Starts the booking site on https://127.0.0.1:8443/ (PORT=... for another port): builds it if needed, starts
+# Starts the booking site on https://127.0.0.1:8443/ (PORT=..., FCGIPORT=... for other ports): builds it if needed, starts
 # the services (scripts/services.sh), then Mono's FastCGI server on the web root behind nginx, which serves
 # HTTPS with a self-signed certificate made at the first start. scripts/stop.sh stops it all.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 RUN=$PWD/.run
-PORT=${PORT:-8443} FCGIPORT=9001
+PORT=${PORT:-8443} FCGIPORT=${FCGIPORT:-9001}
 [ -f 001_BookingGateway/src/bin/BookingGateway.dll ] && [ -d stubs/Ef4Resources/gac ] || dotnet build BookingGateway.slnx
 scripts/services.sh start
 mkdir -p "$RUN/nginx"
