@@ -171,9 +171,9 @@ WriteLiteral(" style=\"height: 345px; margin-bottom: 5px;\"");
 WriteLiteral(">\r\n");
 
 #line 48 "..\..\Views\Appointment\Booking.cshtml"
-// The desktop page also asks for the contact view with id "Mobile"; the contact block renders
+// The desktop page asks for the Mobile area's contact view; the contact block renders
 // inside a scroll pane fixed at 345px.
-Html.RenderAction("ContactUs", "Home", new { id="Mobile" });
+Html.RenderAction("ContactUs", "Home", new { area = "Mobile" });
 
 #line default
 #line hidden

@@ -548,7 +548,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
         {
             int clientID = 0;
             if (Int32.TryParse(User.Identity.Name, out clientID))
-                return PartialView("_PartContactMe", new ContactMe(clientID));
+                return PartialView("ContactMe", new ContactMe(clientID));
             else
                 return ContactMeGuest();
         }
@@ -574,7 +574,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
         // GET: /Account/ContactMeGuest
         public ActionResult ContactMeGuest()
         {
-            return PartialView("_PartContactMeGuest");
+            return PartialView("ContactMeGuest");
         }
 
         public ActionResult ContactMeGuestPartial()
