@@ -19,6 +19,9 @@ namespace BookingGateway.Tests
         public static readonly string WebRoot = Path.Combine(Root, "001_BookingGateway", "src");
         private static SiteHost host;
         private readonly Dictionary<string, string> cookies = new Dictionary<string, string>();
+        /// <summary>A phone's User-Agent that Mono's browser capabilities take for a mobile device.</summary>
+        public const string Phone = "Mozilla/4.0 (iPhone; U; CPU like Mac OS X; en)";
+        public string UserAgent = "Mozilla/5.0 (X11; Linux x86_64; rv:120.0) Gecko/20100101 Firefox/120.0";
 
         private static string FindRoot()
         {
@@ -61,7 +64,7 @@ namespace BookingGateway.Tests
         private SiteResponse Send(string method, string url, byte[] body)
         {
             string[] parts = url.Split(new[] { '?' }, 2);
-            var headers = new Dictionary<string, string>();
+            var headers = new Dictionary<string, string> { { "User-Agent", UserAgent } };
             if (cookies.Count > 0)
                 headers["Cookie"] = string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value));
             if (body != null)

@@ -19,6 +19,7 @@ namespace BookingGateway.TestHost
         public int Status;
         public List<KeyValuePair<string, string>> Headers = new List<KeyValuePair<string, string>>();
         public string Body;
+        public byte[] Bytes;
 
         public string Header(string name)
         {
@@ -192,7 +193,8 @@ namespace BookingGateway.TestHost
 
             public override void EndOfRequest()
             {
-                Response.Body = Encoding.UTF8.GetString(output.ToArray());
+                Response.Bytes = output.ToArray();
+                Response.Body = Encoding.UTF8.GetString(Response.Bytes);
                 Done.Set();
             }
         }

@@ -91,6 +91,7 @@ namespace BookingGateway.Controllers
                 base.OnActionExecuting(filterContext);
             }
             else if (new ClinicUtility().IsMobile(Request, Session) &&
+                    (string)RouteData.DataTokens["area"] != "Mobile" &&
                     !Request.RawUrl.ToLower().Contains("shorturl") &&
                     !Request.RawUrl.ToLower().EndsWith("activate") &&
                     !Request.RawUrl.ToLower().Contains("/service/api/") &&

@@ -58,7 +58,7 @@ namespace BookingGateway.Controllers
             // Marks the session for the EmbedRedirect view.
             Session["EmbedRedirect"] = true;
 
-            return View();
+            return View("~/Areas/Mobile/Views/Home/EmbedRedirect.cshtml");
         }
     }
 }

@@ -238,7 +238,7 @@ END:VCALENDAR
             this.InitICS(ref data, app, clas, loc, prac, TIMEZONEOFFSET, URL);
 
             // Yahoo takes the duration as hhmm; e.g. 90 minutes gives "0130".
-            string content = string.Format(@"http://calendar.yahoo.com/?v=60&DUR={1}&DESC={4}&ST={0}&in_loc={2}&TITLE={3}", DateToICSDate(data.Start), new TimeSpan(0, data.Duration, 0).ToString("00\\:00"), data.Location, data.Summary, data.Description);
+            string content = string.Format(@"http://calendar.yahoo.com/?v=60&DUR={1}&DESC={4}&ST={0}&in_loc={2}&TITLE={3}", DateToICSDate(data.Start), new TimeSpan(0, data.Duration, 0).ToString("hh\\:mm"), data.Location, data.Summary, data.Description);
             return content;
         }
 

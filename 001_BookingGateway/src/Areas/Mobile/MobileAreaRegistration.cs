@@ -18,6 +18,14 @@ namespace BookingGateway.Areas.Mobile
 
         public override void RegisterArea(AreaRegistrationContext context)
         {
+            // The root site sends phones to Mobile/Calendar/... and Mobile/Style/..., which the root
+            // controllers serve.
+            context.MapRoute(
+                "Mobile_root",
+                "Mobile/{controller}/{action}/{id}",
+                new { action = "Index", id = UrlParameter.Optional },
+                new { controller = "Calendar|Style" },
+                new[] { "BookingGateway.Controllers" });
             // Only the controller must come from the URL; a missing action falls back to Index and
             // id may be left out.
             context.MapRoute(

@@ -45,7 +45,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
 
         public ActionResult OpeningHours()
         {
-            return PartialView("OpeningHours", new ContactUs());
+            return PartialView("_OpeningHours", new ContactUs());
         }
 
         public ActionResult Logo()
