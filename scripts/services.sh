@@ -46,7 +46,7 @@ wait_port() {
 }
 
 start() {
-  mkdir -p "$RUN/mail"
+  mkdir -p "$RUN"/mail/{cur,new,tmp}
   start_pg
   [ -f stubs/SqlServerStandIn/bin/Debug/net10.0/SqlServerStandIn.dll ] || dotnet build stubs/SqlServerStandIn/SqlServerStandIn.csproj >/dev/null
   start_bg standin dotnet stubs/SqlServerStandIn/bin/Debug/net10.0/SqlServerStandIn.dll --port $TDSPORT --pg-port $PGPORT

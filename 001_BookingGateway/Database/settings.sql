@@ -48,3 +48,22 @@ VALUES (
 -- The FrontDesk versions this site version (ClinicUtility.BookingGatewayVersion 7.0.0) works with.
 INSERT INTO dbo.bookinggatewayversion (bgversion, fdminversion, fdmaxversion)
 VALUES ('7.0.0', '19.0.2', '20.0.5');
+
+-- The e-mail templates, read by EmailTemplateID (1 activation, 2 password reset, 3 appointment receipt,
+-- 4 client contact request, 10 class booking receipt, 11 future classes list, 12 future appointments
+-- list). Each builder replaces its own tokens in the subject and body; the body is sent as HTML.
+INSERT INTO dbo.bgemailtemplate (emailtemplateid, name, subject, body) VALUES
+(1, 'Account Activation', 'Activate your [ClinicName] account',
+ '<p>Dear [PreferredName],</p><p>Please activate your [ClinicName] account with this link:<br/><a href="[ActivationLink]">[ActivationLink]</a></p><p>[ClinicName]</p>'),
+(2, 'Password Reset', 'Reset your [CLINICNAME] password',
+ '<p>Dear [CLIENTPREF],</p><p>Choose a new password with this link:<br/><a href="[PASSWORDRESETCODE]">[PASSWORDRESETCODE]</a></p><p>[CLINICNAME], [CLINICPHONE]</p>'),
+(3, 'Appointment Receipt', 'Your appointment with %BusinessName%',
+ '<p>Dear %ClientPreferredName%,</p><p>Your appointment with %AppointmentResource% is on %PtAppDate% at %PtAppTime% (%PtAppLength%).</p><p>%ClinicAddress%</p><p>%ClinicPhone%<br/>%ClinicEmail%</p><p>%BusinessName%</p>'),
+(4, 'Client Contact Request', 'Contact request from [CLIENTNAME]',
+ '<p>[CLIENTNAME] asks [CLINICNAME] to call on [CLIENTPHONE].</p><p>Times: [CONTACTTIMES]</p><p>[LOCATION]</p>'),
+(10, 'Class Booking Receipt', 'Your [ClassName] with [OrganisationName]',
+ '<p>Dear [PreferredName],</p><p>You are booked into these [ClassName]:</p><pre>[EBData]</pre><p>[LocationAddress]</p><p>[ContactPhone]<br/>[ContactEmail]</p><p>[OrganisationName]</p>'),
+(11, 'Future Classes List', 'Your #ClassDescription# with #ClinicName#',
+ '<p>Dear #ClientPreferredName#,</p><p>Your coming #ClassDescription#:</p><pre>#ClassesStringSimple#</pre><pre>#TagClinicContactInfo#</pre><p>#ClinicName#, #ClinicContactInfo#</p>'),
+(12, 'Future Appointments List', 'Your appointments with CLINICNAME',
+ '<p>Dear CLIENTPREFERREDNAME,</p><p>Your coming appointments:<br/>APPOINTMENTSLIST</p><p>ADDRESS</p><p>CLINICNAME, DISPLAYCLINICPHONE</p>');

@@ -769,9 +769,9 @@ namespace BookingGateway.Utilities
 					.Replace("[LastName]", lastName)
 					.Replace("[PreferredName]", (!string.IsNullOrEmpty(preferredName)) ? preferredName : firstName)
 					.Replace("[AdminPhone]", URL);
-				// The body swaps [ActivationLink] first, inserting the activation code unencoded
-				// into the path; the rest of the chain matches the subject's.
-				base.Body = bGEmailTemplate.Body.Replace("[ActivationLink]", string.Format("https://booking.example/Clients/Activation/{0}", ActivationCode)).Replace("[ClinicName]", practiceName).Replace("[ClinicAddress]", practiceName)
+				// The body swaps [ActivationLink] first for the link every caller builds (the site's
+				// URL, path and code); the rest of the chain matches the subject's.
+				base.Body = bGEmailTemplate.Body.Replace("[ActivationLink]", ActivationCode).Replace("[ClinicName]", practiceName).Replace("[ClinicAddress]", practiceName)
 					.Replace("[ClinicWebsite]", adminPhone)
 					.Replace("[FullName]", title + " " + firstName + " " + lastName)
 					.Replace("[FullPhone]", clientPhone)
