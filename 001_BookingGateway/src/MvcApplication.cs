@@ -241,6 +241,20 @@ namespace BookingGateway
             bundles.Add(new ScriptBundle("~/bundles/bundle47").Include(
                     "~/Scripts/menu.min.js"
             ));
+
+            // --- Bundles for the Admin statistics page
+            bundles.Add(new ScriptBundle("~/Scripts/Admin").Include(
+                    "~/Scripts/Admin.js"
+            ));
+            bundles.Add(new StyleBundle("~/Content/AdminStatistics").Include(
+                    "~/Content/AdminStatistics.css"
+            ));
+            bundles.Add(new ScriptBundle("~/Scripts/Wijmo/ControlBundle").Include(
+                    "~/Scripts/Wijmo/wijmo.js"
+            ));
+            bundles.Add(new StyleBundle("~/Scripts/Wijmo/StyleBundle").Include(
+                    "~/Scripts/Wijmo/wijmo.css"
+            ));
         }
 
         /// <summary>

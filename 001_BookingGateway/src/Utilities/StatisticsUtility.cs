@@ -22,7 +22,8 @@ namespace BookingGateway.Utilities
 
         /// <summary>
         /// Daily series for the last month. A successful login is a UserLogin entry, which
-        /// AuditUtility writes only after a sign-in succeeds, so both branches pick the same rows.
+        /// AuditUtility writes only after a sign-in succeeds; distinct counts the e-mail addresses
+        /// (the entry's Description) once per day, otherwise every login counts.
         /// </summary>
         public IEnumerable<NoLoginsDate> GetUserLoginsDaily(bool distinct)
         {
@@ -32,28 +33,27 @@ namespace BookingGateway.Utilities
                 result = (from bgA in db.BGAudits.AsEnumerable()
                           where bgA.Type == (int)AuditUtility.Types.UserLogin
                           group bgA by
-                    bgA.TimeStamp into g
+                    bgA.TimeStamp.Date into g
                           select g)
                     .Select(grp => new NoLoginsDate()
                     {
                         Date = grp.Key,
-                        NoOfLogins = 1
+                        NoOfLogins = grp.Select(x => x.Description).Distinct(StringComparer.OrdinalIgnoreCase).Count()
                     });
 
 
             }
             else
             {
-                // The audit log keeps no login text, so this branch matches the distinct one.
                 result = (from bgA in db.BGAudits.AsEnumerable()
                           where bgA.Type == (int)AuditUtility.Types.UserLogin
                           group bgA by
-                     bgA.TimeStamp into g
+                     bgA.TimeStamp.Date into g
                           select g)
                     .Select(grp => new NoLoginsDate()
                     {
                         Date = grp.Key,
-                        NoOfLogins = 1
+                        NoOfLogins = grp.Count()
                     });
             }
 
@@ -72,8 +72,7 @@ namespace BookingGateway.Utilities
                 list.Add(new NoLoginsDate() { Date = startDate.AddDays(i), NoOfLogins = 0 });
             }
 
-            // Left join of the zero-filled calendar against the grouped rows. A slot is replaced
-            // only when a row's Date equals the slot date exactly, time of day included, so rows
+            // Left join of the zero-filled calendar against the rows grouped by day, so rows
             // outside the window never show. result is not materialised, so each enumeration of
             // the returned sequence reads BGAudits again.
             return
@@ -100,7 +99,7 @@ namespace BookingGateway.Utilities
                           select g).Select(grp => new NoLoginsDate()
                           {
                               Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
-                              NoOfLogins = 1
+                              NoOfLogins = grp.Select(x => x.Description).Distinct(StringComparer.OrdinalIgnoreCase).Count()
                           }).ToList();
             }
             else
@@ -112,7 +111,7 @@ namespace BookingGateway.Utilities
                           select g).Select(grp => new NoLoginsDate()
                           {
                               Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
-                              NoOfLogins = 1
+                              NoOfLogins = grp.Count()
                           }).ToList();
 
             }
@@ -176,7 +175,7 @@ namespace BookingGateway.Utilities
                           select g).Select(grp => new NoLoginsDate()
                           {
                               Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
-                              NoOfLogins = 1
+                              NoOfLogins = grp.Select(x => x.Description).Distinct(StringComparer.OrdinalIgnoreCase).Count()
                           }).ToList();
             }
             else
@@ -190,7 +189,7 @@ namespace BookingGateway.Utilities
                           select g).Select(grp => new NoLoginsDate()
                           {
                               Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
-                              NoOfLogins = 1
+                              NoOfLogins = grp.Count()
                           }).ToList();
 
             }
@@ -277,12 +276,13 @@ namespace BookingGateway.Utilities
         public byte[] GetAppointmentActivityDetailsCSVByteArray(GridFilter GF)
         {
             StringBuilder sb = new StringBuilder();
-            sb.AppendLine(string.Format("{0}, {1}, {2}, {3}, {4}",
+            sb.AppendLine(string.Format("{0}, {1}, {2}, {3}, {4}, {5}",
                     "Date",
-                    "Activity",
                     "Time",
+                    "Activity",
                     "Type",
-                    "Email"));
+                    "Email",
+                    "IP Address"));
 
             // A new StatisticsUtility is created here, so the rows come from a separate context,
             // not this instance's db.
@@ -309,158 +309,102 @@ namespace BookingGateway.Utilities
         }
 
         /// <summary>
-        /// Monthly appointment series. Each category filters the audit entries by activity ID and
-        /// Ref5 status, then groups by calendar month of TimeStamp. All categories are laid over
-        /// one shared zero-filled list of months.
+        /// Monthly appointment series. Each category is one AuditUtility.Types value of the
+        /// entries the site writes, grouped by calendar month of TimeStamp. All categories are
+        /// laid over one shared zero-filled list of months.
         /// </summary>
         public AppActivities GetAppointmentActivityMonthly()
         {
-            // New bookings are entries with activity 8 whose Ref5 is any of the listed
-            // non-cancelled statuses. Any status not listed here is left out of the "new" counts.
             var newAppts = (from bgA in db.BGAudits.AsEnumerable()
-                            where bgA.Type == 8
-                            && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
+                            where bgA.Type == (int)AuditUtility.Types.NewAppointment
                             group bgA by
                     new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                             select g).Select(grp => new AppActivity()
                             {
                                 Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
-                                ActivityCount = 1
+                                ActivityCount = grp.Count()
                             });
 
             var newGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                 where bgA.Type == 126
-                                 && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
+                                 where bgA.Type == (int)AuditUtility.Types.NewGroupAppointment
                                  group bgA by
                      new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                  select g).Select(grp => new AppActivity()
                                  {
                                      Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
-                                     ActivityCount = 1
+                                     ActivityCount = grp.Count()
                                  });
 
-            // Activity 128 is split by ExistingNHSPatient. true goes here; false and null go to
-            // the "not existing" series, so every matching entry falls into exactly one of the
-            // two.
+            // A guest booking is logged as existing or not existing client, so every guest entry
+            // falls into exactly one of the two series.
             var newGuestExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                where bgA.Type == 128
-                                                && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                                && bgA.ExistingNHSPatient == true
+                                                where bgA.Type == (int)AuditUtility.Types.NewGuestExistingAppointment
                                                 group bgA by
                        new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                                 select g).Select(grp => new AppActivity()
                                                 {
                                                     Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
-                                                    ActivityCount = 1
+                                                    ActivityCount = grp.Count()
                                                 });
 
             var newGuestExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                              where bgA.Type == 129
-                                              && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                              && bgA.ExistingNHSPatient == true
+                                              where bgA.Type == (int)AuditUtility.Types.NewGuestExistingGroupAppointment
                                               group bgA by
                         new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                               select g).Select(grp => new AppActivity()
                                               {
                                                   Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
-                                                  ActivityCount = 1
+                                                  ActivityCount = grp.Count()
                                               });
 
-            // A null ExistingNHSPatient counts as not existing.
             var newGuestNotExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                   where bgA.Type == 128
-                                                   && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                                   && (bgA.ExistingNHSPatient == false || bgA.ExistingNHSPatient == null)
+                                                   where bgA.Type == (int)AuditUtility.Types.NewGuestNotExistingAppointment
                                                    group bgA by
                        new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                                    select g).Select(grp => new AppActivity()
                                                    {
                                                        Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
-                                                       ActivityCount = 1
+                                                       ActivityCount = grp.Count()
                                                    });
 
             var newGuestNotExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                                 where bgA.Type == 129
-                                                 && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                                 && (bgA.ExistingNHSPatient == false || bgA.ExistingNHSPatient == null)
+                                                 where bgA.Type == (int)AuditUtility.Types.NewGuestNotExistingGroupAppointment
                                                  group bgA by
                        new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                                  select g).Select(grp => new AppActivity()
                                                  {
                                                      Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
-                                                     ActivityCount = 1
+                                                     ActivityCount = grp.Count()
                                                  });
 
-            // Activity 49 with a cancelled status is counted both here and in cancelledGroupAppts.
-            // Summing the two series counts such entries twice.
             var cancelledAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                  where (bgA.Type == 8 || bgA.Type == 49)
-                                  && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
+                                  where bgA.Type == (int)AuditUtility.Types.CancelAppointment
                                   group bgA by
                     new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                   select g).Select(grp => new AppActivity()
                                   {
                                       Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
-                                      ActivityCount = 1
+                                      ActivityCount = grp.Count()
                                   });
 
             var cancelledGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                       where (bgA.Type == 126 || bgA.Type == 49)
-                                       && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
+                                       where bgA.Type == (int)AuditUtility.Types.CancelGroupAppointment
                                        group bgA by
                     new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                        select g).Select(grp => new AppActivity()
                                        {
                                            Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
-                                           ActivityCount = 1
+                                           ActivityCount = grp.Count()
                                        });
 
-            // Reschedules are activity 127 with ApptType exactly "Scheduled", case-sensitive. No Ref5
-            // check is applied.
             var rescheduledAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                           where (bgA.Type == 127 && bgA.ApptType == "Scheduled")
+                                           where bgA.Type == (int)AuditUtility.Types.RescheduleAppointment
                                            group bgA by
                     new { bgA.TimeStamp.Year, bgA.TimeStamp.Month } into g
                                            select g).Select(grp => new AppActivity()
                                            {
                                                Date = new DateTime(grp.Key.Year, grp.Key.Month, 1),
-                                               ActivityCount = 1
+                                               ActivityCount = grp.Count()
                                            });
 
             // Only rescheduled, new and cancelled rows decide the start month. Group and guest
@@ -557,148 +501,98 @@ namespace BookingGateway.Utilities
         }
 
         /// <summary>
-        /// Daily appointment series for the last month only. Groups are keyed by the full
-        /// TimeStamp value, and a slot is filled only when that value equals the slot's date
-        /// exactly.
+        /// Daily appointment series for the last month only, grouped by the day of TimeStamp.
         /// </summary>
         public AppActivities GetAppointmentActivityDaily()
         {
             var newAppts = (from bgA in db.BGAudits.AsEnumerable()
-                            where bgA.Type == 8
-                            && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
+                            where bgA.Type == (int)AuditUtility.Types.NewAppointment
                             group bgA by
-                    bgA.TimeStamp into g
+                    bgA.TimeStamp.Date into g
                             select g).Select(grp => new AppActivity()
                             {
                                 Date = grp.Key,
-                                ActivityCount = 1
+                                ActivityCount = grp.Count()
                             });
 
             var newGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                 where bgA.Type == 126
-                                 && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
+                                 where bgA.Type == (int)AuditUtility.Types.NewGroupAppointment
                                  group bgA by
-                     bgA.TimeStamp into g
+                     bgA.TimeStamp.Date into g
                                  select g).Select(grp => new AppActivity()
                                  {
                                      Date = grp.Key,
-                                     ActivityCount = 1
+                                     ActivityCount = grp.Count()
                                  });
 
             var newGuestExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                where bgA.Type == 128
-                                                && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                                && bgA.ExistingNHSPatient == true
+                                                where bgA.Type == (int)AuditUtility.Types.NewGuestExistingAppointment
                                                 group bgA by
-                       bgA.TimeStamp into g
+                       bgA.TimeStamp.Date into g
                                                 select g).Select(grp => new AppActivity()
                                                 {
                                                     Date = grp.Key,
-                                                    ActivityCount = 1
+                                                    ActivityCount = grp.Count()
                                                 });
 
             var newGuestExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                              where bgA.Type == 129
-                                              && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                              && bgA.ExistingNHSPatient == true
+                                              where bgA.Type == (int)AuditUtility.Types.NewGuestExistingGroupAppointment
                                               group bgA by
-                        bgA.TimeStamp into g
+                        bgA.TimeStamp.Date into g
                                               select g).Select(grp => new AppActivity()
                                               {
                                                   Date = grp.Key,
-                                                  ActivityCount = 1
+                                                  ActivityCount = grp.Count()
                                               });
 
             var newGuestNotExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                   where bgA.Type == 128
-                                                   && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                                   && (bgA.ExistingNHSPatient == false || bgA.ExistingNHSPatient == null)
+                                                   where bgA.Type == (int)AuditUtility.Types.NewGuestNotExistingAppointment
                                                    group bgA by
-                       bgA.TimeStamp into g
+                       bgA.TimeStamp.Date into g
                                                    select g).Select(grp => new AppActivity()
                                                    {
                                                        Date = grp.Key,
-                                                       ActivityCount = 1
+                                                       ActivityCount = grp.Count()
                                                    });
 
             var newGuestNotExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                                 where bgA.Type == 129
-                                                 && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                                 && (bgA.ExistingNHSPatient == false || bgA.ExistingNHSPatient == null)
+                                                 where bgA.Type == (int)AuditUtility.Types.NewGuestNotExistingGroupAppointment
                                                  group bgA by
-                       bgA.TimeStamp into g
+                       bgA.TimeStamp.Date into g
                                                  select g).Select(grp => new AppActivity()
                                                  {
                                                      Date = grp.Key,
-                                                     ActivityCount = 1
+                                                     ActivityCount = grp.Count()
                                                  });
 
             var cancelledAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                  where (bgA.Type == 8 || bgA.Type == 49)
-                                  && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
+                                  where bgA.Type == (int)AuditUtility.Types.CancelAppointment
                                   group bgA by
-                    bgA.TimeStamp into g
+                    bgA.TimeStamp.Date into g
                                   select g).Select(grp => new AppActivity()
                                   {
                                       Date = grp.Key,
-                                      ActivityCount = 1
+                                      ActivityCount = grp.Count()
                                   });
 
             var cancelledGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                       where (bgA.Type == 126 || bgA.Type == 49)
-                                       && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
+                                       where bgA.Type == (int)AuditUtility.Types.CancelGroupAppointment
                                        group bgA by
-                    bgA.TimeStamp into g
+                    bgA.TimeStamp.Date into g
                                        select g).Select(grp => new AppActivity()
                                        {
                                            Date = grp.Key,
-                                           ActivityCount = 1
+                                           ActivityCount = grp.Count()
                                        });
 
             var rescheduledAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                           where bgA.Type == 127 && bgA.ApptType == "Scheduled"
+                                           where bgA.Type == (int)AuditUtility.Types.RescheduleAppointment
                                            group bgA by
-                    bgA.TimeStamp into g
+                    bgA.TimeStamp.Date into g
                                            select g).Select(grp => new AppActivity()
                                            {
                                                Date = grp.Key,
-                                               ActivityCount = 1
+                                               ActivityCount = grp.Count()
                                            });
 
             DateTime startDate;
@@ -779,20 +673,12 @@ namespace BookingGateway.Utilities
         }
 
         /// <summary>
-        /// Weekly appointment series keyed by ISO year and week. New, cancelled and rescheduled
-        /// entries are keyed on TimeStamp; group and guest entries are keyed on RequestDate.
+        /// Weekly appointment series keyed by ISO year and week of TimeStamp.
         /// </summary>
         public AppActivities GetAppointmentActivityWeekly()
         {
             var newAppts = (from bgA in db.BGAudits.AsEnumerable()
-                            where bgA.Type == 8
-                            && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
+                            where bgA.Type == (int)AuditUtility.Types.NewAppointment
                             group bgA by
                    new
                    {
@@ -802,124 +688,81 @@ namespace BookingGateway.Utilities
                             select g).Select(grp => new AppActivity()
                             {
                                 Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
-                                ActivityCount = 1
+                                ActivityCount = grp.Count()
                             });
 
             var newGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                 where bgA.Type == 126
-                                 && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
+                                 where bgA.Type == (int)AuditUtility.Types.NewGroupAppointment
                                  group bgA by
                      new
                      {
-                         // Group and guest series use RequestDate, so they are counted by the week
-                         // requested, not the week the audit entry was written. Requested weeks
-                         // before the first slot are dropped by the join.
-                         Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
-                         Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
+                         Year = GlobalDateTime.GetCurrentDay(bgA.TimeStamp).Year,
+                         Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.TimeStamp)
                      } into g
                                  select g).Select(grp => new AppActivity()
                                  {
                                      Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
-                                     ActivityCount = 1
+                                     ActivityCount = grp.Count()
                                  });
 
             var newGuestExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                where bgA.Type == 128
-                                                && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                    || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                                && bgA.ExistingNHSPatient == true
+                                                where bgA.Type == (int)AuditUtility.Types.NewGuestExistingAppointment
                                                 group bgA by
                          new
                          {
-                             Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
-                             Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
+                             Year = GlobalDateTime.GetCurrentDay(bgA.TimeStamp).Year,
+                             Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.TimeStamp)
                          } into g
                                                 select g).Select(grp => new AppActivity()
                                                 {
                                                     Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
-                                                    ActivityCount = 1
+                                                    ActivityCount = grp.Count()
                                                 });
 
             var newGuestExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                              where bgA.Type == 129
-                                              && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                  || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                              && bgA.ExistingNHSPatient == true
+                                              where bgA.Type == (int)AuditUtility.Types.NewGuestExistingGroupAppointment
                                               group bgA by
                         new
                         {
-                            Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
-                            Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
+                            Year = GlobalDateTime.GetCurrentDay(bgA.TimeStamp).Year,
+                            Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.TimeStamp)
                         } into g
                                               select g).Select(grp => new AppActivity()
                                               {
                                                   Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
-                                                  ActivityCount = 1
+                                                  ActivityCount = grp.Count()
                                               });
 
             var newGuestNotExistingAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                                   where bgA.Type == 128
-                                                   && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                       || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                                   && (bgA.ExistingNHSPatient == false || bgA.ExistingNHSPatient == null)
+                                                   where bgA.Type == (int)AuditUtility.Types.NewGuestNotExistingAppointment
                                                    group bgA by
                            new
                            {
-                               Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
-                               Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
+                               Year = GlobalDateTime.GetCurrentDay(bgA.TimeStamp).Year,
+                               Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.TimeStamp)
                            } into g
                                                    select g).Select(grp => new AppActivity()
                                                    {
                                                        Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
-                                                       ActivityCount = 1
+                                                       ActivityCount = grp.Count()
                                                    });
 
             var newGuestNotExistingGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                                 where bgA.Type == 129
-                                                 && (bgA.Ref5 == GlobalConstants.ApptStatusPending
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusRequested
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusBooked
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusArrived
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusInProgress
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNW
-                                                     || bgA.Ref5 == GlobalConstants.ApptStatusDNWLate)
-                                                 && (bgA.ExistingNHSPatient == false || bgA.ExistingNHSPatient == null)
+                                                 where bgA.Type == (int)AuditUtility.Types.NewGuestNotExistingGroupAppointment
                                                  group bgA by
                        new
                        {
-                           Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
-                           Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
+                           Year = GlobalDateTime.GetCurrentDay(bgA.TimeStamp).Year,
+                           Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.TimeStamp)
                        } into g
                                                  select g).Select(grp => new AppActivity()
                                                  {
                                                      Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
-                                                     ActivityCount = 1
+                                                     ActivityCount = grp.Count()
                                                  });
 
             var cancelledAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                  where (bgA.Type == 8 || bgA.Type == 49)
-                                  && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
+                                  where bgA.Type == (int)AuditUtility.Types.CancelAppointment
                                   group bgA by
                       new
                       {
@@ -929,29 +772,25 @@ namespace BookingGateway.Utilities
                                   select g).Select(grp => new AppActivity()
                                   {
                                       Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
-                                      ActivityCount = 1
+                                      ActivityCount = grp.Count()
                                   });
 
             var cancelledGroupAppts = (from bgA in db.BGAudits.AsEnumerable()
-                                       where (bgA.Type == 126 || bgA.Type == 49)
-                                       && bgA.Ref5 == GlobalConstants.ApptStatusCancelled
+                                       where bgA.Type == (int)AuditUtility.Types.CancelGroupAppointment
                                        group bgA by
                       new
                       {
-                          // Group cancellations are keyed by RequestDate, while single
-                          // cancellations use TimeStamp. The same activity 49 entry can
-                          // therefore land in different weeks in the two series.
-                          Year = GlobalDateTime.GetCurrentDay(bgA.RequestDate.Value).Year,
-                          Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.RequestDate.Value)
+                          Year = GlobalDateTime.GetCurrentDay(bgA.TimeStamp).Year,
+                          Week = GlobalDateTime.GetIso8601WeekOfYear(bgA.TimeStamp)
                       } into g
                                        select g).Select(grp => new AppActivity()
                                        {
                                            Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
-                                           ActivityCount = 1
+                                           ActivityCount = grp.Count()
                                        });
 
             var rescheduledAppointments = (from bgA in db.BGAudits.AsEnumerable()
-                                           where bgA.Type == 127 && bgA.ApptType == "Scheduled"
+                                           where bgA.Type == (int)AuditUtility.Types.RescheduleAppointment
                                            group bgA by
                       new
                       {
@@ -961,11 +800,11 @@ namespace BookingGateway.Utilities
                                            select g).Select(grp => new AppActivity()
                                            {
                                                Date = GlobalDateTime.GetFirstDateOfWeekISO8601(grp.Key.Year, grp.Key.Week),
-                                               ActivityCount = 1
+                                               ActivityCount = grp.Count()
                                            });
 
-            // The start week comes only from rescheduled, new and cancelled rows, which all use
-            // TimeStamp. RequestDate-keyed series cannot move the start earlier.
+            // The start week comes only from rescheduled, new and cancelled rows. Group and guest
+            // rows dated before it are dropped by the joins.
             var result = rescheduledAppointments.Union(newAppts).Union(cancelledAppts).ToList();
 
             List<AppActivity> list;

@@ -25,14 +25,15 @@ namespace BookingGateway.Areas.Admin.Models
         #endregion Fields
 
         /// <summary>
-        /// One row from an audit entry: its time stamp, the e-mail it names and its IP address.
+        /// One row from an audit entry: its time stamp, the e-mail it names and its IP address
+        /// (empty for the e-mail entries, which are written without one).
         /// </summary>
         public UserLoginGridItem(BGAudit bgA)
         {
             Date = bgA.TimeStamp.Date;
             Time = bgA.TimeStamp;
             Email = EmailOf(bgA);
-            IPAddress = bgA.IPAddress;
+            IPAddress = bgA.IPAddress ?? string.Empty;
         }
 
         /// <summary>
