@@ -140,8 +140,8 @@ namespace BookingGateway.Tests
         public void AdminReadsTheStatisticsPageItsGridsAndExports()
         {
             string email = Guid.NewGuid().ToString("N") + "@example.com";
-            Audit(DateTime.Now, 1, email);
-            Audit(DateTime.Now, 10, "Email: " + email + ", Time: 1/2/2030 9:00:00 AM, Practitioner: Dr Who");
+            Audit(DateTime.Today.AddHours(15.5), 1, email);
+            Audit(DateTime.Today.AddHours(15.5), 10, "Email: " + email + ", Time: 1/2/2030 9:00:00 AM, Practitioner: Dr Who");
             var site = SignedIn();
             string today = DateTime.Today.ToString("yyyy-MM-dd");
             var filter = new Dictionary<string, string> { { "StartDate", today }, { "EndDate", today }, { "Username", "" } };
@@ -161,7 +161,7 @@ namespace BookingGateway.Tests
             string query = "?StartDate=" + today + "&EndDate=" + today;
             var logins = site.Get("/Admin/Statistics/ExportUserLoginDetails" + query).Body.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
             Assert.Equal("\"Date\",\"Time\",\"Email\",\"IP Address\"", logins[0]);
-            Assert.Contains(logins, line => line.EndsWith(",\"" + email + "\",\"10.0.0.9\""));
+            Assert.Contains(DateTime.Today.ToString("dd.MM.yyyy") + ",\"15:30\",\"" + email + "\",\"10.0.0.9\"", logins);
             var activity = site.Get("/Admin/Statistics/ExportAppointmentActivityDetails" + query).Body.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
             Assert.Equal("Date, Time, Activity, Type, Email, IP Address", activity[0]);
             Assert.Contains(activity, line => line.EndsWith(", NewAppointment, " + email + ", 10.0.0.9"));

@@ -98,7 +98,7 @@ function Admin_Label(date, interval) {
 // A line chart in SVG: one line per series over the dates of the first, a count axis on the
 // left and a legend below.
 function Admin_DrawChart($holder, interval, series) {
-    var width = 900, height = 320, left = 40, right = 10, top = 10, bottom = 30;
+    var width = 900, height = 320, left = 40, right = 30, top = 10, bottom = 30;
     var dates = series.length ? series[0].data.Dates : [];
     var max = 1;
     $.each(series, function (i, s) { $.each(s.data.Counters, function (j, c) { max = Math.max(max, c); }); });
@@ -123,6 +123,9 @@ function Admin_DrawChart($holder, interval, series) {
     $.each(series, function (i, s) {
         var points = $.map(s.data.Counters, function (count, j) { return x(j) + ',' + y(count); });
         svg.push('<polyline stroke="' + s.colour + '" points="' + points.join(' ') + '"><title>' + s.name + '</title></polyline>');
+        $.each(s.data.Counters, function (j, count) {
+            svg.push('<circle r="3" fill="' + s.colour + '" cx="' + x(j) + '" cy="' + y(count) + '"><title>' + s.name + ': ' + count + '</title></circle>');
+        });
     });
     svg.push('</svg>');
 

@@ -165,7 +165,7 @@ namespace BookingGateway.Areas.Admin.Controllers
                 // The date is left unquoted while the other fields are quoted; double quotes are
                 // stripped from e-mail and IP rather than doubled, so a value like a"b becomes ab.
                 // Commas inside quoted fields stay intact.
-                string activityRow = string.Format("{0},\"{1}\",\"{2}\",\"{3}\"", userLogin.Date.ToString("dd.MM.yyyy"), userLogin.Time.ToString(@"hh\:mm"), userLogin.Email.Replace("\"", string.Empty), userLogin.IPAddress.Replace("\"", string.Empty));
+                string activityRow = string.Format("{0},\"{1}\",\"{2}\",\"{3}\"", userLogin.Date.ToString("dd.MM.yyyy"), userLogin.Time.ToString(@"HH\:mm"), userLogin.Email.Replace("\"", string.Empty), userLogin.IPAddress.Replace("\"", string.Empty));
                 ExportDataBuilder.AppendLine(activityRow);
             }
 
