@@ -142,6 +142,8 @@ namespace BookingGateway.Tests
             string email = Guid.NewGuid().ToString("N") + "@example.com";
             Audit(DateTime.Today.AddHours(15.5), 1, email);
             Audit(DateTime.Today.AddHours(15.5), 10, "Email: " + email + ", Time: 1/2/2030 9:00:00 AM, Practitioner: Dr Who");
+            // An e-mail sent is logged without an IP address.
+            Db.Execute("INSERT INTO BGAudit (TimeStamp, Type, Description) VALUES (@p0, 4, @p1)", DateTime.Today.AddHours(15.5), "Email: " + email + ", Type: Receipt, Body: ");
             var site = SignedIn();
             string today = DateTime.Today.ToString("yyyy-MM-dd");
             var filter = new Dictionary<string, string> { { "StartDate", today }, { "EndDate", today }, { "Username", "" } };
@@ -162,6 +164,7 @@ namespace BookingGateway.Tests
             var logins = site.Get("/Admin/Statistics/ExportUserLoginDetails" + query).Body.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
             Assert.Equal("\"Date\",\"Time\",\"Email\",\"IP Address\"", logins[0]);
             Assert.Contains(DateTime.Today.ToString("dd.MM.yyyy") + ",\"15:30\",\"" + email + "\",\"10.0.0.9\"", logins);
+            Assert.Contains(DateTime.Today.ToString("dd.MM.yyyy") + ",\"15:30\",\"" + email + "\",\"\"", logins);
             var activity = site.Get("/Admin/Statistics/ExportAppointmentActivityDetails" + query).Body.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
             Assert.Equal("Date, Time, Activity, Type, Email, IP Address", activity[0]);
             Assert.Contains(activity, line => line.EndsWith(", NewAppointment, " + email + ", 10.0.0.9"));
