@@ -38,16 +38,16 @@ namespace BookingGateway.Controllers
             {
                 // Seats held while browsing as a guest are given back on reaching the sign-in
                 // page, and the list is cleared so a later visit does not release them twice.
-                if ((List<BGCurrentReservedApp>)Session["BGGuestReservedApps"] != null)
+                if ((List<BGCurrentReservedApp>)Session["NewGuestReservedAppIDs"] != null)
                 {
-                    new ClinicUtility().RemoveReservedAppsPerGuest((List<BGCurrentReservedApp>)Session["BGGuestReservedApps"]);
-                    Session["BGGuestReservedApps"] = null;
+                    new ClinicUtility().RemoveReservedAppsPerGuest((List<BGCurrentReservedApp>)Session["NewGuestReservedAppIDs"]);
+                    Session["NewGuestReservedAppIDs"] = null;
                 }
-                // Unlike the guest list, Apps is left in session here, so its reservations are
-                // released again on every visit while it stays set.
-                if ((List<Appointment>)Session["Apps"] != null)
+                // Unlike the guest list, the guest's appointment list is left in session here, so
+                // its reservations are released again on every visit while it stays set.
+                if ((List<Appointment>)Session[Common.RESERVED_APP_INFO] != null)
                 {
-                    new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["Apps"]).Select(x => x.AppointmentID).ToArray());
+                    new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session[Common.RESERVED_APP_INFO]).Select(x => x.AppointmentID).ToArray());
                 }
             }
             // Reads Config from session without a null check, so this page expects the session
@@ -78,14 +78,14 @@ namespace BookingGateway.Controllers
                     case 1:
                         // Guest-held seats are freed before the client is signed in, so they do
                         // not stay reserved once the client takes over the session.
-                        if (GlobalConfig.AllowBookingsForNewRegistrations && (List<BGCurrentReservedApp>)Session["BGGuestReservedApps"] != null)
+                        if (GlobalConfig.AllowBookingsForNewRegistrations && (List<BGCurrentReservedApp>)Session["NewGuestReservedAppIDs"] != null)
                         {
-                            new ClinicUtility().RemoveReservedAppsPerGuest((List<BGCurrentReservedApp>)Session["BGGuestReservedApps"]);
+                            new ClinicUtility().RemoveReservedAppsPerGuest((List<BGCurrentReservedApp>)Session["NewGuestReservedAppIDs"]);
                         }
-                        Session["BGGuestReservedApps"] = null;
-                        if (GlobalConfig.AllowBookingsForNewRegistrations && (List<Appointment>)Session["Apps"] != null)
+                        Session["NewGuestReservedAppIDs"] = null;
+                        if (GlobalConfig.AllowBookingsForNewRegistrations && (List<Appointment>)Session[Common.RESERVED_APP_INFO] != null)
                         {
-                            new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["Apps"]).Select(x => x.AppointmentID).ToArray());
+                            new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session[Common.RESERVED_APP_INFO]).Select(x => x.AppointmentID).ToArray());
                         }
                         var client = ClientUtils.GetClientByEmail(model.Email);
                         // The auth ticket name is the client ID, which other actions read back

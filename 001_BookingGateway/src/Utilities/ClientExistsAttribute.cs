@@ -6,7 +6,7 @@ using System.Web.Mvc;
 namespace BookingGateway.Utilities
 {
     /// <summary>
-    /// Sends a signed-in client whose account no longer exists to ClientNotExists, and marks the
+    /// Sends a signed-in client whose account no longer exists to Home/Unavailable, and marks the
     /// session so the database is not asked again.
     /// </summary>
     public sealed class ClientExistsAttribute : ActionFilterAttribute
@@ -43,7 +43,7 @@ namespace BookingGateway.Utilities
                     ((Config)filterContext.HttpContext.Session["Config"]).AutoLogOut = true;
                     // Setting Result stops the action from running, and returning skips the base
                     // call.
-                    filterContext.Result = new RedirectResult("~/Home/ClientNotExists");
+                    filterContext.Result = new RedirectResult("~/Home/Unavailable");
                     return;
                 }
             }

@@ -247,11 +247,11 @@ namespace BookingGateway.Utilities
 
             if (Mob)
             {
-                new EmailUtility().SendEmail(new EmailForgotPassword(ThisClient.ClientID, Email, db.BGSystemDatas.Select(x => x.URL).First() + "changepassword/" + tmpKey));
+                new EmailUtility().SendEmail(new EmailForgotPassword(ThisClient.ClientID, Email, db.BGSystemDatas.Select(x => x.URL).First() + "Account/ResetPassword?BGResetCode=" + tmpKey));
             }
             else
             {
-                new EmailUtility().SendEmail(new EmailForgotPassword(ThisClient.ClientID, Email, db.BGSystemDatas.Select(x => x.URL).First() + "resetpassword/" + tmpKey));
+                new EmailUtility().SendEmail(new EmailForgotPassword(ThisClient.ClientID, Email, db.BGSystemDatas.Select(x => x.URL).First() + "Account/ResetPassword?BGResetCode=" + tmpKey));
             }
             return true;
         }
@@ -602,7 +602,7 @@ namespace BookingGateway.Utilities
                 Name = x.Name,
                 ClassAccess = false,
                 AppointmentAccess = false,
-                Status = 0
+                Status = x.IsGuest ? 2 : 1
             }).ToList();
 
             List<LinkedAccountDisplay> returnibleB = (from g in db.BGPendingClients
@@ -628,11 +628,11 @@ namespace BookingGateway.Utilities
 
             if (Mob)
             {
-                new EmailUtility().SendEmail(new EmailAddressActivation(model, model.Email, db.BGSystemDatas.Select(x => x.URL).First() + "signup/confirm/" + model.ActivationCode));
+                new EmailUtility().SendEmail(new EmailAddressActivation(model, model.Email, db.BGSystemDatas.Select(x => x.URL).First() + "Account/ConfirmEmail?BGResetCode=" + model.ActivationCode));
             }
             else
             {
-                new EmailUtility().SendEmail(new EmailAddressActivation(model, model.Email, db.BGSystemDatas.Select(x => x.URL).First() + "client-registration/confirm/" + model.ActivationCode));
+                new EmailUtility().SendEmail(new EmailAddressActivation(model, model.Email, db.BGSystemDatas.Select(x => x.URL).First() + "Account/ConfirmEmail?BGResetCode=" + model.ActivationCode));
             }
 
             if (GuestBookingsEnabled)

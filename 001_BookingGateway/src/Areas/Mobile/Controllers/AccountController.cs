@@ -31,21 +31,21 @@ namespace BookingGateway.Areas.Mobile.Controllers
 
             if (System.Web.HttpContext.Current.User != null && System.Web.HttpContext.Current.User.IsInRole("Client"))
             {
-                return RedirectToAction("Index", "MyUpdateBooking");
+                return RedirectToAction("Index", "MyAppointmentsAndClasses");
             }
 
             if (ControllerContext.HttpContext.Request.Cookies.AllKeys.Contains("BG_Email"))
                 ViewData["BG_Email"] = ControllerContext.HttpContext.Request.Cookies["BG_Email"].Value;
 
-            if (GlobalConfig.AllowBookingsForNewRegistrations && Session["CurrentReservedApps"] != null)
+            if (GlobalConfig.AllowBookingsForNewRegistrations && Session["NewGuestReservedAppIDs"] != null)
             {
-                new ClinicUtility().RemoveReservedAppsPerGuest((List<BGCurrentReservedApp>)Session["CurrentReservedApps"]);
-                Session["CurrentReservedApps"] = null;
+                new ClinicUtility().RemoveReservedAppsPerGuest((List<BGCurrentReservedApp>)Session["NewGuestReservedAppIDs"]);
+                Session["NewGuestReservedAppIDs"] = null;
             }
 
-            if (GlobalConfig.AllowBookingsForNewRegistrations && Session["ReservedAppsToRemove"] != null)
+            if (GlobalConfig.AllowBookingsForNewRegistrations && Session[Common.RESERVED_APP_INFO] != null)
             {
-                new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["ReservedAppsToRemove"]).Select(x => x.AppointmentID).ToArray());
+                new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session[Common.RESERVED_APP_INFO]).Select(x => x.AppointmentID).ToArray());
             }
 
             if (new ClinicUtility().IsMobile(Request, Session))
@@ -64,7 +64,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
         [HttpPost]
         public ActionResult LogOn(LogOnModel model, string returnUrl)
         {
-            ((Config)Session["PBGConfig"]).AutoLogOut = false;
+            ((Config)Session["Config"]).AutoLogOut = false;
             if (ModelState.IsValid)
             {
                 CLIENT _client;
@@ -74,30 +74,30 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 switch (Validate)
                 {
                     case 1: //Client validated.                         
-                        if (GlobalConfig.AllowBookingsForNewRegistrations && Session["CurrentReservedApps"] != null)
+                        if (GlobalConfig.AllowBookingsForNewRegistrations && Session["NewGuestReservedAppIDs"] != null)
                         {
-                            new ClinicUtility().RemoveReservedAppsPerGuest((List<BGCurrentReservedApp>)Session["CurrentReservedApps"]);
+                            new ClinicUtility().RemoveReservedAppsPerGuest((List<BGCurrentReservedApp>)Session["NewGuestReservedAppIDs"]);
                         }
-                        Session["CurrentReservedApps"] = null;
+                        Session["NewGuestReservedAppIDs"] = null;
 
-                        if (GlobalConfig.AllowBookingsForNewRegistrations && Session["ReservedAppsToRemove"] != null)
+                        if (GlobalConfig.AllowBookingsForNewRegistrations && Session[Common.RESERVED_APP_INFO] != null)
                         {
-                            new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session["ReservedAppsToRemove"]).Select(x => x.AppointmentID).ToArray());
+                            new ClinicUtility().RemoveReservedAppsByID(((List<Appointment>)Session[Common.RESERVED_APP_INFO]).Select(x => x.AppointmentID).ToArray());
                         }
 
                         _client = cu.GetClientByEmail(model.Email);
 
                         FormsAuthentication.SetAuthCookie(_client.ClientID.ToString(), model.RememberMe);
 
-                        ((Config)Session["PBGConfig"]).ClientEmail = _client.BGEmail;
-                        ((Config)Session["PBGConfig"]).ClientName = _client.Name + ' ' + _client.Surname;
-                        ((Config)Session["PBGConfig"]).LinkedAccounts = cu.GetLinkedAccounts(_client.ClientID);
-                        ((Config)Session["PBGConfig"]).ShowMyClasses = ((Config)Session["PBGConfig"]).LinkedAccounts.Any(x => x.ClassAccess);
-                        ((Config)Session["PBGConfig"]).ShowMyAppointments = ((Config)Session["PBGConfig"]).LinkedAccounts.Any(x => x.AppointmentAccess);
-                        ((Config)Session["PBGConfig"]).DefaultToMyClasses = ((Config)Session["PBGConfig"]).ShowMyClasses && new ClinicUtility().CheckDefaultToMyClasses();
-                        ((Config)Session["PBGConfig"]).GuestClient = _client.PendingClient;
+                        ((Config)Session["Config"]).ClientEmail = _client.BGEmail;
+                        ((Config)Session["Config"]).ClientName = _client.Name + ' ' + _client.Surname;
+                        ((Config)Session["Config"]).LinkedAccounts = cu.GetLinkedAccounts(_client.ClientID);
+                        ((Config)Session["Config"]).ShowMyClasses = ((Config)Session["Config"]).LinkedAccounts.Any(x => x.ClassAccess);
+                        ((Config)Session["Config"]).ShowMyAppointments = ((Config)Session["Config"]).LinkedAccounts.Any(x => x.AppointmentAccess);
+                        ((Config)Session["Config"]).DefaultToMyClasses = ((Config)Session["Config"]).ShowMyClasses && new ClinicUtility().CheckDefaultToMyClasses();
+                        ((Config)Session["Config"]).GuestClient = _client.PendingClient;
 
-                        Session["CurrentUser"] = _client.ClientID;
+                        Session["ClientID"] = _client.ClientID;
 
                         new AuditUtility().LogUserLogin(new ClinicUtility().ClientIPAddress(Request), model.Email);
                         
@@ -122,11 +122,11 @@ namespace BookingGateway.Areas.Mobile.Controllers
                         {
                             if (Request.UrlReferrer != null && Request.UrlReferrer.LocalPath.Contains("ClassScheduler"))
                             {
-                                return RedirectToAction("Index", "ClassScheduler");
+                                return RedirectToAction("Index", "Class");
                             }
                             else if (Request.UrlReferrer != null && Request.UrlReferrer.LocalPath.Contains("Classes"))
                             {
-                                return RedirectToAction("Index", "Classes");
+                                return RedirectToAction("Index", "MyClasses");
                             }
                             else
                             {
@@ -179,7 +179,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
         public ActionResult LogOff()
         {
             if (User.IsInRole("Client"))
-                new ClinicUtility().RemoveReservedAppsPerClient(Convert.ToInt32(Session["CurrentUser"]));
+                new ClinicUtility().RemoveReservedAppsPerClient(Convert.ToInt32(Session["ClientID"]));
             LogOut();
 
             return RedirectToAction("Index", "Home");
@@ -191,11 +191,11 @@ namespace BookingGateway.Areas.Mobile.Controllers
         {
             if (new ClinicUtility().IsMobile(Request, Session))
             {
-                return View();
+                return View("_PartRegistrationComplete");
             }
             else
             {
-                return PartialView();
+                return PartialView("_PartRegistrationComplete");
             }
         }
 
@@ -215,7 +215,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
 
         public ActionResult RegisterPartial()
         {
-            return PartialView("_PartRegister");
+            return PartialView("Register");
         }
         
         //
@@ -295,15 +295,15 @@ namespace BookingGateway.Areas.Mobile.Controllers
         [HttpPost]
         public ActionResult ForgotPassword(ForgotPasswordModel model)
         {
-            ViewBag.Status = new ClientUtility().ForgotPassword(model.Email, new ClinicUtility().ClientIPAddress(Request), true);
+            ViewBag.Success = new ClientUtility().ForgotPassword(model.Email, new ClinicUtility().ClientIPAddress(Request), true);
 
             if (new ClinicUtility().IsMobile(Request, Session))
             {
-                return View("ForgotPasswordPrompt");
+                return View("ForgotPasswordSent");
             }
             else
             {
-                return PartialView("ForgotPasswordPrompt");
+                return PartialView("ForgotPasswordSent");
             }
         }
 
@@ -323,7 +323,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             if (Request.QueryString["BGResetCode"] == null)
                 return RedirectToAction("Index", "Home");
 
-            ViewBag.RemiderUpdatedSuccess = new ClientUtility().EmailConfirmation(Request.QueryString["BGResetCode"].ToString());
+            ViewBag.Success = new ClientUtility().EmailConfirmation(Request.QueryString["BGResetCode"].ToString());
 
             if (new ClinicUtility().IsMobile(Request, Session))
             {
@@ -342,16 +342,16 @@ namespace BookingGateway.Areas.Mobile.Controllers
             if (Request.QueryString["BGResetCode"] == null)
                 return RedirectToAction("Index", "Home");
 
-            ViewBag.RemiderUpdatedSuccess = new ClientUtility().EmailConfirmation(Request.QueryString["BGResetCode"].ToString());
+            ViewBag.Success = new ClientUtility().EmailConfirmation(Request.QueryString["BGResetCode"].ToString());
 
-            return PartialView("_PartConfirmEmail");
+            return PartialView("ConfirmEmail");
         }
         
         //
         // GET: /Account/MyPreferences
         public ActionResult MyPreferences()
         {
-            new ClinicUtility().RemoveReservedAppsPerClient(Convert.ToInt32(Session["CurrentUser"]));
+            new ClinicUtility().RemoveReservedAppsPerClient(Convert.ToInt32(Session["ClientID"]));
             if (new ClinicUtility().IsMobile(Request, Session))
             {
                 return View();
@@ -368,7 +368,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
         [MyAuthorize(Roles = "Client")]
         public ActionResult MyLinkedClients()
         {
-            new ClinicUtility().RemoveReservedAppsPerClient(Convert.ToInt32(Session["CurrentUser"]));
+            new ClinicUtility().RemoveReservedAppsPerClient(Convert.ToInt32(Session["ClientID"]));
             MyLinkedClients _myClients = new MyLinkedClients(Convert.ToInt32(User.Identity.Name));
 
             if (new ClinicUtility().IsMobile(Request, Session))
@@ -436,7 +436,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 int result = cu.UpdateEmailAddress(Convert.ToInt32(User.Identity.Name), Model.Email);
                 if (result == 1)
                 {
-                    ((Config)Session["PBGConfig"]).ClientEmail = Model.Email;
+                    ((Config)Session["Config"]).ClientEmail = Model.Email;
                     return Json(new JsonResponse<int, string[]>(1, new string[0]));//1 Success, -1 Error
                 }
                 else if (result == -1)
@@ -530,8 +530,8 @@ namespace BookingGateway.Areas.Mobile.Controllers
                     fd.BGClientLinks.AddObject(new BGClientLink() { GroupID = _currentUserID, ClientID = linkedClientID.Value });
                     fd.SaveChanges();
 
-                    ((Config)Session["PBGConfig"]).LinkedAccounts.Add(new LinkedAccount() { ClientID = linkedClientID.Value, AppointmentAccess = true, ClassAccess = GlobalConfig.AllowClassBookingsForNewRegistrations, IsMainAccount = false, Name = Client.Name + ' ' + Client.Surname, Email = Client.ClientEmail });
-                    Session["CurrentUser"] = linkedClientID.Value;
+                    ((Config)Session["Config"]).LinkedAccounts.Add(new LinkedAccount() { ClientID = linkedClientID.Value, AppointmentAccess = true, ClassAccess = GlobalConfig.AllowClassBookingsForNewRegistrations, IsMainAccount = false, Name = Client.Name + ' ' + Client.Surname, Email = Client.ClientEmail });
+                    Session["ClientID"] = linkedClientID.Value;
                 }
 
                 new ClinicUtility().SendFDClientReg(Client, GlobalConfig.GuestCanBook, true);
@@ -562,7 +562,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
         [HttpPost]
         public JsonResult ContactMe(ContactMe Model)
         {
-            return Json(new ClinicUtility().SendContactRequest(Convert.ToInt32(User.Identity.Name), new ClinicUtility().ClientIPAddress(Request), Model.ContactPhone, Model.ContactDatesTimes, ((Config)Session["PBGConfig"]).ClientEmail, Model.ContactBookingLocation));
+            return Json(new ClinicUtility().SendContactRequest(Convert.ToInt32(User.Identity.Name), new ClinicUtility().ClientIPAddress(Request), Model.ContactPhone, Model.ContactDatesTimes, ((Config)Session["Config"]).ClientEmail, Model.ContactBookingLocation));
         }
         [HttpPost]
         public JsonResult ContactMeSubmit(ContactMe Model)
@@ -637,30 +637,30 @@ namespace BookingGateway.Areas.Mobile.Controllers
 
                         FormsAuthentication.SetAuthCookie(_client.ClientID.ToString(), false);
 
-                        ((Config)Session["PBGConfig"]).ClientEmail = _client.BGEmail;
-                        ((Config)Session["PBGConfig"]).ClientName = _client.Name + ' ' + _client.Surname;
-                        ((Config)Session["PBGConfig"]).LinkedAccounts = cu.GetLinkedAccounts(_client.ClientID);
-                        ((Config)Session["PBGConfig"]).ShowMyClasses = ((Config)Session["PBGConfig"]).LinkedAccounts.Any(x => x.ClassAccess);
-                        ((Config)Session["PBGConfig"]).ShowMyAppointments = ((Config)Session["PBGConfig"]).LinkedAccounts.Any(x => x.AppointmentAccess);
-                        ((Config)Session["PBGConfig"]).DefaultToMyClasses = ((Config)Session["PBGConfig"]).ShowMyClasses && new ClinicUtility().CheckDefaultToMyClasses();
-                        Session["CurrentUser"] = _client.ClientID;
+                        ((Config)Session["Config"]).ClientEmail = _client.BGEmail;
+                        ((Config)Session["Config"]).ClientName = _client.Name + ' ' + _client.Surname;
+                        ((Config)Session["Config"]).LinkedAccounts = cu.GetLinkedAccounts(_client.ClientID);
+                        ((Config)Session["Config"]).ShowMyClasses = ((Config)Session["Config"]).LinkedAccounts.Any(x => x.ClassAccess);
+                        ((Config)Session["Config"]).ShowMyAppointments = ((Config)Session["Config"]).LinkedAccounts.Any(x => x.AppointmentAccess);
+                        ((Config)Session["Config"]).DefaultToMyClasses = ((Config)Session["Config"]).ShowMyClasses && new ClinicUtility().CheckDefaultToMyClasses();
+                        Session["ClientID"] = _client.ClientID;
                     }
-                    ViewBag.ResetSuccess = true;
-                    ViewBag.CleanClinic = _reminders;
+                    ViewBag.Success = true;
+                    ViewBag.AutoLogin = _reminders;
                 }
                 else
                 {
-                    ViewBag.ResetSuccess = false;
-                    ViewBag.CleanClinic = false;
+                    ViewBag.Success = false;
+                    ViewBag.AutoLogin = false;
                 }
 
                 if (new ClinicUtility().IsMobile(Request, Session))
                 {
-                    return View("DoResetPassword");
+                    return View("ResetPasswordDone");
                 }
                 else
                 {
-                    return PartialView("DoResetPassword");
+                    return PartialView("ResetPasswordDone");
                 }
             }
             else
@@ -718,36 +718,36 @@ namespace BookingGateway.Areas.Mobile.Controllers
 
                         FormsAuthentication.SetAuthCookie(_client.ClientID.ToString(), false);
 
-                        ((Config)Session["PBGConfig"]).ClientEmail = _client.BGEmail;
-                        ((Config)Session["PBGConfig"]).ClientName = _client.Name + ' ' + _client.Surname;
-                        ((Config)Session["PBGConfig"]).LinkedAccounts = cu.GetLinkedAccounts(_client.ClientID);
-                        ((Config)Session["PBGConfig"]).ShowMyClasses = ((Config)Session["PBGConfig"]).LinkedAccounts.Any(x => x.ClassAccess);
-                        ((Config)Session["PBGConfig"]).ShowMyAppointments = ((Config)Session["PBGConfig"]).LinkedAccounts.Any(x => x.AppointmentAccess);
-                        ((Config)Session["PBGConfig"]).DefaultToMyClasses = ((Config)Session["PBGConfig"]).ShowMyClasses && new ClinicUtility().CheckDefaultToMyClasses();
-                        Session["CurrentUser"] = _client.ClientID;
+                        ((Config)Session["Config"]).ClientEmail = _client.BGEmail;
+                        ((Config)Session["Config"]).ClientName = _client.Name + ' ' + _client.Surname;
+                        ((Config)Session["Config"]).LinkedAccounts = cu.GetLinkedAccounts(_client.ClientID);
+                        ((Config)Session["Config"]).ShowMyClasses = ((Config)Session["Config"]).LinkedAccounts.Any(x => x.ClassAccess);
+                        ((Config)Session["Config"]).ShowMyAppointments = ((Config)Session["Config"]).LinkedAccounts.Any(x => x.AppointmentAccess);
+                        ((Config)Session["Config"]).DefaultToMyClasses = ((Config)Session["Config"]).ShowMyClasses && new ClinicUtility().CheckDefaultToMyClasses();
+                        Session["ClientID"] = _client.ClientID;
                     }
-                    ViewBag.ActivateSuccess = true;
-                    ViewBag.CleanClinic = _reminders;
+                    ViewBag.Success = true;
+                    ViewBag.AutoLogin = _reminders;
                     if (new ClinicUtility().IsMobile(Request, Session))
                     {
-                        return View("DoActivate");
+                        return View("ActivateDone");
                     }
                     else
                     {
-                        return PartialView("DoActivate");
+                        return PartialView("ActivateDone");
                     }
                 }
                 else
                 {
-                    ViewBag.ActivateSuccess = false;
-                    ViewBag.CleanClinic = false;
+                    ViewBag.Success = false;
+                    ViewBag.AutoLogin = false;
                     if (new ClinicUtility().IsMobile(Request, Session))
                     {
-                        return View("DoActivate");
+                        return View("ActivateDone");
                     }
                     else
                     {
-                        return PartialView("DoActivate");
+                        return PartialView("ActivateDone");
                     }
                 }
             }

@@ -26,7 +26,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
         {
             if (((Config)Session["Config"]).GuestClient && GlobalConfig.GuestCanBook == false)
             {
-                return RedirectToAction("LogOn", "Mobile/Home");
+                return RedirectToAction("LogOn", "Account");
             } 
             if (new ClinicUtility().IsMobile(this.Request, Session))
             {

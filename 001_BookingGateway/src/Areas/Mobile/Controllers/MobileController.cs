@@ -16,7 +16,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             {
                 return RedirectToAction("Index", "Home", new { area = "Mobile" });
             }
-            return RedirectToAction("LogOn", "Home", new { area = "Mobile" });
+            return RedirectToAction("LogOn", "Account", new { area = "Mobile" });
         }
     }
 }
