@@ -1,5 +1,6 @@
 using System.Collections.Generic;
-using System.IO;
+using System.Data.SqlClient;
+using System.Linq;
 using Xunit;
 
 namespace BookingGateway.Tests
@@ -8,18 +9,18 @@ namespace BookingGateway.Tests
     public class MaintenanceServiceConfigTests
     {
         [Fact]
-        public void ParseConfigFile_KeepsSectionNamesFirstValuesAndEverythingAfterTheFirstEquals()
+        public void TryLoadConnections_TakesTheDefaultSection_OrWithMssqltier1EveryOtherSection()
         {
-            string path = Path.GetTempFileName();
-            File.WriteAllLines(path, new[] { "server=ignored", "[Clinic1]", "server=db1", "server=db2", "password=a=b", "", "[Clinic2]", "database=FD" });
-            List<string> sections;
-            var config = new SqlMaintenanceService().ParseConfigFile(path, out sections);
-            File.Delete(path);
+            List<SqlConnectionStringBuilder> servers;
+            using (MaintenanceIni.Write("server=ignored", "[default]", "server=db0", "[Clinic0]", "server=other"))
+                Assert.True(new SqlMaintenanceService().TryLoadConnections(out servers));
+            Assert.Equal(new[] { "db0" }, servers.Select(s => s.DataSource));
 
-            Assert.Equal(new[] { "[Clinic1]", "[Clinic2]" }, sections);
-            Assert.Equal("db1", config["[Clinic1]"]["server"]);
-            Assert.Equal("a=b", config["[Clinic1]"]["password"]);
-            Assert.Equal("FD", config["[Clinic2]"]["database"]);
+            using (MaintenanceIni.Write("[mssqltier1]", "[Clinic1]", "server=db1", "server=db2", "password=a=b", "", "[Clinic2]", "database=FD"))
+                Assert.True(new SqlMaintenanceService().TryLoadConnections(out servers));
+            Assert.Equal(new[] { "db1", "PBGDCServer" }, servers.Select(s => s.DataSource));
+            Assert.Equal("a=b", servers[0].Password);
+            Assert.Equal("FD", servers[1].InitialCatalog);
         }
 
         [Fact]

@@ -513,7 +513,7 @@ public sealed class SqlMaintenanceService : ServiceBase
     }
 
     /// <summary>
-    /// Section names are kept with their brackets as written. A repeated section throws, the first
+    /// Section names are taken without their brackets. A repeated section throws, the first
     /// value of a repeated key wins, lines before the first section are ignored, and a value is
     /// everything after the first '='.
     /// </summary>
@@ -535,7 +535,7 @@ public sealed class SqlMaintenanceService : ServiceBase
 
             if (str.ToLower().StartsWith("["))
             {
-                currentTag = str.Trim();
+                currentTag = str.Trim().TrimStart('[').TrimEnd(']');
                 dictConfig.Add(currentTag, new Dictionary<string, string>());
                 lstdata.Add(currentTag);
             }

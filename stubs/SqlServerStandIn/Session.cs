@@ -27,7 +27,7 @@ sealed class Result
 /// <summary>A PostgreSQL function that stands for a stored procedure.</summary>
 sealed record Fn(string Name, string Kind, int NArgs, int NDefaults, string[] ArgTypes, string[] OutTypes);
 
-sealed class Session(TcpClient client, Options opt)
+sealed partial class Session(TcpClient client, Options opt)
 {
 	NetworkStream net;
 	readonly Channel<Message> inbox = Channel.CreateUnbounded<Message>();
@@ -134,6 +134,7 @@ sealed class Session(TcpClient client, Options opt)
 			pg = new NpgsqlConnection(csb.ConnectionString);
 			await pg.OpenAsync();
 			await Shims.Ensure(pg);
+			await ServerObjects.Ensure(pg);
 			await Simple("SET search_path = dbo, public");
 		}
 		catch (Exception e)
@@ -259,7 +260,9 @@ sealed class Session(TcpClient client, Options opt)
 	{
 		if (opt.Verbose) Console.WriteLine("tsql: " + text);
 		long prev = 0;
-		foreach (var st in Translator.Split(Translator.Tokenize(text)))
+		var tokens = ServerObjects.Rename(Translator.Tokenize(text));
+		if (await ServerBatch(text, tokens, w, inProc) is bool done) return done;
+		foreach (var st in Translator.Split(tokens))
 		{
 			var tr = new Translator(st, prev, inTran);
 			try

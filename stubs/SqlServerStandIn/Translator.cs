@@ -11,7 +11,7 @@ readonly record struct Tok(K Kind, string Text);
 /// <summary>An `exec Name args` statement: the procedure name and its arguments already in PostgreSQL.</summary>
 sealed record ExecCall(string Name, List<string> Args);
 
-sealed class Translator
+sealed partial class Translator
 {
 	readonly List<Tok> t;
 	readonly long prevRows;
