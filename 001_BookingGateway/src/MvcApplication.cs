@@ -255,6 +255,37 @@ namespace BookingGateway
             bundles.Add(new StyleBundle("~/Scripts/Wijmo/StyleBundle").Include(
                     "~/Scripts/Wijmo/wijmo.css"
             ));
+
+            // --- Bundles the views and the Mobile layout render. ~/lib holds the browser libraries, which the
+            // build installs from the npm packages of package.json; tipTip and mobiscroll's widget are own scripts.
+            bundles.Add(new StyleBundle("~/Content/Mobile_CommonCSS").Include(
+                    "~/lib/bootstrap/dist/css/bootstrap.min.css",
+                    "~/lib/jquery-ui-dist/jquery-ui.min.css",
+                    "~/lib/jquery.uniform/dist/css/default.css",
+                    "~/Content/Site.css"
+            ));
+            bundles.Add(new StyleBundle("~/Content/Mobile_TipTip").Include(
+                    "~/Content/tipTip.css"
+            ));
+            // jQuery UI comes after bootstrap, so .button() is jQuery UI's.
+            bundles.Add(new ScriptBundle("~/Scripts/Mobile_CommonJS").Include(
+                    "~/lib/jquery/dist/jquery.min.js",
+                    "~/lib/bootstrap/dist/js/bootstrap.min.js",
+                    "~/lib/jquery-ui-dist/jquery-ui.min.js",
+                    "~/lib/jquery.uniform/dist/js/jquery.uniform.standalone.js",
+                    "~/lib/js-cookie/dist/js.cookie.min.js",
+                    "~/lib/moment/min/moment.min.js",
+                    "~/Scripts/jquery.tipTip.js",
+                    "~/Scripts/mobiscroll.widget.js",
+                    "~/Scripts/Mobile_Common.js"
+            ));
+            // The pages' own style bundles: the site's one stylesheet.
+            foreach (string pageStyles in new[] { "~/Content/Booking", "~/Content/ClassBooking", "~/Content/ClassBookingMobile",
+                "~/Content/ContactUs", "~/Content/GuestMobile", "~/Content/MyAppointmentsAndClasses", "~/Content/MyAppointmentsAndClassesMobile",
+                "~/Content/PersonalDetails", "~/Content/PersonalDetailsMobile", "~/Content/Register", "~/Content/RegisterMobile" })
+            {
+                bundles.Add(new StyleBundle(pageStyles).Include("~/Content/Site.css"));
+            }
         }
 
         /// <summary>

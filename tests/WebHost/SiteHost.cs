@@ -147,6 +147,11 @@ namespace BookingGateway.TestHost
             public override bool IsSecure() { return true; }
             public override string GetHttpVerbName() { return method; }
             public override string GetUriPath() { return path; }
+            // The whole path is the file path (SimpleWorkerRequest would take what follows its first segment as
+            // path info, and static files such as /Content/Site.css would not be found).
+            public override string GetFilePath() { return path; }
+            public override string GetPathInfo() { return ""; }
+            public override string GetFilePathTranslated() { return MapPath(path); }
             public override string GetQueryString() { return query; }
             public override string GetRawUrl() { return query.Length > 0 ? path + "?" + query : path; }
             public override string GetServerName() { return "localhost"; }
