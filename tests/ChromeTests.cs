@@ -67,6 +67,8 @@ namespace BookingGateway.Tests
             Assert.Equal(200, style.Status);
             Assert.Contains(".ThemeBackground { background-color: #996633; }", style.Body);
             Assert.Contains("a, .ThemeText { color: #996633; }", style.Body);
+            Assert.Contains("<script src=\"/lib/js-cookie/dist/js.cookie.min.js\">", site.Get("/Home/EmbedRedirect").Body);
+            Assert.Equal(200, site.Get("/lib/js-cookie/dist/js.cookie.min.js").Status);
             foreach (string url in new[] { "/Home/EmbedRedirect", "/Mobile/Home/EmbedRedirect", "/Home/Unavailable", "/Home/Error", "/Mobile/Home/OpeningHours" })
                 Assert.True(site.Get(url).Status == 200, url);
             Assert.Equal(200, site.Post("/Home/SetSessionIsEmbedded", new Dictionary<string, string> { { "isEmbedded", "true" } }).Status);

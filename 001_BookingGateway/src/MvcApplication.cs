@@ -286,6 +286,11 @@ namespace BookingGateway
             {
                 bundles.Add(new StyleBundle(pageStyles).Include("~/Content/Site.css"));
             }
+
+            // --- The embedding redirect page (no layout): js-cookie's Cookies.
+            bundles.Add(new ScriptBundle("~/Scripts/EmbedRedirect").Include(
+                    "~/lib/js-cookie/dist/js.cookie.min.js"
+            ));
         }
 
         /// <summary>
