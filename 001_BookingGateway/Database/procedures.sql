@@ -52,7 +52,7 @@ RETURNS TABLE (pracid integer, apptypeid integer, t timestamp, len integer, cell
       AND (g.t::time >= rd.starttime::time AND g.t::time < rd.endtime::time
         OR g.t::time >= rd.starttime2::time AND g.t::time < rd.endtime2::time) $$;
 
--- The search behind BGGetReservedApps and its variants: takes the request's free times after lastfoundtime in
+-- The search behind BGGetReservedApps and its variants: takes the request's free times from lastfoundtime on in
 -- time order (nearest: by their distance from the request's AppTime, then time), holds each one and returns the
 -- held AppointmentIDs in time order. A hold is a real appointment in the book, so nobody else is offered the time
 -- while it lasts: an Appoint row (no client yet, the type, FirstAppointment = the time, BookedViaBG) with one
@@ -78,7 +78,7 @@ BEGIN
     -- Two searches at once must not hold the same time.
     LOCK TABLE dbo.appdetail IN SHARE ROW EXCLUSIVE MODE;
     SELECT * INTO r FROM dbo.bgapprequest q WHERE q.bgapprequestid = $1;
-    FOR c IN SELECT * FROM dbo.bgrequesttimes($1, $2) x WHERE x.t > coalesce($3, '-infinity')
+    FOR c IN SELECT * FROM dbo.bgrequesttimes($1, $2) x WHERE x.t >= coalesce($3, '-infinity')
              ORDER BY CASE WHEN $4 THEN abs(extract(epoch FROM x.t - r.apptime)) END, x.t, x.pracid LOOP
         col := dbo.bgfreeslot(c.pracid, c.t, c.len, c.cell);
         CONTINUE WHEN col IS NULL;
@@ -100,7 +100,8 @@ END $$;
 CREATE OR REPLACE FUNCTION dbo.bggetreservedapps(bgapprequestid integer, forceapptypeid integer)
 RETURNS SETOF integer LANGUAGE sql AS $$ SELECT * FROM dbo.bgreservetimes($1, $2, NULL, false) $$;
 
--- "More times": as BGGetReservedApps, for the times after LastFoundTime (the last time already shown).
+-- "More times": as BGGetReservedApps, for the times from LastFoundTime on (the last time already shown, which its
+-- hold keeps from being offered again, or the start of the window asked for on a preferred date).
 CREATE OR REPLACE FUNCTION dbo.bgmorereservedapps(bgapprequestid integer, forceapptypeid integer, lastfoundtime timestamp)
 RETURNS SETOF integer LANGUAGE sql AS $$ SELECT * FROM dbo.bgreservetimes($1, $2, $3, false) $$;
 

@@ -291,6 +291,11 @@ namespace BookingGateway
             bundles.Add(new ScriptBundle("~/Scripts/EmbedRedirect").Include(
                     "~/lib/js-cookie/dist/js.cookie.min.js"
             ));
+
+            // --- The appointment booking steps' own scripts
+            bundles.Add(new ScriptBundle("~/Scripts/Appointment").Include("~/Scripts/Appointment.js"));
+            bundles.Add(new ScriptBundle("~/Scripts/SelectPractitioner").Include("~/Scripts/SelectPractitioner.js"));
+            bundles.Add(new ScriptBundle("~/Scripts/SelectDateTime").Include("~/Scripts/SelectDateTime.js"));
         }
 
         /// <summary>

@@ -40,12 +40,12 @@ namespace BookingGateway.Controllers
                     // throws if the session key is missing.
                     int.TryParse(Session["BGClientID"].ToString(), out BGClientID);
                     new ClinicUtility().RemoveReservedAppsPerClient(Convert.ToInt32(Session["ClientID"]));
-                    return View("_PartialNew", new Booking(BGClientID));
+                    return View("Booking", new Booking(BGClientID));
                 }
                 else
                 {
                     new ClinicUtility().RemoveReservedAppsPerClient(Convert.ToInt32(Session["ClientID"]));
-                    return View("_PartialNew", new Booking());
+                    return View("Booking", new Booking());
                 }
             }
         }
@@ -62,7 +62,7 @@ namespace BookingGateway.Controllers
                 if (Utilities.VerifyClientAppReschedule(((Config)Session["Config"]).LinkedAccounts.Select(x => x.ClientID).ToList(), AppID))
                 {
                     
-                    return View("_PartialNew", new Booking(Utilities.GetPractitionerForApp(AppID), AppID));
+                    return View("Booking", new Booking(Utilities.GetPractitionerForApp(AppID), AppID));
                     
                 }
             }

@@ -80,8 +80,9 @@ namespace BookingGateway.Utilities
 
         /// <summary>
         /// Saves the search as a BGAppRequest (ClientID null for a guest) with its practitioners
-        /// and days, runs the reservation procedure (BGMoreReservedApps continues after
-        /// GetMoreTimeFrom), and registers the holds it made for release when they expire.
+        /// and days, runs the reservation procedure (BGMoreReservedApps continues from
+        /// GetMoreTimeFrom), and gives back the holds it made (the removal timers release them once
+        /// they have expired).
         /// Times are minutes of the day; TimeFrom2/TimeTo2 add a second window to each day.
         /// </summary>
         private List<Appointment> ReserveFoundAppointments(SelectDateTime Model, int? ClientID, DateTime? GetMoreTimeFrom, int? TimeFrom2, int? TimeTo2, out List<BGCurrentReservedApp> Holds)
@@ -122,7 +123,6 @@ namespace BookingGateway.Utilities
             int[] AppIDs = Found.Where(x => x.HasValue).Select(x => x.Value).ToArray();
 
             Holds = frontDesk.BGCurrentReservedApps.Where(r => AppIDs.Contains(r.ReservedAppID)).ToList();
-            new ReservedAppRemover().UpdateCollection(Holds);
 
             return AppIDs.Select(id => GetAppointmentByID(id)).Where(a => a != null).ToList();
         }

@@ -100,12 +100,15 @@ namespace BookingGateway.Utilities
                 case true:
                     {
                         // Filtering runs in SQL before ToList, so the projection below runs in
-                        // memory; p.PhysicalLocation must be loadable for each row or the access
-                        // throws.
+                        // memory; p.Professions is loaded lazily, so this context must still be
+                        // open when the result is read.
                         List<Practice> pracs = frontDesk.Practices.Where(e => e.PracID == blueprecPracID).ToList();
                         IEnumerable<Practitioner> FDDefaultPractitioner = from p in pracs
                                                                           select new Practitioner()
                                                                           {
+                                                                              PractitionerID = p.PracID,
+                                                                              LocationID = p.PhysicalLocationID.GetValueOrDefault(),
+                                                                              Professions = p.Professions.Select(y => new PracProfession { ProfessionID = y.ProfessionID, ProfessionName = y.ProfessionName }).ToList(),
                                                                               RecordNumber = p.PracID.ToString(),
                                                                               PractitionerName = p.Name,
                                                                               InactiveTag = (p.Active != "Y") ? true : false,

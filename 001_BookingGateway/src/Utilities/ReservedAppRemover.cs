@@ -13,45 +13,23 @@ namespace BookingGateway.Utilities
     public class ReservedAppRemover
     {
         /// <summary>
-        /// Holds waiting for release, shared by every instance: the timers get a new remover and
-        /// work on the holds registered through any other one.
-        /// </summary>
-        private static readonly List<BGCurrentReservedApp> collection = new List<BGCurrentReservedApp>();
-
-        /// <summary>
-        /// Registers holds to be released once they have expired.
+        /// Releases the given holds now (a client's or guest's holds when they are done with them).
         /// </summary>
         public void UpdateCollection(List<BGCurrentReservedApp> reservedApps)
         {
-            lock (collection)
-            {
-                foreach (BGCurrentReservedApp reservedApp in reservedApps)
-                {
-                    if (!collection.Any(r => r.BGCurrentReservedAppID == reservedApp.BGCurrentReservedAppID))
-                        collection.Add(reservedApp);
-                }
-            }
+            RemoveReservedApps(reservedApps);
         }
 
         /// <summary>
-        /// Timer callback (state is not used): releases the registered holds that have expired and
-        /// keeps the others for a later run.
+        /// Timer callback (state is not used): releases every hold that has expired.
         /// </summary>
         public void RemoveReservedApps(object state)
         {
-            List<BGCurrentReservedApp> expired;
-            lock (collection)
-            {
-                expired = collection.Where(r => r.Expiry <= DateTime.Now).ToList();
-                collection.RemoveAll(r => expired.Contains(r));
-            }
-
             // An exception on a timer thread would end the application; holds left by a failed
             // run are swept at the next start (RemoveAllReservedApps).
             try
             {
-                if (expired.Count > 0)
-                    RemoveReservedApps(expired);
+                new ClinicUtility().RemoveAllReservedApps();
             }
             catch (Exception)
             { }

@@ -147,7 +147,7 @@ WriteLiteral("\';\r\n    Appointment_URL_Appointment_SelectSpecificDateTime = \'
 
             
             #line 20 "..\..\Areas\Mobile\Views\Appointment\BookingLogic.cshtml"
-                                                            Write(Url.Action("SelectSpecificDateTime", "Appointment", new { area = "Mobile" }));
+                                                            Write(Url.Action("GetMoreTimes", "Appointment", new { area = "Mobile" }));
 
             
             #line default
@@ -156,7 +156,7 @@ WriteLiteral("\';\r\n    Appointment_URL_Appointment_SelectDateTimeExpanded = \'
 
             
             #line 21 "..\..\Areas\Mobile\Views\Appointment\BookingLogic.cshtml"
-                                                              Write(Url.Action("SelectDateTimeExpanded", "Appointment", new { area = "Mobile" }));
+                                                              Write(Url.Action("SelectDateTimeExpandedSearch", "Appointment", new { area = "Mobile" }));
 
             
             #line default

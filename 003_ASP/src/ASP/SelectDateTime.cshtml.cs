@@ -67,7 +67,7 @@ protected global_asax ApplicationInstance
     TextInfo ProperCaseing = Thread.CurrentThread.CurrentCulture.TextInfo;
     string clientDesc = ProperCaseing.ToTitleCase(GlobalConfig.DisplayClientDesc);
     string clinicName = GlobalConfig.DisplayClinicName;
-    int clientID = Convert.ToInt32(Session["SelectedClient"]);
+    int clientID = Convert.ToInt32(Session["ClientID"]);
     string ClientName = ((Config)Session["Config"]).LinkedAccounts.Single(la => la.ClientID == clientID).Name;
     int AccountCount = ((Config)Session["Config"]).LinkedAccounts.Count;
 
@@ -180,7 +180,7 @@ WriteLiteral("    ];\r\n\r\n    SelectDateTime_URL_Appointment_SelectDateTimeExp
 
             
             #line 42 "..\..\Areas\Mobile\Views\Appointment\SelectDateTime.cshtml"
-                                                                 Write(Url.Action("SelectDateTimeExpandedResults", "Appointment"));
+                                                                 Write(Url.Action("SelectDateTimeExpandedSearchResultsResults", "Appointment"));
 
             
             #line default

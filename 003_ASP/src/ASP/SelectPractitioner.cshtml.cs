@@ -94,7 +94,7 @@ namespace ASP
     // disagree, and this flag alone sets the script's isReschedule value. On a reschedule the
     // default profession comes from the appointment type being moved, not from the default
     // practitioner.
-    if (Session["RescheduleAppID"] != null)
+    if (Session["ReschedAppID"] != null)
     {
         defProfId = Model.AppTypeProfessionID;
         isReschedule = true;

@@ -33,7 +33,7 @@ namespace ASP {
             }
         }
         /// <summary>
-        /// Renders the page. It reads Session["Config"] and Session["SelectedClient"] before
+        /// Renders the page. It reads Session["Config"] and Session["ClientID"] before
         /// writing anything, so a missing or mismatched session fails the whole render rather than
         /// producing a partial page.
         /// </summary>
@@ -48,7 +48,7 @@ namespace ASP {
 
     // Convert.ToInt32 turns a null session value into 0. The client lookup below then has to match
     // an account with ClientID 0.
-    int ClientID = Convert.ToInt32(Session["SelectedClient"]);
+    int ClientID = Convert.ToInt32(Session["ClientID"]);
     // Single requires exactly one linked account with this ClientID. No match or a duplicate ID
     // throws an InvalidOperationException and stops the render.
     string clientName = ((BookingGateway.Utilities.Config)Session["Config"]).LinkedAccounts.Single(la => la.ClientID == ClientID).Name;

@@ -21,7 +21,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
         [MyAuthorize(Roles = "Client")]
         public ActionResult Index()
         {
-            return RedirectToAction("ViewBookings");
+            return RedirectToAction("Index", "MyAppointmentsAndClasses");
         }
 
         //GET: /Appointment/New
@@ -43,18 +43,18 @@ namespace BookingGateway.Areas.Mobile.Controllers
                     new ClinicUtility().RemoveReservedAppsPerClient(Convert.ToInt32(Session["ClientID"]));
                     if (new ClinicUtility().IsMobile(Request, Session))
                     {
-                        return View("New", new Booking(AppID));
+                        return View("Booking", new Booking(AppID));
                     }
-                    return PartialView("New", new Booking(AppID));
+                    return PartialView("Booking", new Booking(AppID));
                 }
                 else
                 {
                     new ClinicUtility().RemoveReservedAppsPerClient(Convert.ToInt32(Session["ClientID"]));
                     if (new ClinicUtility().IsMobile(Request, Session))
                     {
-                        return View("New", new Booking());
+                        return View("Booking", new Booking());
                     }
-                    return PartialView("New", new Booking());
+                    return PartialView("Booking", new Booking());
                 }
             }
         }
@@ -72,11 +72,11 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 {
                     if (new ClinicUtility().IsMobile(Request, Session))
                     {
-                        return View("New", new Booking(cu.GetPractitionerForApp(appID), appID));
+                        return View("Booking", new Booking(cu.GetPractitionerForApp(appID), appID));
                     }
                     else
                     {
-                        return PartialView("New", new Booking(cu.GetPractitionerForApp(appID), appID));
+                        return PartialView("Booking", new Booking(cu.GetPractitionerForApp(appID), appID));
                     }
                 }
             }
@@ -94,10 +94,10 @@ namespace BookingGateway.Areas.Mobile.Controllers
             }
             Session["ClientID"] = ClientID;
             
-            ViewBag.CanReschedule = false;
+            ViewBag.IsReschedule = false;
             ViewBag.CanBook = true;
             LinkedAccount LinkAcc = ((Config)(Session["Config"])).LinkedAccounts.Single(l => l.ClientID == ClientID);
-            return PartialView("_SelectPractitioner", new SelectPractitioner((Config)Session["Config"], LinkAcc));
+            return PartialView("SelectPractitioner", new SelectPractitioner((Config)Session["Config"], LinkAcc));
         }
 
     
@@ -140,7 +140,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
 
             if (!accountacces.Any(a => a.ClientID == ((Config)Session["Config"]).PrimaryClientID))
             {
-                ViewBag.ListCount = 4;
+                ViewBag.CannotMakeAppReason = 4;
                 ViewBag.GoToURL = string.Empty;
                 if (PractitionerID > 0)
                 {
@@ -150,7 +150,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 {
                     Session["Clinic"] = "";
                 }
-                return PartialView("_NoMainClient");
+                return PartialView("CannotMakeApp");
             }
 
             int id = int.TryParse(Session["ClientID"].ToString(),out id) ?  id : 0;
@@ -161,7 +161,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 LinkAcc = accountacces.Where(a => a.ClientID == ((Config)Session["Config"]).PrimaryClientID).First();
                 Session["ClientID"] = LinkAcc.ClientID;
             }
-            ViewBag.CanReschedule = AppointmentID > 0;
+            ViewBag.IsReschedule = AppointmentID > 0;
 
             if (PractitionerID <= 0)
             {
@@ -260,26 +260,26 @@ namespace BookingGateway.Areas.Mobile.Controllers
             }
 
 
-            ViewBag.MinTime = allTimes;
-            ViewBag.MaxTime = allTimes2;
+            ViewBag.FromTime = allTimes;
+            ViewBag.ToTime = allTimes2;
 
             if (doWeShowTheMoreSearchOptions == 0)
             {
-                return PartialView("_SelectDateTime", dt);
+                return PartialView("SelectDateTime", dt);
             }
             else
             {
-                ViewBag.GoToURL = GoToURL;
-                ViewBag.ListCount = doWeShowTheMoreSearchOptions;
-                ViewBag.HowMany = howmany;
-                ViewBag.FailMessage = string.Empty;
+                ViewBag.ProfessionName = GoToURL;
+                ViewBag.CannotMakeAppReason = doWeShowTheMoreSearchOptions;
+                ViewBag.MonthsSinceLastApp = howmany;
+                ViewBag.ConditionChangedFailText = string.Empty;
                 if (doWeShowTheMoreSearchOptions == 3)
                 {
-                    ViewBag.FailMessage = cu.GetOngoingCareFailMessageForProfession(Model.AppTypeProfessionID);
+                    ViewBag.ConditionChangedFailText = cu.GetOngoingCareFailMessageForProfession(Model.AppTypeProfessionID);
                 }
 
                 Session["Clinic"] = cu.GetLocationNameByID(Model.LocationID);
-                return PartialView("_NoMainClient");
+                return PartialView("CannotMakeApp");
             }
         }
 
@@ -294,7 +294,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             Session["Clinic"] = new ClinicUtility().GetLocationForPrac(int.Parse(Model.PractitionerIDs.Split(new char[] { ',' }).First()));
             SelectAppointment app = new SelectAppointment(Model, Convert.ToInt32(Session["ClientID"]), Model.FindingNextAvailable);
 
-            return PartialView("_SelectAppointment", app);
+            return PartialView("SelectAppointment", app);
         }
 
 
@@ -382,7 +382,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 }
             }
 
-            return PartialView("_SelectAppointment", Model2);
+            return PartialView("SelectAppointment", Model2);
         }
 
 
@@ -402,7 +402,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             {
                 Model.Days = DaysToDaysArray(Days_0, Days_1, Days_2, Days_3, Days_4, Days_5, Days_6);
             }
-            return PartialView("_SelectDateTimeExpandedSearch", Model);
+            return PartialView("SelectDateTimeExpandedSearchResults", Model);
 
         }
 
@@ -426,7 +426,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             Session["Clinic"] = new ClinicUtility().GetLocationForPrac(int.Parse(Model.PractitionerIDs.Split(new char[] { ',' }).First()));
 
             SelectAppointment app = new SelectAppointment(Model, Convert.ToInt32(Session["ClientID"]), Model.FindingNextAvailable);
-            return PartialView("_SelectAppointment", app);
+            return PartialView("SelectAppointment", app);
         }
 
         public bool[] DaysToDaysArray(string Days_0, string Days_1, string Days_2, string Days_3, string Days_4, string Days_5, string Days_6)
@@ -460,7 +460,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             }
             else
             {
-                return PartialView("_NewAppUnavailable");
+                return PartialView("NewAppUnavailable");
             }
 
             if (Booking != null)
@@ -481,11 +481,11 @@ namespace BookingGateway.Areas.Mobile.Controllers
                     new AuditUtility().LogRescheduleAppointment(new ClinicUtility().ClientIPAddress(Request), Email, Booking.AppTime, Booking.PractitionerName);
                 }
 
-                return PartialView("_NewAppComplete", new NewAppComplete(Booking));
+                return PartialView("NewAppComplete", new NewAppComplete(Booking));
             }
             else
             {
-                return PartialView("_NewAppUnavailable");
+                return PartialView("NewAppUnavailable");
             }
         }
 
@@ -609,20 +609,20 @@ namespace BookingGateway.Areas.Mobile.Controllers
 
         public ActionResult CannotMakeApp()
         {
-            return PartialView("_NoMainClient");
+            return PartialView("CannotMakeApp");
         }
 
         public ActionResult NewAppUnavailable()
         {
-            return PartialView("_NewAppUnavailable");
+            return PartialView("NewAppUnavailable");
         }
 
         [HttpPost]
         public JsonResult CannotMakeAppJSON()
         {
-            ViewBag.ListCount = 5;
+            ViewBag.CannotMakeAppReason = 5;
             Session["ModalView"] = true;
-            string result = MultiViewHelper.RenderRazorViewToString(this.ControllerContext, "_NoMainClient");
+            string result = MultiViewHelper.RenderRazorViewToString(this.ControllerContext, "CannotMakeApp");
             Session["ModalView"] = false;
             return Json(new { html = result });
         }
