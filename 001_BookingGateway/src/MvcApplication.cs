@@ -296,6 +296,10 @@ namespace BookingGateway
             bundles.Add(new ScriptBundle("~/Scripts/Appointment").Include("~/Scripts/Appointment.js"));
             bundles.Add(new ScriptBundle("~/Scripts/SelectPractitioner").Include("~/Scripts/SelectPractitioner.js"));
             bundles.Add(new ScriptBundle("~/Scripts/SelectDateTime").Include("~/Scripts/SelectDateTime.js"));
+
+            // --- The page scripts of the client's class booking (Mobile Class/ClassBooking and its SelectClassType step).
+            bundles.Add(new ScriptBundle("~/Scripts/Class").Include("~/Scripts/Class.js"));
+            bundles.Add(new ScriptBundle("~/Scripts/SelectClassType").Include("~/Scripts/SelectClassType.js"));
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace BookingGateway.Controllers
                 return RedirectToAction("Index", "MyClasses");
             }
 
-            return View("New");
+            return View("ClassBooking");
         }
     }
 }

@@ -151,8 +151,8 @@ namespace BookingGateway.Utilities
         }
 
         /// <summary>
-        /// Takes the client off the class (AppointmentID is the GroupAppID); false when the client
-        /// is not booked on it.
+        /// Takes the client off the class (AppointmentID is the GroupAppID), the change logged in
+        /// AppChanges with the reason as for an appointment; false when the client is not booked on it.
         /// </summary>
         public bool CancelGroupAppointment(int AppointmentID, string Reason, int ClientID, string IPAddress, string Email)
         {
@@ -160,6 +160,8 @@ namespace BookingGateway.Utilities
             if (groupApp == null || !frontDesk.GroupAppDetails.Any(g => g.GroupAppID == AppointmentID && g.ClientID == ClientID))
                 return false;
 
+            frontDesk.AppChanges.AddObject(new AppChange { DateChange = DateTime.Now, DateOld = groupApp.AppTime, ClientID = ClientID, PracID = frontDesk.AppDetails.Where(d => d.GroupAppID == AppointmentID).Select(d => d.PractitionerID).FirstOrDefault(), ChangeType = "Cancelled", Reason = Reason, ChangedByUser = Email });
+            frontDesk.SaveChanges();
             frontDesk.BGDeleteGroupAppDetail(ClientID, AppointmentID);
 
             new AuditUtility().LogGroupAppointmentCancellation(IPAddress, Email, groupApp.AppTime);

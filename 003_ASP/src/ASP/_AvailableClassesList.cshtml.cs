@@ -314,7 +314,7 @@ WriteLiteral("    </div>\r\n");
             
             #line 175 "..\..\Areas\Mobile\Views\Class\_AvailableClassesList.cshtml"
              if (linkedAccounts.Count > 1) { 
-                 int clientid = Convert.ToInt32(Session["SelectedClient"]);
+                 int clientid = Convert.ToInt32(Session["ClientID"]);
                  var clientName = linkedAccounts.Single(la => la.ClientID == clientid).Name;
             }
 

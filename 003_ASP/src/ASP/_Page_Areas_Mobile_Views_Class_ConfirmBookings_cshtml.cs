@@ -75,7 +75,7 @@ using (Html.BeginForm("ConfirmBookings", "Class"))
     {
         // The client name is looked up only when more than one linked account exists. Single
         // throws if the selected client matches no linked account or matches more than one.
-        var clientId = Convert.ToInt32(Session["SelectedClient"]);
+        var clientId = Convert.ToInt32(Session["ClientID"]);
         clientName = config.LinkedAccounts.Single(a => a.ClientID == clientId).Name;
     }
 

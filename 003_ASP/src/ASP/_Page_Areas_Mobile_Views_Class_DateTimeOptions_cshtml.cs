@@ -47,9 +47,9 @@ namespace ASP
             System.Globalization.TextInfo textInfo = System.Threading.Thread.CurrentThread.CurrentCulture.TextInfo;
             string ClientTypeDesc = textInfo.ToTitleCase(GlobalConfig.DisplayClientDesc);
             string ClinicName = GlobalConfig.DisplayClinicName;
-            // A missing SelectedClient converts to 0. Single throws unless exactly one linked
+            // A missing ClientID converts to 0. Single throws unless exactly one linked
             // account has that ClientID.
-            int ClientID = Convert.ToInt32(Session["SelectedClient"]);
+            int ClientID = Convert.ToInt32(Session["ClientID"]);
             string ClientDesc = ((Config)Session["Config"])
                                     .LinkedAccounts.Single((LinkedAccount la) => la.ClientID == ClientID)
                                     .Name;

@@ -30,9 +30,9 @@ namespace BookingGateway.Areas.Mobile.Controllers
             } 
             if (new ClinicUtility().IsMobile(this.Request, Session))
             {
-                return View("NewClass");
+                return View("ClassBooking");
             }
-            return PartialView("NewClass");
+            return PartialView("ClassBooking");
         }
 
         public ActionResult SelectClassType()
@@ -87,8 +87,8 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 endItem.Text = DateTime.Today.AddMinutes(j).ToString("hh:mm tt");
                 endTimePickerItems.Add(endItem);
             }
-            ViewBag.StartTimePickerItems = startTimePickerItems;
-            ViewBag.EndTimePickerItems = endTimePickerItems;
+            ViewBag.FromTime = startTimePickerItems;
+            ViewBag.ToTime = endTimePickerItems;
             return PartialView("DateTimeOptions", DTO);
         }
         public ActionResult SwitchClient(int ClientID)
@@ -100,7 +100,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             Session["ClientID"] = ClientID;
             var clientUtil = new ClientUtility();
             var linkedAccount = ((Config)Session["Config"]).LinkedAccounts.Single(l => l.ClientID == ClientID);
-            return PartialView("SwitchClient", new SelectClassType((Config)Session["Config"], linkedAccount));
+            return PartialView("SelectClassType", new SelectClassType((Config)Session["Config"], linkedAccount));
         }
 
         [HttpPost]
@@ -123,9 +123,9 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 }
             }
             Session["SelectedLocationNames"] = selectedLocationNames;
-            Response.Cookies["Selections"]["SelectedLocations"] = DTO.SelectedLocations;
-            Response.Cookies["Selections"]["SelectedClassTypes"] = DTO.SelectedClassTypes;
-            Response.Cookies["Selections"].Expires = DateTime.Now.AddYears(1);
+            Response.Cookies["BGClinic_" + Variables.ClinicID]["LocationIDs"] = DTO.SelectedLocations;
+            Response.Cookies["BGClinic_" + Variables.ClinicID]["ClassTypeIDs"] = DTO.SelectedClassTypes;
+            Response.Cookies["BGClinic_" + Variables.ClinicID].Expires = DateTime.Now.AddYears(1);
             return PartialView("AvailableClasses", AC);
         }
 
@@ -149,14 +149,14 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 }
             }
             Session["SelectedLocationNames"] = locationNames;
-            return PartialView("UpdateAvailableClasses", AvailableClassesList);
+            return PartialView("_AvailableClassesList", AvailableClassesList);
         }
 
         [HttpPost]
         public ActionResult AvailableClasses(AvailableClasses AC)
         {
             var AvailableClassesList = (List<AvailableClass>)Session["AvailableClassesList"];
-            return PartialView("ConfirmBooking", new ConfirmBookings(AC, AvailableClassesList));
+            return PartialView("ConfirmBookings", new ConfirmBookings(AC, AvailableClassesList));
         }
 
         [HttpPost]
@@ -180,9 +180,19 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 Util.SendEmail(new EmailClassBookingReceipt(Convert.ToInt32(User.Identity.Name), GlobalConfig.DisplayClassDescPlural.ToLower(), bookedClassesToEmail, true, GlobalConfig.ShowAppDuration));
             }
             int[] selectedClasses = Array.ConvertAll(CB.SelectedClassIDs.Split(','), int.Parse);
-            ViewBag.AlreadyBookedCount = selectedClasses.Count() - BC.BookedClasses.Count();
-            return PartialView("BookingComplete", BC);
+            ViewBag.DeletedCount = selectedClasses.Count() - BC.BookedClasses.Count();
+            // A signed-in client has an account: the page offers no registration.
+            ViewBag.VerifyEmail = true;
+            return PartialView("~/Areas/Mobile/Views/BookClassNow/BookingComplete.cshtml", BC);
         }
+
+        /// <summary>The booking-complete page's form: on to the client's bookings.</summary>
+        [HttpPost]
+        public ActionResult BookingComplete()
+        {
+            return RedirectToAction("Index", "MyAppointmentsAndClasses");
+        }
+
         [HttpPost]
         public ActionResult CancelAppointment(int AppointmentID, int ClientID, string Reason)
         {
