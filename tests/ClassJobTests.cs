@@ -89,7 +89,7 @@ namespace BookingGateway.Tests
 
             string confirm = Post(site, "/Mobile/Class/AvailableClasses", new Dictionary<string, string> { { "SelectedClasses", morning.ToString() }, { "ClassTypeName", "Yoga " + name } }).Body;
             Assert.Contains("action=\"/Mobile/Class/ConfirmBookings\"", confirm);
-            Assert.Contains("Prac", confirm);
+            Assert.Contains("Yoga " + name, confirm);
             string done = Post(site, "/Mobile/Class/ConfirmBookings", new Dictionary<string, string> { { "SelectedClassIDs", morning.ToString() }, { "ClassTypeName", "Yoga " + name } }).Body;
             Assert.Contains("successfully booked into all", done);
             Assert.Equal(1, Count(Places, morning, child));
@@ -172,6 +172,26 @@ namespace BookingGateway.Tests
             Post(site, "/Mobile/Class/DateTimeOptions", Options(location, yoga));
             Assert.Equal(500, site.Post("/Mobile/Class/AvailableClasses", new Dictionary<string, string> { { "SelectedClasses", "" }, { "ClassTypeName", "Yoga " + name } }).Status);
             Assert.Equal(0, Count(Places, only, client));
+        }
+
+        // A guest (a pending client) while guests may not book is sent on from both entry points, not shown the page.
+        [Fact]
+        public void AGuestWhoMayNotBookIsSentOn()
+        {
+            string email = Unique() + "@class-jobs.test";
+            Db.Execute("UPDATE CLIENT SET PendingClient = true WHERE ClientID = @p0", Clinic.Client(email, "secret"));
+            object allowed = Db.Scalar("SELECT AllowGuestNewBookings FROM BGSystemData");
+            try
+            {
+                Db.Execute("UPDATE BGSystemData SET AllowGuestNewBookings = false");
+                Site site = SignedIn(email);
+                Assert.Equal(302, site.Get("/Class/New").Status);
+                Assert.Equal("/Mobile/Account/LogOn", site.Get("/Mobile/Class/New").Header("Location"));
+            }
+            finally
+            {
+                Db.Execute("UPDATE BGSystemData SET AllowGuestNewBookings = @p0", allowed);
+            }
         }
 
         // J20: the change page, a note kept on the place, the place given up with the reason recorded; another
