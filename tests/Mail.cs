@@ -19,14 +19,15 @@ namespace BookingGateway.Tests
                 "127.0.0.1", Port, "clinic@example.test", "The Clinic");
         }
 
-        /// <summary>The newest message sent to the address, waiting a few seconds for it to arrive.</summary>
-        public static MimeMessage To(string address)
+        /// <summary>The newest message sent to the address (whose subject holds the text, when given), waiting a few
+        /// seconds for it to arrive.</summary>
+        public static MimeMessage To(string address, string subject = "")
         {
             for (int attempt = 0; attempt < 50; attempt++)
             {
                 MimeMessage message = Directory.Exists(NewMail)
                     ? Directory.GetFiles(NewMail).OrderByDescending(File.GetLastWriteTimeUtc).Select(f => MimeMessage.Load(f))
-                        .FirstOrDefault(m => m.To.Mailboxes.Any(b => b.Address.Equals(address, StringComparison.OrdinalIgnoreCase)))
+                        .FirstOrDefault(m => m.To.Mailboxes.Any(b => b.Address.Equals(address, StringComparison.OrdinalIgnoreCase)) && (m.Subject ?? "").Contains(subject))
                     : null;
                 if (message != null)
                     return message;

@@ -300,6 +300,13 @@ namespace BookingGateway
             // --- The page scripts of the client's class booking (Mobile Class/ClassBooking and its SelectClassType step).
             bundles.Add(new ScriptBundle("~/Scripts/Class").Include("~/Scripts/Class.js"));
             bundles.Add(new ScriptBundle("~/Scripts/SelectClassType").Include("~/Scripts/SelectClassType.js"));
+
+            // --- The guest booking pages' own scripts (BookNow, BookClassNow and the log-on page)
+            bundles.Add(new ScriptBundle("~/Scripts/SelectPractitionerGuest").Include("~/Scripts/SelectPractitionerGuest.js"));
+            bundles.Add(new ScriptBundle("~/Scripts/SelectDateTimeGuest").Include("~/Scripts/SelectDateTimeGuest.js"));
+            bundles.Add(new ScriptBundle("~/Scripts/SelectClassTypeGuest").Include("~/Scripts/SelectClassTypeGuest.js"));
+            bundles.Add(new ScriptBundle("~/Scripts/ClassGuest").Include("~/Scripts/ClassGuest.js"));
+            bundles.Add(new ScriptBundle("~/Scripts/LogOn").Include("~/Scripts/LogOn.js"));
         }
 
         /// <summary>

@@ -319,10 +319,8 @@ namespace BookingGateway.Models
 
             #region Part 2: Defaults From First Practitioner
 
-            // Both lines throw if the filtered Locations or Professions list is empty, and these
-            // values are overwritten a few lines below before they are read.
-            int cookieLocationID = Convert.ToInt32(Locations.First().Value);
-            int cookieProfessionID = Convert.ToInt32(Professions.First().Value);
+            int cookieLocationID;
+            int cookieProfessionID;
 
             // The first practitioner available for guest bookings defines the default profession and location.
             cookieProfessionID = ListHelper.FirstItemOrDefault(DefaultPractitioners).Professions.FirstOrDefault().ProfessionID;

@@ -136,7 +136,7 @@ namespace BookingGateway.Utilities
                 // Guests see only practices open for web bookings, first bookings and regular
                 // appointments, and active. Value is the physical location ID, not the
                 // practitioner ID; StringConvert pads with spaces, so Trim is required.
-                prac = frontDesk.Practices.Where(e => e.AvailableForWebAppoints == true && e.BGAllowFirstBooking == true && !e.PBGClassesOnly && e.Active == "Y").Select(p => new SelectListItem { Text = p.Name, Value = (SqlFunctions.StringConvert((double)p.PhysicalLocationID).Trim()) }).ToList();
+                prac = frontDesk.Practices.Where(e => e.AvailableForWebAppoints == true && e.BGAllowFirstBooking == true && !e.PBGClassesOnly && e.Active == "True").Select(p => new SelectListItem { Text = p.Name, Value = (SqlFunctions.StringConvert((double)p.PhysicalLocationID).Trim()) }).ToList();
                 return prac;
             }
 

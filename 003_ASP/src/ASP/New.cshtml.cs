@@ -66,7 +66,7 @@ WriteLiteral("\r\n\r\n");
             #line 14 "..\..\Areas\Mobile\Views\BookClassNow\New.cshtml"
 // Runs the child action in-line and writes its output straight into the response, so the form
 // appears between the two style blocks.
-Html.RenderAction("New", "BookClassNow", new { area = "Mobile" });
+Html.RenderAction("NewPartial", "BookClassNow", new { area = "Mobile" });
 
             
             #line default

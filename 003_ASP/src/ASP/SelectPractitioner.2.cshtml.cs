@@ -177,7 +177,7 @@ WriteLiteral("\';\r\n        AppointmentGuest_URL_BookNow_CannotMakeAppJSON = \'
 
             
             #line 31 "..\..\Areas\Mobile\Views\BookNow\SelectPractitioner.cshtml"
-                                                           Write(Url.Action("CannotMakeAppJSON", "Appointment", new { area = "Mobile" }));
+                                                           Write(Url.Action("CannotMakeAppJSON", "BookNow", new { area = "Mobile" }));
 
             
             #line default

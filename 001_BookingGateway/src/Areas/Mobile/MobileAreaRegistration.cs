@@ -32,6 +32,13 @@ namespace BookingGateway.Areas.Mobile
                 "Mobile_default",
                 "Mobile/{controller}/{action}/{id}",
                 new { action = "Index", id = UrlParameter.Optional });
+
+            // The guests' short URL, ~/Booking/New: the guest appointment booking, whose actions
+            // look for "booking/" in the raw URL.
+            context.MapRoute(
+                "Mobile_booking",
+                "Booking/{action}/{id}",
+                new { controller = "BookNow", action = "New", id = UrlParameter.Optional });
         }
     }
 }

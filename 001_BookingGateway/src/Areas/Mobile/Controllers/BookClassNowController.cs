@@ -20,7 +20,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             if (Request.RawUrl.ToLower().Contains("bookclassnow"))
                 return RedirectToAction("New", "BookClassNow");
             else
-                return RedirectToAction("New", "Booking");
+                return Redirect("~/Booking/New");
         }
 
         public ActionResult New()
@@ -29,21 +29,16 @@ namespace BookingGateway.Areas.Mobile.Controllers
             {
                 if (GlobalConfig.AllowClassBookingsForNewRegistrations)
                     return View();
-                return RedirectToAction("New", "Booking");
+                return Redirect("~/Booking/New");
             }
-            return RedirectToAction("New", "Booking");
+            return Redirect("~/Booking/New");
         }
 
         public ActionResult NewPartial()
         {
-            if (Request.RawUrl.ToLower().Contains("bookclassnow"))
-            {
-                if (GlobalConfig.AllowClassBookingsForNewRegistrations)
-                    return PartialView(viewName: "New");
-                return RedirectToAction("New", "Booking");
-            }
-
-            return RedirectToAction("New", "Booking");
+            if (GlobalConfig.AllowClassBookingsForNewRegistrations)
+                return PartialView(viewName: "New");
+            return Redirect("~/Booking/New");
         }
 
         public ActionResult SelectClassType()
@@ -89,8 +84,8 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 ItemsWE.Add(sli);
             }
 
-            ViewBag.ItemsWE = Items;
-            ViewBag.Items = ItemsWE;
+            ViewBag.FromTime = Items;
+            ViewBag.ToTime = ItemsWE;
             return PartialView("DateTimeOptions", Options);
         }
 
@@ -132,7 +127,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                     SelectedLocationNames += ", " + new ClinicUtility().GetLocationNameByID(int.Parse(ids[i]));
             }
             Session["SelectedLocationNames"] = SelectedLocationNames;
-            return PartialView("GetMoreAvailableClasses", AvailableClassesList);
+            return PartialView("_AvailableClassesList", AvailableClassesList);
         }
 
         [HttpPost]
@@ -142,14 +137,14 @@ namespace BookingGateway.Areas.Mobile.Controllers
             Session["AvailableClasses"] = AC;
             Session["ClassTypeName"] = AC.ClassTypeName;
             Session["SelectedClasses"] = AC.SelectedClasses;
-            return PartialView("Confirm", new ConfirmBookings(AC, AvailableClassesList));
+            return PartialView("ConfirmBookings", new ConfirmBookings(AC, AvailableClassesList));
         }
 
         [HttpPost]
         public ActionResult ConfirmBookings(ConfirmBookings CB)
         {
             var AC = (AvailableClasses) Session["AvailableClasses"];
-            return PartialView("PersonalDetails", new BGPendingClient(AC));
+            return PartialView("~/Areas/Mobile/Views/Account/PersonalDetails.cshtml", new BGPendingClient(AC));
         }
 
         [HttpPost]
@@ -162,13 +157,13 @@ namespace BookingGateway.Areas.Mobile.Controllers
             int? PendingClientID = null;
             
             List<AvailableClass> BookingResult = null;
-            ViewBag.ExistClient = !string.IsNullOrEmpty(Client.Password);
+            ViewBag.VerifyEmail = !string.IsNullOrEmpty(Client.Password);
             var db = new FrontDeskEntities(Connection.GetConnectionString());
             try
             {
-                Client.ExistingClient = Session["ExistClient"] != null
+                Client.SetupPendingClient(Session["ExistClient"] != null
                     ? Convert.ToBoolean(Session["ExistClient"])
-                    : false;
+                    : false, ViewBag.VerifyEmail);
                 db.BGPendingClients.AddObject(Client);
                 db.SaveChanges();
                 var arrSessions = Array.ConvertAll(Session["SelectedClasses"].ToString().Split(','), int.Parse);
@@ -189,7 +184,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 {
                     new EmailUtility().SendEmail(new EmailAddressActivation(Client, Client.Email, 
                         db.BGSystemDatas.Select(x=>x.URL).First()  +
-                        "Booking/Activate/" + Client.ActivationCode));
+                        "Account/Activate?BGResetCode=" + Client.ActivationCode));
                 }
                 if (PendingClientID == null || PendingClientID <= 0)
                     return PartialView("Error");
@@ -209,7 +204,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                         ((int)PendingClientID), GlobalConfig.DisplayClassDescPlural.ToLower(), confirmedBookings, ViewBag.EmailVerif, GlobalConfig.ShowAppDuration));
                 }
 
-                ViewBag.RowsAffected = Array.ConvertAll(Session["SelectedClasses"].ToString().Split(','), int.Parse).Count() - BookingResult.Where(x => x.Booked == true).Count();
+                ViewBag.DeletedCount = Array.ConvertAll(Session["SelectedClasses"].ToString().Split(','), int.Parse).Count() - BookingResult.Where(x => x.Booked == true).Count();
             }
             catch
             {

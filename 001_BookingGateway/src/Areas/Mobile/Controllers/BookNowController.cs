@@ -25,7 +25,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             }
 
             this.TempData.Add("InvalidConfigError", "Looks like the configuration of Online Booking needs adjusting.");
-            return RedirectToAction("Error", "Booking");
+            return RedirectToAction("Error", "Home");
         }
 
         public ActionResult New()
@@ -158,9 +158,9 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 RangeValuesEnd.Add(NewStartItem);
             }
 
-            ViewBag.SelectedRangeValues = RangeValues;
+            ViewBag.FromTime = RangeValues;
 
-            ViewBag.SelectedRangeValuesEnd = RangeValuesEnd;
+            ViewBag.ToTime = RangeValuesEnd;
 
             ViewBag.ClientProfessionName = MM;
             ViewBag.FilterMethod = canMakeAppointment;
@@ -451,7 +451,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                         new EmailAddressActivation(
                             Model,
                             Model.Email,
-                            string.Concat(db.BGSystemDatas.Select(s => s.URL).First(), "Account/Activate?code=", Model.ActivationCode)
+                            string.Concat(db.BGSystemDatas.Select(s => s.URL).First(), "Account/Activate?BGResetCode=", Model.ActivationCode)
                         )
                     );
                 }

@@ -1,0 +1,102 @@
+// The guest class booking (BookClassNow/New, in #NewGuestClassContainer): the moves between the step pages. The first
+// page holds the search (~/Scripts/SelectClassTypeGuest) and, once Next has posted the days and times
+// (BookClassNow/DateTimeOptions), the classes found; Next then posts the classes ticked (AvailableClasses: #Content2
+// asks to confirm them), the confirmation (ConfirmBookings: #Content3 asks for the personal details) and the details
+// (PersonalDetails: #Content4 shows the booking). Back shows the page before.
+
+var ClassGuestContext = null;
+var ClassGuestPages = [];
+
+function ClassGuest_Find(selector) {
+    return $(selector, ClassGuestContext);
+}
+
+function ClassGuest_Page() {
+    return ClassGuest_Find('.ContentPage:visible');
+}
+
+function ClassGuest_Buttons() {
+    var step = parseInt(ClassGuest_Page().attr('id').replace('Content', ''));
+    ClassGuest_Find('#StepCounter').text(step);
+    ClassGuest_Find('#StepDescription').text(['Search', 'Confirm', 'Your Details', 'Done'][step - 1]);
+    ClassGuest_Find('#ButtonContainer').toggle(step < 4).removeClass('hiddenHome');
+    ClassGuest_Find('#PrevButtonContainer').toggle(ClassGuestPages.length > 0);
+    ClassGuest_Find('#NextButton').removeAttr('disabled');
+}
+
+// Posts the step and shows the answer in the holder: the page after the visible one, or a holder on it.
+function ClassGuest_Post(url, data, holder) {
+    ClassGuest_Find('#NextButton').attr('disabled', 'disabled');
+    $.ajax({
+        type: 'POST',
+        url: url,
+        data: data,
+        success: function (response) {
+            if (holder.hasClass('ContentPage')) {
+                var current = ClassGuest_Page();
+                ClassGuestPages.push(current.attr('id'));
+                current.hide();
+                holder.html(response).show();
+            } else {
+                holder.html(response).show();
+            }
+            ClassGuest_Buttons();
+        },
+        error: function () {
+            ClassGuest_Find('#NextButton').removeAttr('disabled');
+        }
+    });
+}
+
+// The days and times to search, with the dates the options page shows (DD/MM/YYYY; none: today and the days after it
+// the page offers), the start date too although its field is disabled, sent as YYYY-MM-DD, which the site reads in
+// any culture.
+function ClassGuest_Options(form) {
+    var data = form.serializeArray();
+    if (!form.find('#StartDate').is(':enabled'))
+        data.push({ name: 'StartDate', value: form.find('#StartDate').val() });
+    var day = function (offset) {
+        var date = new Date();
+        date.setDate(date.getDate() + offset);
+        return date.getFullYear() + '-' + ('0' + (date.getMonth() + 1)).slice(-2) + '-' + ('0' + date.getDate()).slice(-2);
+    };
+    $.each(data, function (i, field) {
+        var parts = /^(\d{1,2})\/(\d{1,2})\/(\d{4})$/.exec(field.value);
+        if (parts && (field.name == 'StartDate' || field.name == 'EndDate'))
+            field.value = parts[3] + '-' + ('0' + parts[2]).slice(-2) + '-' + ('0' + parts[1]).slice(-2);
+        else if (field.name == 'StartDate' && !field.value)
+            field.value = day(0);
+        else if (field.name == 'EndDate' && !field.value)
+            field.value = day(parseInt(form.find('#EndDateOffset').val() || '7'));
+    });
+    return $.param(data);
+}
+
+function ClassGuest_Next() {
+    var page = ClassGuest_Page();
+    var id = page.attr('id');
+    if (id == 'Content1') {
+        var classes = page.find('#ClassResultsHolder form');
+        if (classes.length > 0 && classes.find('#SelectedClasses').val())
+            ClassGuest_Post(classes.attr('action'), classes.serialize(), ClassGuest_Find('#Content2'));
+        else if (page.find('#ClassDateTimeContainer form').length > 0)
+            ClassGuest_Post(ClassBookingGuest_URL_BookClassNow_DateTimeOptions, ClassGuest_Options(page.find('#ClassDateTimeContainer form')), page.find('#ClassResultsHolder'));
+    } else if (id == 'Content2') {
+        ClassGuest_Post(page.find('form').attr('action'), page.find('form').serialize(), ClassGuest_Find('#Content3'));
+    } else if (id == 'Content3') {
+        ClassGuest_Post(ClassBookingGuest_URL_BookClassNow_PersonalDetails, page.find('form').serialize(), ClassGuest_Find('#Content4'));
+    }
+}
+
+function ClassGuest_Back() {
+    ClassGuest_Page().hide();
+    ClassGuest_Find('#' + ClassGuestPages.pop()).show();
+    ClassGuest_Buttons();
+}
+
+function ClassBookingGuest_init() {
+    ClassGuestContext = $('#NewGuestClassContainer');
+    ClassGuest_Find('#NextButton').off('click').click(ClassGuest_Next);
+    ClassGuest_Find('#PrevButton').off('click').click(ClassGuest_Back);
+    ClassGuest_Buttons();
+}
