@@ -76,6 +76,18 @@ namespace BookingGateway.Tests
             return guest.Post("/Mobile/BookClassNow/DateTimeOptions", form).Body;
         }
 
+        // The link of the activation e-mail carries the pending client's code as BGResetCode to the e-mail confirmation,
+        // which verifies the guest's client, so the guest can sign in with the password given.
+        private static void Confirm(string email, int client)
+        {
+            string code = (string)Db.Scalar("SELECT a.ActivationCode FROM BGPendingClientActivation a JOIN BGPendingClient p ON p.PendingClientID = a.PendingClientID WHERE p.ClientEmail = @p0", email);
+            string link = "/Account/ConfirmEmail?BGResetCode=" + code;
+            Assert.Contains("\"https://clinic.test" + link + "\"", Mail.To(email, "Activate").HtmlBody);
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM CLIENT WHERE ClientID = @p0 AND BGVerified = 1", client));
+            Assert.Equal(200, Site.Visitor().Get(link).Status);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM CLIENT WHERE ClientID = @p0 AND BGVerified = 1 AND BGEmail = @p1", client, email));
+        }
+
         // Each entry opens the guest booking's first step: the short URL and the root page with "shorturl", and the
         // log-on page, which holds both.
         [Theory]
@@ -113,9 +125,8 @@ namespace BookingGateway.Tests
             int client = Count("SELECT GuestClientID FROM BGPendingClient WHERE ClientEmail = @p0", email);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CLIENT WHERE ClientID = @p0 AND PendingClient = 1 AND Mobile = '0400000000'", client));
             Assert.Equal(client, Count("SELECT ClientID FROM Appoint WHERE AppointmentID = @p0", app));
-            string code = (string)Db.Scalar("SELECT a.ActivationCode FROM BGPendingClientActivation a JOIN BGPendingClient p ON p.PendingClientID = a.PendingClientID WHERE p.ClientEmail = @p0", email);
-            Assert.Contains("\"https://clinic.test/Account/Activate?BGResetCode=" + code + "\"", Mail.To(email, "Activate").HtmlBody);
             Assert.NotNull(Mail.To(email, "appointment"));
+            Confirm(email, client);
         }
 
         [Fact]
@@ -140,9 +151,8 @@ namespace BookingGateway.Tests
             int client = Count("SELECT GuestClientID FROM BGPendingClient WHERE PendingClientID = @p0", pending);
             Assert.Equal(2, Count("SELECT COUNT(*) FROM GroupAppDetail WHERE ClientID = @p0 AND GroupAppID IN (@p1, @p2)", client, first, second));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM SMSReply WHERE ClientID = @p0", pending));
-            string code = (string)Db.Scalar("SELECT ActivationCode FROM BGPendingClientActivation WHERE PendingClientID = @p0", pending);
-            Assert.Contains("\"https://clinic.test/Account/Activate?BGResetCode=" + code + "\"", Mail.To(email, "Activate").HtmlBody);
             Assert.NotNull(Mail.To(email, "Your"));
+            Confirm(email, client);
         }
 
         // A returning guest whose e-mail is an existing client's account is booked as a new pending client, and the front
@@ -178,7 +188,9 @@ namespace BookingGateway.Tests
                 Assert.Equal("/Mobile/Home", guest.Get("/Booking/New").Header("Location"));
                 Assert.Equal("/Account/LogOn", guest.Get("/BookNow/New?shorturl").Header("Location"));
                 Assert.Equal("/Account/LogOn", guest.Get("/BookClassNow/New?shorturl").Header("Location"));
-                Assert.DoesNotContain("NewGuest", guest.Get("/Mobile/Account/LogOn").Body);
+                string logOn = guest.Get("/Mobile/Account/LogOn").Body;
+                Assert.DoesNotContain("id=\"NewGuestAppointmentContainer\"", logOn);
+                Assert.DoesNotContain("id=\"NewGuestClassContainer\"", logOn);
 
                 Db.Execute("UPDATE BGSystemData SET AllowBookingsForNewRegistrations = true, GuestClassAccess = 1");
                 guest = Site.Visitor();

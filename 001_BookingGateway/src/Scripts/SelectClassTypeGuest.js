@@ -85,4 +85,11 @@ function SelectClassTypeGuest_init() {
         ClassGuest_Find('#ChangeClassType').hide();
         SelectClassTypeGuest_Options();
     });
+
+    // Other days or times: the classes found are searched again.
+    ClassGuest_Find('#ClassDateTimeContainer').on('change', ':input', function () {
+        ClassGuest_Find('#ClassResultsHolder').empty();
+    });
+
+    SelectClassTypeGuest_Options();
 }

@@ -184,7 +184,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 {
                     new EmailUtility().SendEmail(new EmailAddressActivation(Client, Client.Email, 
                         db.BGSystemDatas.Select(x=>x.URL).First()  +
-                        "Account/Activate?BGResetCode=" + Client.ActivationCode));
+                        "Account/ConfirmEmail?BGResetCode=" + Client.ActivationCode));
                 }
                 if (PendingClientID == null || PendingClientID <= 0)
                     return PartialView("Error");

@@ -451,7 +451,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
                         new EmailAddressActivation(
                             Model,
                             Model.Email,
-                            string.Concat(db.BGSystemDatas.Select(s => s.URL).First(), "Account/Activate?BGResetCode=", Model.ActivationCode)
+                            string.Concat(db.BGSystemDatas.Select(s => s.URL).First(), "Account/ConfirmEmail?BGResetCode=", Model.ActivationCode)
                         )
                     );
                 }
