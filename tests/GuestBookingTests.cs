@@ -88,8 +88,8 @@ namespace BookingGateway.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CLIENT WHERE ClientID = @p0 AND BGVerified = 1 AND BGEmail = @p1", client, email));
         }
 
-        // Each entry opens the guest booking's first step: the short URL and the root page with "shorturl", and the
-        // log-on page, which holds both.
+        // Each entry opens a guest booking's first step: the short URL, the root pages reached with "shorturl", the Mobile
+        // class page, and the log-on page, which holds both.
         [Theory]
         [InlineData("/Booking/New", "id=\"NewGuestAppointmentContainer\"")]
         [InlineData("/BookNow/New?shorturl", "id=\"NewGuestAppointmentContainer\"")]
@@ -105,6 +105,8 @@ namespace BookingGateway.Tests
             Assert.Contains(container, page.Body);
         }
 
+        // J21: the first step's lists, the held time, the details with a password, the booking for the temporary patient,
+        // the booking-complete page (its appointment list and note), the receipt and the activation link.
         [Fact]
         public void GuestBooksAnAppointmentAndGetsTheActivationLink()
         {
@@ -122,6 +124,9 @@ namespace BookingGateway.Tests
 
             Assert.Contains("Your appointment has been successfully booked.", done);
             Assert.Contains("VerifyEmailText", done);
+            Assert.Contains("id=\"app_" + app + "\"", guest.Post("/Mobile/MyAppointmentsAndClasses/ScheduledAppointments", Form("Apps[0].Appointment.AppointmentID", app)).Body);
+            Assert.Equal("true", guest.Post("/Mobile/BookNow/UpdateAppointmentNote", Form("AppointmentID", app, "Notes", "Wheelchair access")).Body);
+            Assert.Equal("Wheelchair access", Db.Scalar("SELECT PBGNotes FROM Appoint WHERE AppointmentID = @p0", app));
             int client = Count("SELECT GuestClientID FROM BGPendingClient WHERE ClientEmail = @p0", email);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CLIENT WHERE ClientID = @p0 AND PendingClient = 1 AND Mobile = '0400000000'", client));
             Assert.Equal(client, Count("SELECT ClientID FROM Appoint WHERE AppointmentID = @p0", app));
@@ -129,6 +134,8 @@ namespace BookingGateway.Tests
             Confirm(email, client);
         }
 
+        // J22: class type at the location, options, classes found, confirmation, details with a password, the places
+        // booked for the temporary patient, the booking-complete page, the receipt and the activation link.
         [Fact]
         public void GuestBooksClassesAndGetsTheActivationLink()
         {
@@ -150,7 +157,7 @@ namespace BookingGateway.Tests
             int pending = Count("SELECT PendingClientID FROM BGPendingClient WHERE ClientEmail = @p0", email);
             int client = Count("SELECT GuestClientID FROM BGPendingClient WHERE PendingClientID = @p0", pending);
             Assert.Equal(2, Count("SELECT COUNT(*) FROM GroupAppDetail WHERE ClientID = @p0 AND GroupAppID IN (@p1, @p2)", client, first, second));
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM SMSReply WHERE ClientID = @p0", pending));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM SMSReply WHERE ClientID = @p0 AND MessageType = 5", pending));
             Assert.NotNull(Mail.To(email, "Your"));
             Confirm(email, client);
         }
@@ -236,7 +243,7 @@ namespace BookingGateway.Tests
             int pending = Count("SELECT PendingClientID FROM BGPendingClient WHERE Surname = @p0 AND Name IS NULL AND Email = ''", surname);
             Assert.Equal(Count("SELECT GuestClientID FROM BGPendingClient WHERE PendingClientID = @p0", pending), Count("SELECT ClientID FROM Appoint WHERE AppointmentID = @p0", app));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM BGPendingClientActivation WHERE PendingClientID = @p0", pending));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM SMSReply WHERE ClientID = @p0", pending));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SMSReply WHERE ClientID = @p0 AND MessageType = 5", pending));
         }
     }
 }

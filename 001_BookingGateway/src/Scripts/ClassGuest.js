@@ -5,6 +5,7 @@
 // (PersonalDetails: #Content4 shows the booking). Back shows the page before.
 
 var ClassGuestContext = null;
+var ClassGuestPage = 'Content1';
 var ClassGuestPages = [];
 
 function ClassGuest_Find(selector) {
@@ -12,11 +13,11 @@ function ClassGuest_Find(selector) {
 }
 
 function ClassGuest_Page() {
-    return ClassGuest_Find('.ContentPage:visible');
+    return ClassGuest_Find('#' + ClassGuestPage);
 }
 
 function ClassGuest_Buttons() {
-    var step = parseInt(ClassGuest_Page().attr('id').replace('Content', ''));
+    var step = parseInt(ClassGuestPage.replace('Content', ''));
     ClassGuest_Find('#StepCounter').text(step);
     ClassGuest_Find('#StepDescription').text(['Search', 'Confirm', 'Your Details', 'Done'][step - 1]);
     ClassGuest_Find('#ButtonContainer').toggle(step < 4).removeClass('hiddenHome');
@@ -33,9 +34,9 @@ function ClassGuest_Post(url, data, holder) {
         data: data,
         success: function (response) {
             if (holder.hasClass('ContentPage')) {
-                var current = ClassGuest_Page();
-                ClassGuestPages.push(current.attr('id'));
-                current.hide();
+                ClassGuest_Page().hide();
+                ClassGuestPages.push(ClassGuestPage);
+                ClassGuestPage = holder.attr('id');
                 holder.html(response).show();
             } else {
                 holder.html(response).show();
@@ -84,13 +85,17 @@ function ClassGuest_Next() {
     } else if (id == 'Content2') {
         ClassGuest_Post(page.find('form').attr('action'), page.find('form').serialize(), ClassGuest_Find('#Content3'));
     } else if (id == 'Content3') {
-        ClassGuest_Post(ClassBookingGuest_URL_BookClassNow_PersonalDetails, page.find('form').serialize(), ClassGuest_Find('#Content4'));
+        ValidatePersonalDetails(true, function (valid) {
+            if (valid)
+                ClassGuest_Post(ClassBookingGuest_URL_BookClassNow_PersonalDetails, page.find('form').serialize(), ClassGuest_Find('#Content4'));
+        });
     }
 }
 
 function ClassGuest_Back() {
     ClassGuest_Page().hide();
-    ClassGuest_Find('#' + ClassGuestPages.pop()).show();
+    ClassGuestPage = ClassGuestPages.pop();
+    ClassGuest_Page().show();
     ClassGuest_Buttons();
 }
 

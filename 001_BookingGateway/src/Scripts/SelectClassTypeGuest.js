@@ -25,13 +25,26 @@ function showChangeClassTypeModal() {
     showModal('#ChangeClassType');
 }
 
-// Only the class types held at the chosen location are offered.
+// The types chosen (ids joined by commas) go into the form and onto the types button.
+function SelectClassTypeGuest_SetTypes(boxes) {
+    var form = SelectClassTypeGuest_Form();
+    form.find('#SelectedClassTypes').val(boxes.map(function () { return $(this).attr('data-classtypeid'); }).get().join(','));
+    form.find('#ChangeClassTypeButton').text(boxes.map(function () { return $(this).attr('data-class-description'); }).get().join(', '));
+}
+
+// Only the class types held at the chosen location are offered, and chosen; then the options are shown again.
 function SelectClassTypeGuest_TypesAtLocation(locationID) {
     $.post(ClassBookingGuest_URL_BookClassNow_ClassTypesAtLocation, { PhysLocationID: locationID }, function (response) {
         var types = response ? JSON.parse(response).map(String) : [];
-        ClassGuest_Find('#ChangeClassType [name=ClassTypes]').each(function () {
-            $(this).closest('.ClassTypeOption').toggle($.inArray($(this).attr('data-classtypeid'), types) >= 0);
+        var chosen = SelectClassTypeGuest_Form().find('#SelectedClassTypes').val().split(',');
+        var boxes = ClassGuest_Find('#ChangeClassType [name=ClassTypes]').filter(function () {
+            var here = $.inArray($(this).attr('data-classtypeid'), types) >= 0;
+            $(this).closest('.ClassTypeOption').toggle(here);
+            return here;
         });
+        var kept = boxes.filter(function () { return $.inArray($(this).attr('data-classtypeid'), chosen) >= 0; });
+        SelectClassTypeGuest_SetTypes(kept.length > 0 ? kept : boxes.first());
+        SelectClassTypeGuest_Options();
     });
 }
 
@@ -69,20 +82,17 @@ function SelectClassTypeGuest_init() {
         var location = ClassGuest_Find('#ChangeLocation [name=LocationGroup]:checked');
         form.find('#SelectedLocations').val(location.attr('data-locationid'));
         form.find('#ChangeLocationsButton').text(location.attr('data-location-name'));
-        ClassGuest_Find('#ChangeLocation').hide();
+        hideModal('#ChangeLocation');
         SelectClassTypeGuest_TypesAtLocation(location.attr('data-locationid'));
-        SelectClassTypeGuest_Options();
     });
 
     ClassGuest_Find('#ClassType-All, #ClassType-None').click(function () {
-        ClassGuest_Find('#ChangeClassType [name=ClassTypes]:visible').prop('checked', $(this).attr('id') == 'ClassType-All');
+        ClassGuest_Find('#ChangeClassType .ClassTypeOption:visible [name=ClassTypes]').prop('checked', $(this).attr('id') == 'ClassType-All');
     });
 
     ClassGuest_Find('#ClassType-Confirm').click(function () {
-        var types = ClassGuest_Find('#ChangeClassType [name=ClassTypes]:checked');
-        form.find('#SelectedClassTypes').val(types.map(function () { return $(this).attr('data-classtypeid'); }).get().join(','));
-        form.find('#ChangeClassTypeButton').text(types.map(function () { return $(this).attr('data-class-description'); }).get().join(', '));
-        ClassGuest_Find('#ChangeClassType').hide();
+        SelectClassTypeGuest_SetTypes(ClassGuest_Find('#ChangeClassType .ClassTypeOption:visible [name=ClassTypes]:checked'));
+        hideModal('#ChangeClassType');
         SelectClassTypeGuest_Options();
     });
 
@@ -90,6 +100,4 @@ function SelectClassTypeGuest_init() {
     ClassGuest_Find('#ClassDateTimeContainer').on('change', ':input', function () {
         ClassGuest_Find('#ClassResultsHolder').empty();
     });
-
-    SelectClassTypeGuest_Options();
 }

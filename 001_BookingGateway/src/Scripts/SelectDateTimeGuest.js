@@ -60,10 +60,18 @@ function SelectDateTimeGuest_init() {
     var last = new Date();
     last.setMonth(last.getMonth() + parseInt(SelectDateTimeGuest_Model_MonthsInAdvance));
     search.find('#StartDate, #EndDate').removeAttr('readonly');
+    search.find('#EndTime').prop('selectedIndex', search.find('#EndTime option').length - 1);
     if (!search.find('#StartDate').val())
         search.find('#StartDate').val(SelectDateTimeGuest_Date(new Date()));
     if (!search.find('#EndDate').val())
         search.find('#EndDate').val(SelectDateTimeGuest_Date(end < last ? end : last));
+
+    // What is booked: the first step's choices.
+    page.find('.NextAvailSummaryPracChoice').text(AppGuest_Find('#AccordionPractitioner .AccordionHeadingText').text());
+    page.find('.NextAvailSummaryLocChoice').text(AppGuest_Find('#AccordionLocation .AccordionHeadingText').text());
+    page.find('.NextAvailSummaryAppTypeChoice').text(AppGuest_Find('#AccordionAppointmentType .AccordionHeadingText').text());
+    if (isVowel(page.find('.NextAvailSummaryAppTypeChoice').text()[0]))
+        page.find('.VowelReplace').text('an');
 
     SelectDateTimeGuest_Tab(false);
     page.find('#DefaultTabBtn').click(function () { SelectDateTimeGuest_Tab(false); });

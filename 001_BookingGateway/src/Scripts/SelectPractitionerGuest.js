@@ -4,6 +4,7 @@
 // appointment search, #Content3 the personal details, #Content5 the booking; Back shows the page before.
 
 var AppGuestContext = null;
+var AppGuestPage = 'Content1';
 var AppGuestPages = [];
 
 function AppGuest_Find(selector) {
@@ -11,7 +12,7 @@ function AppGuest_Find(selector) {
 }
 
 function AppGuest_Page() {
-    return AppGuest_Find('.ContentPage:visible');
+    return AppGuest_Find('#' + AppGuestPage);
 }
 
 // Shows the page with the html, or with what it holds, and remembers the page left for Back.
@@ -20,7 +21,8 @@ function AppGuest_Show(id, html) {
     var page = AppGuest_Find('#' + id);
     if (html !== undefined)
         page.html(html);
-    AppGuestPages.push(current.attr('id'));
+    AppGuestPages.push(AppGuestPage);
+    AppGuestPage = id;
     current.hide();
     page.show();
     AppGuest_Buttons();
@@ -81,14 +83,17 @@ function AppGuest_Next() {
                 AppGuest_Post(form.attr('action'), form.serialize(), 'Content2');
             }
         });
-    } else if (id == 'Content2' && page.find('#SearchApptTab').is(':visible')) {
+    } else if (id == 'Content2' && page.find('#SearchApptTab').css('display') != 'none') {
         var search = SelectDateTimeGuest_GetForm('search');
         AppGuest_Post(search.attr('action'), search.serialize(), 'Content4');
     } else if (id == 'Content2' || id == 'Content4') {
         AppGuest_SelectAppointment(page);
     } else if (id == 'Content3') {
-        var details = page.find('form');
-        AppGuest_Post(details.attr('action'), details.serialize(), 'Content5');
+        ValidatePersonalDetails(true, function (valid) {
+            var details = page.find('form');
+            if (valid)
+                AppGuest_Post(details.attr('action'), details.serialize(), 'Content5');
+        });
     }
 }
 
@@ -99,7 +104,8 @@ function AppGuest_Back() {
     if ((page.attr('id') == 'Content2' || page.attr('id') == 'Content4') && apps.length > 0)
         $.ajax({ type: 'POST', url: AppointmentGuest_URL_BookNow_StepBack, data: { Apps: apps }, traditional: true });
     page.hide();
-    AppGuest_Find('#' + AppGuestPages.pop()).show();
+    AppGuestPage = AppGuestPages.pop();
+    AppGuest_Page().show();
     AppGuest_Buttons();
 }
 
@@ -138,6 +144,13 @@ function SelectPractitionerGuest_FilterPractitioners() {
     });
 }
 
+// The heading of a section of the first step shows the choice made in it (the next steps' summaries read them).
+function SelectPractitionerGuest_Choice(section, radio) {
+    var label = AppGuest_Find('label[for="' + radio.attr('id') + '"]');
+    var text = label.find('.AppTypeDescription').text() || label.text();
+    AppGuest_Find('#' + section + ' .AccordionHeadingText').text($.trim(text));
+}
+
 function SelectPractitionerGuest_init() {
     AppGuestContext = $('#NewGuestAppointmentContainer');
     var step = AppGuest_Find('#Content1');
@@ -146,6 +159,7 @@ function SelectPractitionerGuest_init() {
 
     step.on('change', '[name=rdbLocationGrp]', function () {
         step.find('#LocationID').val($(this).val());
+        SelectPractitionerGuest_Choice('AccordionLocation', $(this));
         step.find('.ProfsInLoc').hide();
         step.find('#Location' + $(this).val()).show();
         var professions = step.find('#Location' + $(this).val()).find('[name=rdbProfessionGrp]');
@@ -156,6 +170,7 @@ function SelectPractitionerGuest_init() {
     step.on('change', '[name=rdbProfessionGrp]', function () {
         var professionID = $(this).val();
         step.find('#ProfessionID, #AppTypeProfessionID').val(professionID);
+        SelectPractitionerGuest_Choice('AccordionHealthService', $(this));
         step.find('#ConditionHasNotChanged').val('False');
         $.post(AppointmentGuest_URL_BookNow_OngoingCare, { ProfessionID: professionID }, function (text) {
             if (text) {
@@ -173,6 +188,7 @@ function SelectPractitionerGuest_init() {
 
     step.on('change', '[name=rdbPractitionerGrp]', function () {
         step.find('#PractitionerIDs').val($(this).val());
+        SelectPractitionerGuest_Choice('AccordionPractitioner', $(this));
         $.post(AppointmentGuest_URL_BookNow_FilterAppTypes, {
             PracID: $(this).val(),
             ProfessionID: step.find('#ProfessionID').val(),
@@ -185,6 +201,7 @@ function SelectPractitionerGuest_init() {
 
     step.on('change', '[name=rdbAppTypeGrp]', function () {
         step.find('#AppTypeID').val($(this).val());
+        SelectPractitionerGuest_Choice('AccordionAppointmentType', $(this));
     });
 
     AppGuest_Find('#NextButton').off('click').click(AppGuest_Next);
