@@ -49,27 +49,11 @@ function ClassGuest_Post(url, data, holder) {
     });
 }
 
-// The days and times to search, with the dates the options page shows (DD/MM/YYYY; none: today and the days after it
-// the page offers), the start date too although its field is disabled, sent as YYYY-MM-DD, which the site reads in
-// any culture.
+// The days and times to search, with the start date the options page shows, although its field is disabled.
 function ClassGuest_Options(form) {
     var data = form.serializeArray();
     if (!form.find('#StartDate').is(':enabled'))
         data.push({ name: 'StartDate', value: form.find('#StartDate').val() });
-    var day = function (offset) {
-        var date = new Date();
-        date.setDate(date.getDate() + offset);
-        return date.getFullYear() + '-' + ('0' + (date.getMonth() + 1)).slice(-2) + '-' + ('0' + date.getDate()).slice(-2);
-    };
-    $.each(data, function (i, field) {
-        var parts = /^(\d{1,2})\/(\d{1,2})\/(\d{4})$/.exec(field.value);
-        if (parts && (field.name == 'StartDate' || field.name == 'EndDate'))
-            field.value = parts[3] + '-' + ('0' + parts[2]).slice(-2) + '-' + ('0' + parts[1]).slice(-2);
-        else if (field.name == 'StartDate' && !field.value)
-            field.value = day(0);
-        else if (field.name == 'EndDate' && !field.value)
-            field.value = day(parseInt(form.find('#EndDateOffset').val() || '7'));
-    });
     return $.param(data);
 }
 
