@@ -307,6 +307,11 @@ namespace BookingGateway
             bundles.Add(new ScriptBundle("~/Scripts/SelectClassTypeGuest").Include("~/Scripts/SelectClassTypeGuest.js"));
             bundles.Add(new ScriptBundle("~/Scripts/ClassGuest").Include("~/Scripts/ClassGuest.js"));
             bundles.Add(new ScriptBundle("~/Scripts/LogOn").Include("~/Scripts/LogOn.js"));
+
+            // --- The My Appointments and Classes page's own script.
+            bundles.Add(new ScriptBundle("~/Scripts/MyAppointmentsAndClasses").Include(
+                    "~/Scripts/MyAppointmentsAndClasses.js"
+            ));
         }
 
         /// <summary>

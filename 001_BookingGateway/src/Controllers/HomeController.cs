@@ -15,12 +15,12 @@ namespace BookingGateway.Controllers
             // then booking a new class.
             if (((Config)Session["Config"]).DefaultToMyClasses && ((Config)Session["Config"]).ShowMyClasses)
             {
-                return RedirectToAction("Index", "MyClasses");
+                return RedirectToAction("Index", "MyAppointmentsAndClasses");
             }
 
             if (((Config)Session["Config"]).ShowMyAppointments)
             {
-                return RedirectToAction("Index", "MyAppointments");
+                return RedirectToAction("Index", "MyAppointmentsAndClasses");
             }
 
             return RedirectToAction("New", "Class");

@@ -19,12 +19,12 @@ namespace BookingGateway.Controllers
 
         public ActionResult NamePartial()
         {
-            return PartialView("_Name");
+            return PartialView("_NamePartial");
         }
 
         public ActionResult LogOnPartial()
         {
-            return PartialView("_LogOn");
+            return PartialView("_LogOnPartial");
         }
 
         public ActionResult Print(string id)

@@ -430,7 +430,7 @@ WriteLiteral(" class=\"LinkedClientAppHolder\"");
 
 WriteLiteral(">\r\n");
 
-                           Html.RenderAction("ScheduledAppointments", new { MyAppointments = MyAppointmentsForAccount });
+                           Html.RenderAction("ScheduledAppointments", new { Apps = MyAppointmentsForAccount });
 
 WriteLiteral("\r\n                            </div>\r\n                        </div>\r\n");
 

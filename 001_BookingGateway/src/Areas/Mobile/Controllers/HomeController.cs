@@ -22,18 +22,18 @@ namespace BookingGateway.Areas.Mobile.Controllers
             // check what the default home page is
             if (((Config)Session["Config"]).DefaultToMyClasses && ((Config)Session["Config"]).ShowMyClasses)
             {
-                return RedirectToAction("Classes", "Mobile/Home");
+                return RedirectToAction("Index", "MyAppointmentsAndClasses");
             }
             // if MyAppointments is enabled in the admin portal and not MyClasses, go to MyAppointments, otherwise go to the New appointment page
             else
             {
                 if (((Config)Session["Config"]).ShowMyAppointments)
                 {
-                    return RedirectToAction("Appointments", "Mobile/Appointment");
+                    return RedirectToAction("Index", "MyAppointmentsAndClasses");
                 }
                 else
                 {
-                    return RedirectToAction("New", "Mobile/Appointment");
+                    return RedirectToAction("New", "Appointment");
                 }
             }
         }

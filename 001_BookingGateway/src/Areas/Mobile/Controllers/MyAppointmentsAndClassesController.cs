@@ -28,7 +28,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
             ViewBag.RescheduleThreshold = cu.RescheduleThreshold;
             if (((Config)Session[CurrentConfig]).ShowMyAppointments == false && ((Config)Session[CurrentConfig]).ShowMyClasses == false)
             {
-                return RedirectToAction("Index", "Agreements");
+                return RedirectToAction("Unavailable", "Home");
             }
             MyClassesAndAppointmentsViewModel model = null;
             if (((Config)Session[CurrentConfig]).LinkedAccounts.Count > 1)
@@ -58,13 +58,13 @@ namespace BookingGateway.Areas.Mobile.Controllers
             ViewBag.RescheduleThreshold = cu.RescheduleThreshold;
             if (((Config)Session[CurrentConfig]).ShowMyAppointments == false && ((Config)Session[CurrentConfig]).ShowMyClasses == false)
             {
-                return RedirectToAction("Index", "Agreements");
+                return RedirectToAction("Unavailable", "Home");
             }
             if (((Config)Session[CurrentConfig]).LinkedAccounts.Count > 1)
             {
-                return PartialView(new MyClassesAndAppointmentsViewModel(((Config)Session[CurrentConfig]).LinkedAccounts));
+                return PartialView("Index", new MyClassesAndAppointmentsViewModel(((Config)Session[CurrentConfig]).LinkedAccounts));
             }
-            return PartialView(new MyClassesAndAppointmentsViewModel(Convert.ToInt32(User.Identity.Name)));
+            return PartialView("Index", new MyClassesAndAppointmentsViewModel(Convert.ToInt32(User.Identity.Name)));
         }
 
         [MyAuthorize(Roles = "Client"), ClientExists]
@@ -72,7 +72,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
         {
             if (((Config)Session[CurrentConfig]).ShowMyAppointments == false && ((Config)Session[CurrentConfig]).ShowMyClasses == false)
             {
-                return RedirectToAction("Index", "Agreements");
+                return RedirectToAction("Unavailable", "Home");
             }
             if (((Config)Session[CurrentConfig]).LinkedAccounts.Count > 1)
                 return PartialView("MyAppointments", new MyClassesAndAppointmentsViewModel(((Config)Session[CurrentConfig]).LinkedAccounts));

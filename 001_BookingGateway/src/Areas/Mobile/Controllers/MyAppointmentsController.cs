@@ -15,9 +15,7 @@ namespace BookingGateway.Areas.Mobile.Controllers
 
         public ActionResult Index()
         {
-            // No area is given, so this goes to the MyAppointments controller of the area handling
-            // the current request.
-            return RedirectToAction("Index", "MyAppointments");
+            return RedirectToAction("Index", "MyAppointmentsAndClasses");
         }
 
     }

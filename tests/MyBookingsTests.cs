@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using BookingGateway.TestHost;
+using Xunit;
+
+namespace BookingGateway.Tests
+{
+    // The client's own page: the site's entry leading to it, its lists of appointments (GetFutureAppointmentsForClient)
+    // and classes (BGGetClassesForDisplay) for the client and the linked clients, the printed list and the e-mailed one.
+    public class MyBookingsTests
+    {
+        private const string Page = "/MyAppointmentsAndClasses", MobilePage = "/Mobile/MyAppointmentsAndClasses";
+        private static readonly DateTime Day = DateTime.Today.AddDays(3);
+
+        // A clinic has a name and phone number, which the page shows.
+        static MyBookingsTests()
+        {
+            Db.Execute("UPDATE BGSystemData SET DisplayClinicName = COALESCE(DisplayClinicName, 'Harbour Clinic'), DisplayClinicPhone = COALESCE(DisplayClinicPhone, '5550 1234')");
+        }
+
+        private static string Unique()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private static int Client(out string email)
+        {
+            email = Unique() + "@mine.test";
+            return Clinic.Client(email, "secret1");
+        }
+
+        private static int Client()
+        {
+            string email;
+            return Client(out email);
+        }
+
+        // A practitioner of the given name at a new location.
+        private static int Practitioner(string name)
+        {
+            return Clinic.Practitioner(Clinic.Location("Mine " + Unique()), 0, name);
+        }
+
+        private static void Link(int clientId, int linkedClientId)
+        {
+            Db.Execute("INSERT INTO BGClientLink (GroupID, ClientID) VALUES (@p0, @p1)", clientId, linkedClientId);
+        }
+
+        // The client signed in through the site's log-on.
+        private static Site SignedIn(string email)
+        {
+            var site = Site.Visitor();
+            Assert.Equal(302, site.Post("/Account/LogOn", new Dictionary<string, string> { { "Email", email }, { "Password", "secret1" } }).Status);
+            return site;
+        }
+
+        // Follows the redirects from the address (a loop ends the test): the address that answers, with 200.
+        private static string Reached(Site site, string url)
+        {
+            for (int hops = 0; hops < 5; hops++)
+            {
+                SiteResponse response = site.Get(url);
+                if (response.Status != 302)
+                {
+                    Assert.True(response.Status == 200, url + " answered " + response.Status);
+                    return url;
+                }
+                url = response.Header("Location");
+            }
+            throw new Xunit.Sdk.XunitException("Redirect loop through " + url);
+        }
+
+        [Fact]
+        public void TheSiteOpensOnTheClientsPageOrTheLogOn()
+        {
+            string email;
+            Client(out email);
+            var visitor = Site.Visitor();
+            Assert.StartsWith("/Account/LogOn", Reached(visitor, "/"));
+            Assert.StartsWith("/Mobile/Account/LogOn", Reached(visitor, "/Mobile"));
+            Assert.StartsWith("/Mobile/Account/LogOn", Reached(visitor, "/Mobile/Home"));
+
+            var site = SignedIn(email);
+            foreach (string url in new[] { "/", "/MyAppointments", "/MyClasses" })
+                Assert.Equal(Page, Reached(site, url));
+            site.UserAgent = Site.Phone;
+            foreach (string url in new[] { "/", "/Mobile", "/Mobile/Home", "/Mobile/MyAppointments", "/Mobile/MyClasses" })
+                Assert.Equal(MobilePage, Reached(site, url));
+        }
+
+        // The page and its refresh partials list the bookings of the client and of the linked clients, the desktop
+        // page with the client's name and log-out link beside them, and every script and stylesheet it names is served.
+        [Fact]
+        public void ThePageListsTheClientsAndLinkedClientsBookings()
+        {
+            string email;
+            int client = Client(out email), linked = Client();
+            Link(client, linked);
+            int prac = Practitioner("Dr " + Unique());
+            int mine = Clinic.Appointment(prac, client, Day.AddHours(10)), theirs = Clinic.Appointment(prac, linked, Day.AddHours(11));
+            int yoga = ClassData.Class(prac, ClassData.ClassType("Yoga " + Unique()), Day.AddDays(1).AddHours(9), 5);
+            ClassData.Place(yoga, linked);
+            var site = SignedIn(email);
+            var lists = new[] { "id=\"app_" + mine + "\"", "id=\"app_" + theirs + "\"", "id=\"class_" + yoga + "\"" };
+
+            string page = site.Get(Page).Body;
+            foreach (string url in new[] { "/IndexPartial", "/Refresh" })
+                Assert.All(lists, id => Assert.Contains(id, site.Get(MobilePage + url).Body));
+            Assert.All(lists.Take(2), id => Assert.Contains(id, site.Get(MobilePage + "/UpdateScheduledAppointments").Body));
+            Assert.Contains(lists[2], site.Get(MobilePage + "/UpdateScheduledClasses").Body);
+            site.UserAgent = Site.Phone;
+            string phonePage = site.Get(MobilePage).Body;
+
+            Assert.All(lists, id => Assert.Contains(id, page));
+            Assert.Contains("Test " + email + "</span>", page);
+            Assert.Contains("href=\"/Account/LogOff\"", page);
+            Assert.All(lists, id => Assert.Contains(id, phonePage));
+            var files = Regex.Matches(phonePage, "<script src=\"([^\"]+)\"|<link href=\"([^\"]+)\" rel=\"stylesheet\"").Cast<Match>()
+                .Select(m => m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value).Distinct().ToList();
+            Assert.Contains("/Scripts/MyAppointmentsAndClasses.js", files);
+            Assert.All(files, file => Reached(site, file));
+        }
+
+        // Printing and e-mailing offer a linked client only for what that client may see: one without access to
+        // appointments (no practitioner to book) is not offered for an appointment.
+        [Fact]
+        public void ALinkedClientWithoutAppointmentAccessIsNotOfferedForItsAppointments()
+        {
+            string email;
+            int client = Client(out email), allowed = Client(), barred = Client();
+            Link(client, allowed);
+            Link(client, barred);
+            Db.Execute("UPDATE CLIENT SET BGPracOption = 1 WHERE ClientID = @p0", barred);
+            int prac = Practitioner("Dr " + Unique());
+            Clinic.Appointment(prac, allowed, Day.AddHours(10));
+            Clinic.Appointment(prac, barred, Day.AddHours(11));
+
+            string page = SignedIn(email).Get(Page).Body;
+
+            Assert.Contains("id=\"account-" + allowed + "\"", page);
+            Assert.Contains("id=\"email-" + allowed + "\"", page);
+            Assert.DoesNotContain("id=\"account-" + barred + "\"", page);
+            Assert.DoesNotContain("id=\"email-" + barred + "\"", page);
+        }
+
+        // A client with nothing booked gets empty lists and no bookings to send; one who may see neither
+        // appointments nor classes is told that online bookings are unavailable.
+        [Fact]
+        public void AClientWithNothingBookedSeesEmptyLists()
+        {
+            string email, barredEmail;
+            Client(out email);
+            int barred = Client(out barredEmail);
+            Db.Execute("UPDATE CLIENT SET BGPracOption = 1, ClassAccess = 1 WHERE ClientID = @p0", barred);
+            Practitioner("Dr " + Unique());
+
+            string page = SignedIn(email).Get(Page).Body;
+
+            Assert.Contains("No upcoming appointments.", page);
+            Assert.Contains("No upcoming classes.", page);
+            Assert.Contains("id=\"SendEmailButton\" class=\"ThemeButton btn btn-primary btn-lg btn-block ThreePaddingTopButton\" disabled", page);
+            Assert.DoesNotContain("CalendarDownloadAll", page);
+            Assert.Equal("/Mobile/Home/Unavailable", Reached(SignedIn(barredEmail), MobilePage));
+        }
+
+        // The printed list holds the bookings of every linked client, or of the one asked for; a client who is not
+        // linked is not printed, in either area.
+        [Theory]
+        [InlineData(Page + "/Print", "/")]
+        [InlineData(MobilePage + "/Print", "/Mobile/Home")]
+        public void PrintListsTheLinkedClientsBookingsAndNoOtherClients(string print, string home)
+        {
+            string email, aloneEmail;
+            int client = Client(out email), linked = Client(), other = Client(), alone = Client(out aloneEmail);
+            Link(client, linked);
+            string mine = "Dr Mine " + Unique(), theirs = "Dr Theirs " + Unique(), others = "Dr Other " + Unique(), own = "Dr Own " + Unique();
+            Clinic.Appointment(Practitioner(mine), client, Day.AddHours(10));
+            Clinic.Appointment(Practitioner(theirs), linked, Day.AddHours(11));
+            Clinic.Appointment(Practitioner(others), other, Day.AddHours(12));
+            Clinic.Appointment(Practitioner(own), alone, Day.AddHours(13));
+            var site = SignedIn(email);
+
+            string all = site.Get(print).Body, one = site.Get(print + "/" + linked).Body;
+
+            Assert.Contains(mine, all);
+            Assert.Contains(theirs, all);
+            Assert.DoesNotContain(mine, one);
+            Assert.Contains(theirs, one);
+            Assert.Equal(home, site.Get(print + "/" + other).Header("Location"));
+            string aloneOther = SignedIn(aloneEmail).Get(print + "/" + other).Body;
+            Assert.Contains(own, aloneOther);
+            Assert.DoesNotContain(others, aloneOther);
+        }
+
+        // E-mailing the list sends the appointments (template 12) and the classes (template 11) to the address given;
+        // an address that is no address, or a client who is not linked, is refused.
+        [Fact]
+        public void EmailingTheListSendsTheAppointmentsAndTheClasses()
+        {
+            Mail.UseTestServer();
+            string email;
+            int client = Client(out email);
+            string prac = "Dr Mail " + Unique(), yoga = "Yoga " + Unique();
+            int pracId = Practitioner(prac);
+            Clinic.Appointment(pracId, client, Day.AddHours(10));
+            ClassData.Place(ClassData.Class(pracId, ClassData.ClassType(yoga), Day.AddDays(1).AddHours(9), 5), client);
+            var site = SignedIn(email);
+            string appsTo = Unique() + "@mail.test", classesTo = Unique() + "@mail.test";
+            Func<string, int, string, string, string> send = (address, clientId, sendApp, sendClass) => site.Post(MobilePage + "/EmailAppointments",
+                new Dictionary<string, string> { { "EmailAddress", address }, { "ClientID", clientId.ToString() }, { "sendApp", sendApp }, { "sendClass", sendClass } }).Body;
+
+            Assert.Equal("1", send(appsTo, 0, "true", "false"));
+            Assert.Equal("1", send(classesTo, client, "false", "true"));
+            Assert.Equal("0", send("not an address", 0, "true", "true"));
+            Assert.Equal("0", send(appsTo, Client(), "true", "true"));
+
+            string clinic = (string)Db.Scalar("SELECT DisplayClinicName FROM BGSystemData");
+            var apps = Mail.To(appsTo);
+            Assert.Equal("Your appointments with " + clinic, apps.Subject);
+            Assert.Matches(Day.ToString("dddd") + " " + Day.Day + " [^<]* with " + prac + " at ", apps.HtmlBody);
+            var classes = Mail.To(classesTo);
+            Assert.Equal("Your classes with " + clinic, classes.Subject);
+            Assert.Contains(yoga, classes.HtmlBody);
+        }
+    }
+}
