@@ -20,7 +20,7 @@ namespace BookingGateway.Tests
         {
             public int Id, PracId, AppTypeId;
             public string Email = Guid.NewGuid().ToString("N") + "@example.com";
-            public Site Site = Site.Visitor();
+            public Site Site;
 
             public Client(int professionId = 0)
             {
@@ -29,7 +29,7 @@ namespace BookingGateway.Tests
                 Db.Execute("UPDATE Practice SET Show" + DateTime.Today.DayOfWeek + " = 0 WHERE PracID = @p0", PracId);
                 Id = Clinic.Client(Email, "secret1");
                 Db.Execute("UPDATE CLIENT SET PractitionerID = @p0 WHERE ClientID = @p1", PracId, Id);
-                Assert.Equal(302, Site.Post("/Account/LogOn", new Dictionary<string, string> { { "Email", Email }, { "Password", "secret1" } }).Status);
+                Site = Site.SignedIn(Email, "secret1");
             }
 
             // The client's appointment (of the consultation type) with the practitioner.

@@ -11,10 +11,6 @@ namespace BookingGateway.Tests
     {
         private const string ClinicUtility = "BookingGateway.Utilities.ClinicUtility";
 
-        private static string Unique()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
 
         // A search as the class pages send it: from today for a week, every day, 9:00 to 12:00 (minutes of the day).
         private static List<Dictionary<string, object>> Search(int? clientId, int locationId, params int[] classTypeIds)
@@ -42,7 +38,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void SearchOffersTheClassesInTheTimeWindowAndBooksAPlaceTheClientThenSees()
         {
-            string name = Unique();
+            string name = Clinic.Unique();
             int location = Clinic.Location("Classes " + name);
             int prac = Clinic.Practitioner(location);
             int yoga = ClassData.ClassType("Yoga " + name);
@@ -66,7 +62,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void AFullClassRefusesABookingUntilAPlaceIsCancelled()
         {
-            string name = Unique();
+            string name = Clinic.Unique();
             int location = Clinic.Location("Classes " + name);
             int prac = Clinic.Practitioner(location);
             int pilates = ClassData.ClassType("Pilates " + name);
@@ -95,7 +91,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void AGuestSeesOnlyTheClassTypesOpenToGuests()
         {
-            string name = Unique();
+            string name = Clinic.Unique();
             int location = Clinic.Location("Classes " + name);
             int clientsOnlyLocation = Clinic.Location("Client classes " + name);
             int prac = Clinic.Practitioner(location);

@@ -11,18 +11,6 @@ namespace BookingGateway.Tests
     {
         private const string Places = "SELECT COUNT(*) FROM GroupAppDetail WHERE GroupAppID = @p0 AND ClientID = @p1";
 
-        private static string Unique()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
-        // Signed in through the site's log-on form (the password of Clinic.Client).
-        private static Site SignedIn(string email)
-        {
-            Site site = Site.Visitor();
-            Assert.Equal(302, site.Post("/Account/LogOn", new Dictionary<string, string> { { "Email", email }, { "Password", "secret" } }).Status);
-            return site;
-        }
 
         private static SiteResponse Post(Site site, string url, Dictionary<string, string> form)
         {
@@ -51,7 +39,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void AClientBooksAClassForALinkedClientStepByStepAndGetsTheReceipt()
         {
-            string name = Unique(), email = name + "@class-jobs.test";
+            string name = Clinic.Unique(), email = name + "@class-jobs.test";
             int location = Clinic.Location("Class jobs " + name);
             int prac = Clinic.Practitioner(location);
             int yoga = ClassData.ClassType("Yoga " + name);
@@ -60,7 +48,7 @@ namespace BookingGateway.Tests
             int client = Clinic.Client(email, "secret"), child = Clinic.Client(name + "-child@class-jobs.test", "secret");
             Db.Execute("INSERT INTO BGClientLink (GroupID, ClientID) VALUES (@p0, @p1)", client, child);
             Mail.UseTestServer();
-            Site site = SignedIn(email);
+            Site site = Site.SignedIn(email, "secret");
 
             SiteResponse page = site.Get("/Class/New");
             Assert.Equal(200, page.Status);
@@ -105,7 +93,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void AFullClassAndOneTheClientHasAreNotBooked()
         {
-            string name = Unique(), email = name + "@class-jobs.test";
+            string name = Clinic.Unique(), email = name + "@class-jobs.test";
             int location = Clinic.Location("Class jobs " + name);
             int prac = Clinic.Practitioner(location);
             int pilates = ClassData.ClassType("Pilates " + name);
@@ -114,7 +102,7 @@ namespace BookingGateway.Tests
             int client = Clinic.Client(email, "secret");
             ClassData.Place(full, Clinic.Client(name + "-other@class-jobs.test", "secret"));
             ClassData.Place(mine, client);
-            Site site = SignedIn(email);
+            Site site = Site.SignedIn(email, "secret");
 
             string found = Post(site, "/Mobile/Class/DateTimeOptions", Options(location, pilates)).Body;
             Assert.Contains("data-classid=\"" + free + "\"", found);
@@ -138,7 +126,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void AClassTypeTheClientMayNotBookIsNotOffered()
         {
-            string name = Unique(), email = name + "@class-jobs.test";
+            string name = Clinic.Unique(), email = name + "@class-jobs.test";
             int location = Clinic.Location("Class jobs " + name);
             int prac = Clinic.Practitioner(location);
             int allowed = ClassData.ClassType("Allowed " + name), other = ClassData.ClassType("Other " + name);
@@ -147,7 +135,7 @@ namespace BookingGateway.Tests
             int otherClass = ClassData.Class(prac, other, time, 0);
             int client = Clinic.Client(email, "secret");
             Db.Execute("UPDATE CLIENT SET ClassAccess = 2 WHERE ClientID = @p0; INSERT INTO ClassTypeClient (ClassTypeID, ClientID) VALUES (@p1, @p0)", client, allowed);
-            Site site = SignedIn(email);
+            Site site = Site.SignedIn(email, "secret");
 
             string page = site.Get("/Class/New").Body;
             Assert.Contains("data-classtypeid=\"" + allowed + "\"", page);
@@ -162,12 +150,12 @@ namespace BookingGateway.Tests
         [Fact]
         public void NoClassChosenBooksNothing()
         {
-            string name = Unique(), email = name + "@class-jobs.test";
+            string name = Clinic.Unique(), email = name + "@class-jobs.test";
             int location = Clinic.Location("Class jobs " + name);
             int yoga = ClassData.ClassType("Yoga " + name);
             int only = ClassData.Class(Clinic.Practitioner(location), yoga, DateTime.Today.AddDays(2).AddHours(10), 0);
             int client = Clinic.Client(email, "secret");
-            Site site = SignedIn(email);
+            Site site = Site.SignedIn(email, "secret");
 
             Post(site, "/Mobile/Class/DateTimeOptions", Options(location, yoga));
             Assert.Equal(500, site.Post("/Mobile/Class/AvailableClasses", new Dictionary<string, string> { { "SelectedClasses", "" }, { "ClassTypeName", "Yoga " + name } }).Status);
@@ -178,13 +166,13 @@ namespace BookingGateway.Tests
         [Fact]
         public void AGuestWhoMayNotBookIsSentOn()
         {
-            string email = Unique() + "@class-jobs.test";
+            string email = Clinic.Unique() + "@class-jobs.test";
             Db.Execute("UPDATE CLIENT SET PendingClient = true WHERE ClientID = @p0", Clinic.Client(email, "secret"));
             object allowed = Db.Scalar("SELECT AllowGuestNewBookings FROM BGSystemData");
             try
             {
                 Db.Execute("UPDATE BGSystemData SET AllowGuestNewBookings = false");
-                Site site = SignedIn(email);
+                Site site = Site.SignedIn(email, "secret");
                 Assert.Equal(302, site.Get("/Class/New").Status);
                 Assert.Equal("/Mobile/Account/LogOn", site.Get("/Mobile/Class/New").Header("Location"));
             }
@@ -199,7 +187,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void AClientKeepsANoteOnAClassAndGivesUpThePlace()
         {
-            string name = Unique(), email = name + "@class-jobs.test";
+            string name = Clinic.Unique(), email = name + "@class-jobs.test";
             int location = Clinic.Location("Class jobs " + name);
             int prac = Clinic.Practitioner(location);
             int yoga = ClassData.ClassType("Yoga " + name);
@@ -207,7 +195,7 @@ namespace BookingGateway.Tests
             int client = Clinic.Client(email, "secret"), other = Clinic.Client(name + "-other@class-jobs.test", "secret");
             ClassData.Place(booked, client);
             ClassData.Place(booked, other);
-            Site site = SignedIn(email);
+            Site site = Site.SignedIn(email, "secret");
 
             string change = site.Get("/Mobile/Class/Change?groupAppID=" + booked + "&ClientID=" + client).Body;
             Assert.Contains("Yoga " + name, change);

@@ -10,6 +10,12 @@ namespace BookingGateway.Tests
     /// </summary>
     public static class Clinic
     {
+        /// <summary>A short name no other test uses.</summary>
+        public static string Unique()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
         /// <summary>An active physical location.</summary>
         public static int Location(string name)
         {
@@ -30,7 +36,7 @@ namespace BookingGateway.Tests
         /// </summary>
         public static int Practitioner(int locationId, int professionId = 0, string name = null)
         {
-            name = name ?? "Prac " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            name = name ?? "Prac " + Unique();
             if (professionId == 0)
                 professionId = Profession(name + " profession");
             int pracId = Db.Insert("INSERT INTO Practice (Name, Active, PhysicalLocationID, ProfessionID, AvailableForWebAppoints, BGAllowFirstBooking, MedicareServiceTypeCode, DVAServiceTypeCode, "

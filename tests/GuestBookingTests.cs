@@ -13,10 +13,6 @@ namespace BookingGateway.Tests
     {
         private static readonly DateTime Tomorrow = DateTime.Today.AddDays(1);
 
-        private static string Unique()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
 
         private static Dictionary<string, string> Form(params object[] pairs)
         {
@@ -57,7 +53,7 @@ namespace BookingGateway.Tests
 
         private static int HoldATime(Site guest, out int prac)
         {
-            string u = Unique();
+            string u = Clinic.Unique();
             int loc = Clinic.Location("Guest " + u), prof = Clinic.Profession("Guest " + u);
             prac = Clinic.Practitioner(loc, prof);
             return HoldATime(guest, loc, prof, prac, Clinic.AppType(prac, "Visit " + u));
@@ -110,7 +106,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void GuestBooksAnAppointmentAndGetsTheActivationLink()
         {
-            string u = Unique(), email = u + "@guest.test";
+            string u = Clinic.Unique(), email = u + "@guest.test";
             int loc = Clinic.Location("Guest " + u), prof = Clinic.Profession("Guest " + u), prac = Clinic.Practitioner(loc, prof), appType = Clinic.AppType(prac, "Visit " + u);
             UseMail();
             var guest = Site.Visitor();
@@ -139,7 +135,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void GuestBooksClassesAndGetsTheActivationLink()
         {
-            string u = Unique(), email = u + "@guest.test";
+            string u = Clinic.Unique(), email = u + "@guest.test";
             int loc = Clinic.Location("Classes " + u), prac = Clinic.Practitioner(loc), type = ClassData.ClassType("Yoga " + u, guestsMayBook: true);
             int first = ClassData.Class(prac, type, DateTime.Today.AddDays(2).AddHours(10), 8), second = ClassData.Class(prac, type, DateTime.Today.AddDays(3).AddHours(10), 8);
             UseMail();
@@ -167,7 +163,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void ReturningGuestWithAClientsEmailIsLeftForTheFrontDeskToMatch()
         {
-            string u = Unique(), email = u + "@client.test";
+            string u = Clinic.Unique(), email = u + "@client.test";
             Clinic.Client(email, "secret1");
             int loc = Clinic.Location("Classes " + u), prac = Clinic.Practitioner(loc), type = ClassData.ClassType("Pilates " + u, guestsMayBook: true);
             int groupApp = ClassData.Class(prac, type, DateTime.Today.AddDays(2).AddHours(10), 8);
@@ -215,7 +211,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void HeldTimeGoneBeforeTheDetailsAsksToSearchAgain()
         {
-            string email = Unique() + "@guest.test";
+            string email = Clinic.Unique() + "@guest.test";
             var guest = Site.Visitor();
             int prac, app = HoldATime(guest, out prac);
             Db.Execute("UPDATE BGCurrentReservedApp SET Expiry = DATEADD(minute, -1, GETDATE()) WHERE ReservedAppID = @p0", app);
@@ -233,7 +229,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void DetailsWithoutNameOrEmailStillBookForTheFrontDeskToCall()
         {
-            string surname = "NoMail" + Unique();
+            string surname = "NoMail" + Clinic.Unique();
             var guest = Site.Visitor();
             int prac, app = HoldATime(guest, out prac);
 

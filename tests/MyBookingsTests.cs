@@ -20,14 +20,10 @@ namespace BookingGateway.Tests
             Db.Execute("UPDATE BGSystemData SET DisplayClinicName = COALESCE(DisplayClinicName, 'Harbour Clinic'), DisplayClinicPhone = COALESCE(DisplayClinicPhone, '5550 1234')");
         }
 
-        private static string Unique()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
 
         private static int Client(out string email)
         {
-            email = Unique() + "@mine.test";
+            email = Clinic.Unique() + "@mine.test";
             return Clinic.Client(email, "secret1");
         }
 
@@ -40,20 +36,12 @@ namespace BookingGateway.Tests
         // A practitioner of the given name at a new location.
         private static int Practitioner(string name)
         {
-            return Clinic.Practitioner(Clinic.Location("Mine " + Unique()), 0, name);
+            return Clinic.Practitioner(Clinic.Location("Mine " + Clinic.Unique()), 0, name);
         }
 
         private static void Link(int clientId, int linkedClientId)
         {
             Db.Execute("INSERT INTO BGClientLink (GroupID, ClientID) VALUES (@p0, @p1)", clientId, linkedClientId);
-        }
-
-        // The client signed in through the site's log-on.
-        private static Site SignedIn(string email)
-        {
-            var site = Site.Visitor();
-            Assert.Equal(302, site.Post("/Account/LogOn", new Dictionary<string, string> { { "Email", email }, { "Password", "secret1" } }).Status);
-            return site;
         }
 
         // Follows the redirects from the address (a loop ends the test): the address that answers, with 200.
@@ -82,7 +70,7 @@ namespace BookingGateway.Tests
             Assert.StartsWith("/Mobile/Account/LogOn", Reached(visitor, "/Mobile"));
             Assert.StartsWith("/Mobile/Account/LogOn", Reached(visitor, "/Mobile/Home"));
 
-            var site = SignedIn(email);
+            var site = Site.SignedIn(email, "secret1");
             foreach (string url in new[] { "/", "/MyAppointments", "/MyClasses" })
                 Assert.Equal(Page, Reached(site, url));
             site.UserAgent = Site.Phone;
@@ -98,11 +86,11 @@ namespace BookingGateway.Tests
             string email;
             int client = Client(out email), linked = Client();
             Link(client, linked);
-            int prac = Practitioner("Dr " + Unique());
+            int prac = Practitioner("Dr " + Clinic.Unique());
             int mine = Clinic.Appointment(prac, client, Day.AddHours(10)), theirs = Clinic.Appointment(prac, linked, Day.AddHours(11));
-            int yoga = ClassData.Class(prac, ClassData.ClassType("Yoga " + Unique()), Day.AddDays(1).AddHours(9), 5);
+            int yoga = ClassData.Class(prac, ClassData.ClassType("Yoga " + Clinic.Unique()), Day.AddDays(1).AddHours(9), 5);
             ClassData.Place(yoga, linked);
-            var site = SignedIn(email);
+            var site = Site.SignedIn(email, "secret1");
             var lists = new[] { "id=\"app_" + mine + "\"", "id=\"app_" + theirs + "\"", "id=\"class_" + yoga + "\"" };
 
             string page = site.Get(Page).Body;
@@ -133,11 +121,11 @@ namespace BookingGateway.Tests
             Link(client, allowed);
             Link(client, barred);
             Db.Execute("UPDATE CLIENT SET BGPracOption = 1 WHERE ClientID = @p0", barred);
-            int prac = Practitioner("Dr " + Unique());
+            int prac = Practitioner("Dr " + Clinic.Unique());
             Clinic.Appointment(prac, allowed, Day.AddHours(10));
             Clinic.Appointment(prac, barred, Day.AddHours(11));
 
-            string page = SignedIn(email).Get(Page).Body;
+            string page = Site.SignedIn(email, "secret1").Get(Page).Body;
 
             Assert.Contains("id=\"account-" + allowed + "\"", page);
             Assert.Contains("id=\"email-" + allowed + "\"", page);
@@ -154,15 +142,15 @@ namespace BookingGateway.Tests
             Client(out email);
             int barred = Client(out barredEmail);
             Db.Execute("UPDATE CLIENT SET BGPracOption = 1, ClassAccess = 1 WHERE ClientID = @p0", barred);
-            Practitioner("Dr " + Unique());
+            Practitioner("Dr " + Clinic.Unique());
 
-            string page = SignedIn(email).Get(Page).Body;
+            string page = Site.SignedIn(email, "secret1").Get(Page).Body;
 
             Assert.Contains("No upcoming appointments.", page);
             Assert.Contains("No upcoming classes.", page);
             Assert.Contains("id=\"SendEmailButton\" class=\"ThemeButton btn btn-primary btn-lg btn-block ThreePaddingTopButton\" disabled", page);
             Assert.DoesNotContain("CalendarDownloadAll", page);
-            Assert.Equal("/Mobile/Home/Unavailable", Reached(SignedIn(barredEmail), MobilePage));
+            Assert.Equal("/Mobile/Home/Unavailable", Reached(Site.SignedIn(barredEmail, "secret1"), MobilePage));
         }
 
         // The printed list holds the bookings of every linked client, or of the one asked for; a client who is not
@@ -175,12 +163,12 @@ namespace BookingGateway.Tests
             string email, aloneEmail;
             int client = Client(out email), linked = Client(), other = Client(), alone = Client(out aloneEmail);
             Link(client, linked);
-            string mine = "Dr Mine " + Unique(), theirs = "Dr Theirs " + Unique(), others = "Dr Other " + Unique(), own = "Dr Own " + Unique();
+            string mine = "Dr Mine " + Clinic.Unique(), theirs = "Dr Theirs " + Clinic.Unique(), others = "Dr Other " + Clinic.Unique(), own = "Dr Own " + Clinic.Unique();
             Clinic.Appointment(Practitioner(mine), client, Day.AddHours(10));
             Clinic.Appointment(Practitioner(theirs), linked, Day.AddHours(11));
             Clinic.Appointment(Practitioner(others), other, Day.AddHours(12));
             Clinic.Appointment(Practitioner(own), alone, Day.AddHours(13));
-            var site = SignedIn(email);
+            var site = Site.SignedIn(email, "secret1");
 
             string all = site.Get(print).Body, one = site.Get(print + "/" + linked).Body;
 
@@ -189,7 +177,7 @@ namespace BookingGateway.Tests
             Assert.DoesNotContain(mine, one);
             Assert.Contains(theirs, one);
             Assert.Equal(home, site.Get(print + "/" + other).Header("Location"));
-            string aloneOther = SignedIn(aloneEmail).Get(print + "/" + other).Body;
+            string aloneOther = Site.SignedIn(aloneEmail, "secret1").Get(print + "/" + other).Body;
             Assert.Contains(own, aloneOther);
             Assert.DoesNotContain(others, aloneOther);
         }
@@ -202,12 +190,12 @@ namespace BookingGateway.Tests
             Mail.UseTestServer();
             string email;
             int client = Client(out email);
-            string prac = "Dr Mail " + Unique(), yoga = "Yoga " + Unique();
+            string prac = "Dr Mail " + Clinic.Unique(), yoga = "Yoga " + Clinic.Unique();
             int pracId = Practitioner(prac);
             Clinic.Appointment(pracId, client, Day.AddHours(10));
             ClassData.Place(ClassData.Class(pracId, ClassData.ClassType(yoga), Day.AddDays(1).AddHours(9), 5), client);
-            var site = SignedIn(email);
-            string appsTo = Unique() + "@mail.test", classesTo = Unique() + "@mail.test";
+            var site = Site.SignedIn(email, "secret1");
+            string appsTo = Clinic.Unique() + "@mail.test", classesTo = Clinic.Unique() + "@mail.test";
             Func<string, int, string, string, string> send = (address, clientId, sendApp, sendClass) => site.Post(MobilePage + "/EmailAppointments",
                 new Dictionary<string, string> { { "EmailAddress", address }, { "ClientID", clientId.ToString() }, { "sendApp", sendApp }, { "sendClass", sendClass } }).Body;
 

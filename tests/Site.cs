@@ -51,6 +51,14 @@ namespace BookingGateway.Tests
             return new Site();
         }
 
+        /// <summary>A client signed in through the root log-on form, behind the registration check.</summary>
+        public static Site SignedIn(string email, string password)
+        {
+            Site site = Visitor();
+            Xunit.Assert.Equal(302, site.Post("/Account/LogOn", new Dictionary<string, string> { { "Email", email }, { "Password", password } }).Status);
+            return site;
+        }
+
         public SiteResponse Get(string url)
         {
             return Send("GET", url, null);
