@@ -95,6 +95,9 @@ namespace BookingGateway.Tests
         [InlineData("/BookClassNow/New?shorturl", "id=\"NewGuestClassContainer\"")]
         public void EachEntryOpensTheGuestBooking(string url, string container)
         {
+            // What opens both: a practitioner open to first bookings and a class type guests may book.
+            Clinic.Practitioner(Clinic.Location("Entry " + Clinic.Unique()));
+            ClassData.ClassType("Entry " + Clinic.Unique(), guestsMayBook: true);
             SiteResponse page = Site.Visitor().Get(url);
 
             Assert.Equal(200, page.Status);
