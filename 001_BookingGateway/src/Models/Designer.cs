@@ -300,20 +300,20 @@ namespace BookingGateway.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmComplexTypeAttribute(NamespaceName="FrontDeskModel", Name="BGGetLocationsForClasses_Result")]
+    [EdmComplexTypeAttribute(NamespaceName="FrontDeskModel", Name="LocationDisplay")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class BGGetLocationsForClasses_Result : ComplexObject
+    public class LocationDisplay : ComplexObject
     {
         #region Factory Method
         
         /// <summary>
-        /// Create a new BGGetLocationsForClasses_Result object.
+        /// Create a new LocationDisplay object.
         /// </summary>
         /// <param name="physicalLocationID">Initial value of the PhysicalLocationID property.</param>
-        public static BGGetLocationsForClasses_Result CreateBGGetLocationsForClasses_Result(global::System.Int32 physicalLocationID)
+        public static LocationDisplay CreateLocationDisplay(global::System.Int32 physicalLocationID)
         {
-            BGGetLocationsForClasses_Result businessGetLocationsForClassesResult = new BGGetLocationsForClasses_Result();
+            LocationDisplay businessGetLocationsForClassesResult = new LocationDisplay();
             businessGetLocationsForClassesResult.PhysicalLocationID = physicalLocationID;
             return businessGetLocationsForClassesResult;
         }
@@ -358,6 +358,23 @@ namespace BookingGateway.Models
                 _DisplayName = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DisplayName");
             }
+        }
+
+        /// <summary>
+        /// Not mapped: the same value as PhysicalLocationID (the views post PhysicalLocationID as the
+        /// location id that the models compare with LocationID).
+        /// </summary>
+        public int LocationID
+        {
+            get { return PhysicalLocationID; }
+        }
+
+        /// <summary>
+        /// Not mapped: the same value as DisplayName.
+        /// </summary>
+        public string Name
+        {
+            get { return DisplayName; }
         }
     }
     
