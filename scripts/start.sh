@@ -38,4 +38,4 @@ MONO_GAC_PREFIX=$PWD/stubs/Ef4Resources/gac setsid mono /usr/lib/mono/4.5/fastcg
   /applications=/:"$PWD/001_BookingGateway/src" /socket=tcp:127.0.0.1:$FCGIPORT > "$RUN/fastcgi.log" 2>&1 < /dev/null &
 echo $! > "$RUN/fastcgi.pid"
 nginx -c "$RUN/nginx/nginx.conf" -p "$RUN/nginx"
-echo "The booking site: https://127.0.0.1:$PORT/Booking/New"
+echo "The booking site: https://127.0.0.1:$PORT/BookNow/New?shorturl"

@@ -87,7 +87,7 @@ namespace BookingGateway.Tests
         {
             string email = NewEmail();
             Clinic.Client(email, "secret1");
-            var visitor = Site.Visitor();
+            var visitor = Site.Visitor(logOnUrl.StartsWith("/Mobile") ? Site.Phone : null);
             List<int> held = GuestHolds(visitor);
             Assert.NotEmpty(held);
 
@@ -135,10 +135,13 @@ namespace BookingGateway.Tests
             Assert.Equal("/Account/LogOn", response.Header("Location"));
             foreach (string name in new[] { ".BGA=", "BG_SessionId=" })
                 Assert.Contains(response.Headers, h => h.Key == "Set-Cookie" && h.Value.StartsWith(name + ";") && h.Value.Contains("expires="));
-            Assert.Equal("/Account/LogOn?returnUrl=%2FAccount%2FMyLinkedClients", client.Get("/Account/MyLinkedClients").Header("Location"));
+            foreach (string page in new[] { "/Account/MyLinkedClients", "/Account/MyPreferences", "/MyAppointmentsAndClasses" })
+                Assert.Equal("/Account/LogOn?returnUrl=" + Uri.EscapeDataString(page), client.Get(page).Header("Location"));
+            client.UserAgent = Site.Phone;
             Assert.Equal("/Home/Unavailable", client.Get("/Mobile/Account/UpdateEmailAddress").Header("Location"));
 
             var mobile = SignedInClient(email);
+            mobile.UserAgent = Site.Phone;
             Assert.Equal("/Mobile/Home", mobile.Get("/Mobile/Account/LogOff").Header("Location"));
             Assert.Equal("/Mobile/Account/LogOn", mobile.Get("/Mobile").Header("Location"));
         }
@@ -198,7 +201,7 @@ namespace BookingGateway.Tests
 
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CLIENT c JOIN BGPendingClient p ON p.GuestClientID = c.ClientID WHERE c.ClientID = @p0 AND c.BGVerified = 1 AND p.EmailConfirmed = 1", clientId));
             SignedInClient(email);
-            Assert.Contains("Your email address has already been successfully confirmed.", Site.Visitor().Get("/Mobile/Account/ConfirmEmail?BGResetCode=" + code).Body);
+            Assert.Contains("Your email address has already been successfully confirmed.", Site.Visitor(Site.Phone).Get("/Mobile/Account/ConfirmEmail?BGResetCode=" + code).Body);
             Assert.Contains("The activation code entered was not valid.", Site.Visitor().Get("/Account/ConfirmEmail?BGResetCode=" + Guid.NewGuid().ToString("N")).Body);
         }
 
@@ -238,7 +241,7 @@ namespace BookingGateway.Tests
             InvitedClient(NewEmail(), expired, -1);
             int clientId = InvitedClient(NewEmail(), code, 7);
 
-            string page = Site.Visitor().Get("/Mobile/Account/Activate?BGResetCode=" + expired).Body;
+            string page = Site.Visitor(Site.Phone).Get("/Mobile/Account/Activate?BGResetCode=" + expired).Body;
             Assert.Contains("This activation link has expired.", page);
             Assert.DoesNotContain("<form", page);
             Assert.Contains("Account activation was unsuccessful.", Site.Visitor().Post("/Account/Activate?BGResetCode=" + unknown,
@@ -287,6 +290,8 @@ namespace BookingGateway.Tests
 
             string page = client.Get("/Account/MyPreferences").Body;
             Assert.Contains("id=\"ChangePasswordDialog\"", page);
+            Assert.Contains("<div id=\"ErrorBar\"><b id=\"ErrorBarHeading\"></b> <span id=\"ErrorBarMessage\"></span></div>", page);
+            Assert.Contains("<div id=\"SuccessBar\"><b id=\"SuccessBarHeading\"></b> <span id=\"SuccessBarMessage\"></span></div>", page);
             Assert.Contains("action=\"/Mobile/Account/UpdateEmailAddress\"", page);
             Assert.Contains(email, page);
 
@@ -329,6 +334,7 @@ namespace BookingGateway.Tests
 
             Assert.Contains("Kim " + surname + " has been registered as a linked client.", response.Body);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM BGPendingClient p JOIN BGClientLink l ON l.ClientID = p.GuestClientID WHERE p.Surname = @p0 AND p.ParentID = @p1 AND l.GroupID = @p1", surname, clientId));
+            client.UserAgent = Site.Phone;
             string list = client.Get("/Mobile/Account/MyLinkedClients").Body;
             Assert.Matches("Kim " + surname + "</h4>\\s*<div class=\"\">\\s*<p class=\"LinkedClientStatus Guest\">Guest, awaiting verification", list);
         }
@@ -351,7 +357,7 @@ namespace BookingGateway.Tests
 
             clinic = NewEmail();
             Db.Execute("UPDATE BGSystemData SET EmailRecipient = @p0", clinic);
-            var visitor = Site.Visitor();
+            var visitor = Site.Visitor(Site.Phone);
             Assert.Contains("/Mobile/Account/ContactMeGuest", visitor.Get("/Mobile/Account/ContactMeGuest").Body);
             Assert.Equal("true", visitor.Post("/Mobile/Account/ContactMeGuestSubmit", Form("ContactName", guest, "ContactPhone", "0400000003", "ContactDatesTimes", "Evenings")).Body);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SMSReply WHERE MessageType = 8 AND MessageText LIKE @p0", "Contact request: " + guest + "%0400000003%Evenings%"));

@@ -139,6 +139,7 @@ namespace BookingGateway.Tests
             int locationId = Count("SELECT PhysicalLocationID FROM Practice WHERE PracID = @p0", parent.PracId);
             int professionId = Count("SELECT ProfessionID FROM Practice WHERE PracID = @p0", parent.PracId);
             var site = parent.Site;
+            site.UserAgent = Site.Phone;
             site.Get("/Mobile/Appointment/New");
 
             Assert.Equal("Test " + childEmail, Fields(site.Get("/Mobile/Appointment/SwitchClient?ClientID=" + child).Body)["ClientName"]);
@@ -163,7 +164,7 @@ namespace BookingGateway.Tests
             seenLongAgo.Appointment(DateTime.Today.AddMonths(-8));
             var unsure = new Client(ongoing);
             Func<Client, string, SiteResponse> practitionerStep = (client, unchanged) => client.Site.Post("/Mobile/Appointment/SelectPractitioner",
-                With(Fields(client.Site.Get("/Mobile/Appointment/New").Body), "ConditionHasNotChanged", unchanged));
+                With(Fields(client.Site.Get("/Appointment/New").Body), "ConditionHasNotChanged", unchanged));
 
             Assert.Contains("over 6 months ago", practitionerStep(seenLongAgo, "False").Body);
             Assert.Contains("\"Has it changed?\"", unsure.Site.Post("/Mobile/Appointment/OngoingCare", new Dictionary<string, string> { { "ProfessionID", ongoing.ToString() } }).Body);
@@ -178,7 +179,7 @@ namespace BookingGateway.Tests
         public void SearchesOfferTimesFromTheChosenDateOrFromToday()
         {
             var client = new Client();
-            SiteResponse dates = client.Site.Post("/Mobile/Appointment/SelectPractitioner", Fields(client.Site.Get("/Mobile/Appointment/New").Body));
+            SiteResponse dates = client.Site.Post("/Mobile/Appointment/SelectPractitioner", Fields(client.Site.Get("/Appointment/New").Body));
             string search = dates.Body.Substring(dates.Body.IndexOf("SelectDateTimeExpandedSearchForm"));
             var searchFields = With(Fields(search), "StartTime", "540", "EndTime", "1020");
 
@@ -198,7 +199,7 @@ namespace BookingGateway.Tests
         public void StepBackReleasesTheHeldTimes()
         {
             var client = new Client();
-            List<int> held = Offered(FirstTimes(client, "/Mobile/Appointment/New"));
+            List<int> held = Offered(FirstTimes(client, "/Appointment/New"));
             Assert.Equal(held.Count, Count("SELECT COUNT(*) FROM BGCurrentReservedApp WHERE ClientID = @p0", client.Id));
 
             client.Site.Post("/Mobile/Appointment/StepBack", held.Select((id, i) => new KeyValuePair<string, string>("Apps[" + i + "]", id.ToString())).ToDictionary(p => p.Key, p => p.Value));
@@ -213,12 +214,12 @@ namespace BookingGateway.Tests
         public void TimeTakenBySomeoneElseMeanwhileIsUnavailable()
         {
             var client = new Client();
-            int held = Offered(FirstTimes(client, "/Mobile/Appointment/New")).First();
+            int held = Offered(FirstTimes(client, "/Appointment/New")).First();
             Db.Execute("UPDATE BGCurrentReservedApp SET Expiry = DATEADD(minute, -1, GETDATE()) WHERE ClientID = @p0", client.Id);
             Site.Host.Call("BookingGateway.Utilities.ClinicUtility", "RemoveAllReservedApps");
             var other = new Client();
             Db.Execute("UPDATE CLIENT SET PractitionerID = @p0 WHERE ClientID = @p1", client.PracId, other.Id);
-            int taken = Offered(FirstTimes(other, "/Mobile/Appointment/New")).First();
+            int taken = Offered(FirstTimes(other, "/Appointment/New")).First();
             Assert.Equal(Tomorrow.AddHours(9), Time(taken));
             Assert.Contains("successfully booked", Confirm(other, taken).Body);
 
@@ -260,8 +261,9 @@ namespace BookingGateway.Tests
             var other = new Client();
             int othersApp = other.Appointment(Later.AddHours(9));
 
-            Assert.Equal("/Mobile/Home/Error", client.Site.Get("/Mobile/Appointment/Reschedule/" + othersApp).Header("Location"));
             Assert.Equal("/MyAppointments", client.Site.Get("/Appointment/Reschedule/" + othersApp).Header("Location"));
+            client.Site.UserAgent = Site.Phone;
+            Assert.Equal("/Mobile/Home/Error", client.Site.Get("/Mobile/Appointment/Reschedule/" + othersApp).Header("Location"));
             Assert.StartsWith("/Mobile/Account/LogOn", client.Site.Post("/Mobile/Appointment/ChangeApp", new Dictionary<string, string> {
                 { "AppID", othersApp.ToString() }, { "ClientID", other.Id.ToString() } }).Header("Location"));
             int held = Offered(FirstTimes(client, "/Mobile/Appointment/New")).First();
@@ -296,6 +298,7 @@ namespace BookingGateway.Tests
         {
             var client = new Client();
             int appId = client.Appointment(Tomorrow.AddHours(12));
+            client.Site.UserAgent = Site.Phone;
             Func<string, string> save = notes => client.Site.Post("/Mobile/Appointment/UpdateAppointmentNote", new Dictionary<string, string> {
                 { "AppointmentID", appId.ToString() }, { "ClientID", client.Id.ToString() }, { "Notes", notes } }).Body;
 

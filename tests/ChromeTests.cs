@@ -62,15 +62,19 @@ namespace BookingGateway.Tests
             var site = Unregistered();
             byte[] logo = (byte[])Db.Scalar("SELECT Logo FROM BGSystemData");
             Assert.Equal(logo, site.Get("/Home/Logo").Bytes);
-            Assert.Equal(logo, site.Get("/Mobile/Home/Logo").Bytes);
             SiteResponse style = site.Get("/Style");
             Assert.Equal(200, style.Status);
             Assert.Contains(".ThemeBackground { background-color: #996633; }", style.Body);
             Assert.Contains("a, .ThemeText { color: #996633; }", style.Body);
             Assert.Contains("<script src=\"/lib/js-cookie/dist/js.cookie.min.js\">", site.Get("/Home/EmbedRedirect").Body);
             Assert.Equal(200, site.Get("/lib/js-cookie/dist/js.cookie.min.js").Status);
-            foreach (string url in new[] { "/Home/EmbedRedirect", "/Mobile/Home/EmbedRedirect", "/Home/Unavailable", "/Home/Error", "/Mobile/Home/OpeningHours" })
+            foreach (string url in new[] { "/Home/EmbedRedirect", "/Home/Unavailable", "/Home/Error" })
                 Assert.True(site.Get(url).Status == 200, url);
+            var phone = Unregistered();
+            phone.UserAgent = Site.Phone;
+            Assert.Equal(logo, phone.Get("/Mobile/Home/Logo").Bytes);
+            foreach (string url in new[] { "/Mobile/Home/EmbedRedirect", "/Mobile/Home/OpeningHours" })
+                Assert.True(phone.Get(url).Status == 200, url);
             Assert.Equal(200, site.Post("/Home/SetSessionIsEmbedded", new Dictionary<string, string> { { "isEmbedded", "true" } }).Status);
             Assert.Equal(200, Site.Visitor().Post("/Account/RefeshPBG", new Dictionary<string, string> { { "junk", "" } }).Status);
         }

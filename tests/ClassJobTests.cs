@@ -54,6 +54,7 @@ namespace BookingGateway.Tests
             Assert.Equal(200, page.Status);
             Assert.Contains("Class_init()", page.Body);
             Assert.Contains("data-clientid=\"" + child + "\"", page.Body);
+            site.UserAgent = Site.Phone;
             Assert.Contains("id=\"SelectClassTypeHolder\"", site.Get("/Mobile/Class/New").Body);
             Assert.Equal("[" + yoga + "]", Post(site, "/Mobile/Class/ClassTypesAtLocation", new Dictionary<string, string> { { "PhysLocationID", location.ToString() } }).Body);
             Assert.Equal("[true,true,true,true,true,true,true]", Post(site, "/Mobile/BookClassNow/GetPracDaysAvailable", new Dictionary<string, string> { { "SelectedLocations", location.ToString() } }).Body);
@@ -174,6 +175,7 @@ namespace BookingGateway.Tests
                 Db.Execute("UPDATE BGSystemData SET AllowGuestNewBookings = false");
                 Site site = Site.SignedIn(email, "secret");
                 Assert.Equal(302, site.Get("/Class/New").Status);
+                site.UserAgent = Site.Phone;
                 Assert.Equal("/Mobile/Account/LogOn", site.Get("/Mobile/Class/New").Header("Location"));
             }
             finally
@@ -196,6 +198,7 @@ namespace BookingGateway.Tests
             ClassData.Place(booked, client);
             ClassData.Place(booked, other);
             Site site = Site.SignedIn(email, "secret");
+            site.UserAgent = Site.Phone;
 
             string change = site.Get("/Mobile/Class/Change?groupAppID=" + booked + "&ClientID=" + client).Body;
             Assert.Contains("Yoga " + name, change);

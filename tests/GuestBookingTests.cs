@@ -84,8 +84,8 @@ namespace BookingGateway.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CLIENT WHERE ClientID = @p0 AND BGVerified = 1 AND BGEmail = @p1", client, email));
         }
 
-        // Each entry opens a guest booking's first step: the short URL, the root pages reached with "shorturl", the Mobile
-        // class page, and the log-on page, which holds both.
+        // Each entry opens a guest booking's first step: on a phone the short URL, the Mobile class page and the log-on
+        // page, which holds both; on a computer the root pages reached with "shorturl".
         [Theory]
         [InlineData("/Booking/New", "id=\"NewGuestAppointmentContainer\"")]
         [InlineData("/BookNow/New?shorturl", "id=\"NewGuestAppointmentContainer\"")]
@@ -98,7 +98,7 @@ namespace BookingGateway.Tests
             // What opens both: a practitioner open to first bookings and a class type guests may book.
             Clinic.Practitioner(Clinic.Location("Entry " + Clinic.Unique()));
             ClassData.ClassType("Entry " + Clinic.Unique(), guestsMayBook: true);
-            SiteResponse page = Site.Visitor().Get(url);
+            SiteResponse page = Site.Visitor(url.Contains("shorturl") ? null : Site.Phone).Get(url);
 
             Assert.Equal(200, page.Status);
             Assert.Contains(container, page.Body);
@@ -190,7 +190,7 @@ namespace BookingGateway.Tests
             try
             {
                 Db.Execute("UPDATE BGSystemData SET AllowBookingsForNewRegistrations = false");
-                var guest = Site.Visitor();
+                var guest = Site.Visitor(Site.Phone);
                 Assert.Equal("/Mobile/Home", guest.Get("/Booking/New").Header("Location"));
                 Assert.Equal("/Account/LogOn", guest.Get("/BookNow/New?shorturl").Header("Location"));
                 Assert.Equal("/Account/LogOn", guest.Get("/BookClassNow/New?shorturl").Header("Location"));
@@ -199,14 +199,14 @@ namespace BookingGateway.Tests
                 Assert.DoesNotContain("id=\"NewGuestClassContainer\"", logOn);
 
                 Db.Execute("UPDATE BGSystemData SET AllowBookingsForNewRegistrations = true, GuestClassAccess = 1");
-                guest = Site.Visitor();
+                guest = Site.Visitor(Site.Phone);
                 Assert.Equal("/Booking/New", guest.Get("/Mobile/BookClassNow/New").Header("Location"));
                 Assert.Contains("NewGuestAppointmentContainer", guest.Get("/Booking/New").Body);
             }
             finally
             {
                 Db.Execute("UPDATE BGSystemData SET AllowBookingsForNewRegistrations = true, GuestClassAccess = 0");
-                Site.Visitor().Get("/Booking/New");
+                Site.Visitor(Site.Phone).Get("/Booking/New");
             }
         }
 

@@ -15,7 +15,7 @@ namespace BookingGateway.Tests
             Site.Host.SetRegistrationCheck(true);
             var site = new Site();
 
-            var response = site.Get("/Mobile/BookNow/New");
+            var response = site.Get("/BookNow/New");
 
             Assert.Equal(302, response.Status);
             Assert.Equal("/ConfigError.aspx", response.Header("Location"));
@@ -33,7 +33,7 @@ namespace BookingGateway.Tests
         [Fact]
         public void LogOffExpiresTheAuthenticationAndSessionCookies()
         {
-            var response = Site.Visitor().Get("/Mobile/Account/LogOff");
+            var response = Site.Visitor().Get("/Account/LogOff");
 
             var cookies = response.Headers.Where(h => h.Key == "Set-Cookie").Select(h => h.Value).ToList();
             foreach (string name in new[] { ".BGA=", "BG_SessionId=" })

@@ -67,6 +67,7 @@ namespace BookingGateway.Tests
             Client(out email);
             var visitor = Site.Visitor();
             Assert.StartsWith("/Account/LogOn", Reached(visitor, "/"));
+            visitor.UserAgent = Site.Phone;
             Assert.StartsWith("/Mobile/Account/LogOn", Reached(visitor, "/Mobile"));
             Assert.StartsWith("/Mobile/Account/LogOn", Reached(visitor, "/Mobile/Home"));
 
@@ -76,6 +77,28 @@ namespace BookingGateway.Tests
             site.UserAgent = Site.Phone;
             foreach (string url in new[] { "/", "/Mobile", "/Mobile/Home", "/Mobile/MyAppointments", "/Mobile/MyClasses" })
                 Assert.Equal(MobilePage, Reached(site, url));
+        }
+
+        // On a computer the page's links into the Mobile area (the booking buttons, an appointment's reschedule) open the
+        // root site's whole pages, the appointment kept; what the page's scripts load stays in the area.
+        [Fact]
+        public void OnAComputerThePagesLinksOpenWholePages()
+        {
+            string email;
+            int client = Client(out email);
+            int appId = Clinic.Appointment(Practitioner("Dr " + Clinic.Unique()), client, Day.AddHours(10));
+            var site = Site.SignedIn(email, "secret1");
+            string page = site.Get(Page).Body;
+            string reschedule = Regex.Match(page, "MyAppointmentsAndClasses_URL_Appointment_Reschedule = '([^']+)'").Groups[1].Value + "/" + appId;
+
+            foreach (string link in Regex.Matches(page, "location.href='([^']+)'").Cast<Match>().Select(m => m.Groups[1].Value).Concat(new[] { reschedule }))
+            {
+                string reached = Reached(site, link);
+                Assert.False(reached.StartsWith("/Mobile"), link + " led to " + reached);
+                Assert.Contains("<html>", site.Get(reached).Body);
+            }
+            Assert.Equal("/Appointment/Reschedule/" + appId, Reached(site, reschedule));
+            Assert.Equal(200, site.Get(MobilePage + "/UpdateScheduledAppointments", fromScript: true).Status);
         }
 
         // The page and its refresh partials list the bookings of the client and of the linked clients, the desktop
@@ -94,11 +117,11 @@ namespace BookingGateway.Tests
             var lists = new[] { "id=\"app_" + mine + "\"", "id=\"app_" + theirs + "\"", "id=\"class_" + yoga + "\"" };
 
             string page = site.Get(Page).Body;
+            site.UserAgent = Site.Phone;
             foreach (string url in new[] { "/IndexPartial", "/Refresh" })
                 Assert.All(lists, id => Assert.Contains(id, site.Get(MobilePage + url).Body));
             Assert.All(lists.Take(2), id => Assert.Contains(id, site.Get(MobilePage + "/UpdateScheduledAppointments").Body));
             Assert.Contains(lists[2], site.Get(MobilePage + "/UpdateScheduledClasses").Body);
-            site.UserAgent = Site.Phone;
             string phonePage = site.Get(MobilePage).Body;
 
             Assert.All(lists, id => Assert.Contains(id, page));
@@ -150,15 +173,17 @@ namespace BookingGateway.Tests
             Assert.Contains("No upcoming classes.", page);
             Assert.Contains("id=\"SendEmailButton\" class=\"ThemeButton btn btn-primary btn-lg btn-block ThreePaddingTopButton\" disabled", page);
             Assert.DoesNotContain("CalendarDownloadAll", page);
-            Assert.Equal("/Mobile/Home/Unavailable", Reached(Site.SignedIn(barredEmail, "secret1"), MobilePage));
+            var barredSite = Site.SignedIn(barredEmail, "secret1");
+            barredSite.UserAgent = Site.Phone;
+            Assert.Equal("/Mobile/Home/Unavailable", Reached(barredSite, MobilePage));
         }
 
         // The printed list holds the bookings of every linked client, or of the one asked for; a client who is not
         // linked is not printed, in either area.
         [Theory]
-        [InlineData(Page + "/Print", "/")]
-        [InlineData(MobilePage + "/Print", "/Mobile/Home")]
-        public void PrintListsTheLinkedClientsBookingsAndNoOtherClients(string print, string home)
+        [InlineData(Page + "/Print", "/", null)]
+        [InlineData(MobilePage + "/Print", "/Mobile/Home", Site.Phone)]
+        public void PrintListsTheLinkedClientsBookingsAndNoOtherClients(string print, string home, string userAgent)
         {
             string email, aloneEmail;
             int client = Client(out email), linked = Client(), other = Client(), alone = Client(out aloneEmail);
@@ -169,6 +194,7 @@ namespace BookingGateway.Tests
             Clinic.Appointment(Practitioner(others), other, Day.AddHours(12));
             Clinic.Appointment(Practitioner(own), alone, Day.AddHours(13));
             var site = Site.SignedIn(email, "secret1");
+            site.UserAgent = userAgent ?? site.UserAgent;
 
             string all = site.Get(print).Body, one = site.Get(print + "/" + linked).Body;
 
@@ -177,7 +203,9 @@ namespace BookingGateway.Tests
             Assert.DoesNotContain(mine, one);
             Assert.Contains(theirs, one);
             Assert.Equal(home, site.Get(print + "/" + other).Header("Location"));
-            string aloneOther = Site.SignedIn(aloneEmail, "secret1").Get(print + "/" + other).Body;
+            var aloneSite = Site.SignedIn(aloneEmail, "secret1");
+            aloneSite.UserAgent = site.UserAgent;
+            string aloneOther = aloneSite.Get(print + "/" + other).Body;
             Assert.Contains(own, aloneOther);
             Assert.DoesNotContain(others, aloneOther);
         }

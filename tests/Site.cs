@@ -44,11 +44,13 @@ namespace BookingGateway.Tests
             }
         }
 
-        /// <summary>A visitor behind the registration check, as the jobs' tests begin.</summary>
-        public static Site Visitor()
+        /// <summary>A visitor behind the registration check, as the jobs' tests begin; on a computer unless another User-Agent is given.</summary>
+        public static Site Visitor(string userAgent = null)
         {
             Host.SetRegistrationCheck(false);
-            return new Site();
+            var site = new Site();
+            site.UserAgent = userAgent ?? site.UserAgent;
+            return site;
         }
 
         /// <summary>A client signed in through the root log-on form, behind the registration check.</summary>
@@ -59,9 +61,10 @@ namespace BookingGateway.Tests
             return site;
         }
 
-        public SiteResponse Get(string url)
+        /// <summary>A GET as a page opens it, or as a page's script sends it (jQuery's X-Requested-With header).</summary>
+        public SiteResponse Get(string url, bool fromScript = false)
         {
-            return Send("GET", url, null);
+            return Send("GET", url, null, fromScript);
         }
 
         public SiteResponse Post(string url, IDictionary<string, string> form)
@@ -69,10 +72,12 @@ namespace BookingGateway.Tests
             return Send("POST", url, Encoding.UTF8.GetBytes(string.Join("&", form.Select(f => WebUtility.UrlEncode(f.Key) + "=" + WebUtility.UrlEncode(f.Value)))));
         }
 
-        private SiteResponse Send(string method, string url, byte[] body)
+        private SiteResponse Send(string method, string url, byte[] body, bool fromScript = false)
         {
             string[] parts = url.Split(new[] { '?' }, 2);
             var headers = new Dictionary<string, string> { { "User-Agent", UserAgent } };
+            if (fromScript)
+                headers["X-Requested-With"] = "XMLHttpRequest";
             if (cookies.Count > 0)
                 headers["Cookie"] = string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value));
             if (body != null)

@@ -173,6 +173,12 @@ namespace BookingGateway.TestHost
                 return headers.TryGetValue(name, out value) ? value : null;
             }
 
+            // The headers HttpWorkerRequest has no index for (X-Requested-With among them), which Request.Headers lists.
+            public override string[][] GetUnknownRequestHeaders()
+            {
+                return headers.Where(h => GetKnownRequestHeaderIndex(h.Key) < 0).Select(h => new[] { h.Key, h.Value }).ToArray();
+            }
+
             public override byte[] GetPreloadedEntityBody() { return body; }
             public override int GetPreloadedEntityBodyLength() { return body.Length; }
             public override int GetTotalEntityBodyLength() { return body.Length; }

@@ -237,6 +237,7 @@ namespace BookingGateway.Controllers
             return Json(new ClinicUtility().SendContactRequest(Convert.ToInt32(User.Identity.Name), new ClinicUtility().ClientIPAddress(Request), Model.ContactPhone, Model.ContactDatesTimes, ((Config)Session["Config"]).ClientEmail, Model.ContactBookingLocation));
         }
 
+        [MyAuthorize(Roles = "Client")]
         public ActionResult MyPreferences()
         {
             // With no ClientID in session, Convert.ToInt32 of null gives 0.

@@ -12,6 +12,7 @@ namespace BookingGateway.Controllers
     public class MyAppointmentsAndClassesController : BaseController
     {
         // GET: MyAppointmentsAndClasses
+        [MyAuthorize(Roles = "Client")]
         public ActionResult Index()
         {
             return View();

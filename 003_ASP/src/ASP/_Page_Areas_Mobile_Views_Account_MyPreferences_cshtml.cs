@@ -475,6 +475,10 @@ WriteLiteral(" />\r\n");
             #line hidden
 WriteLiteral("</div>");
 
+// The bars that ShowError and ShowSuccess fill and slide in (styled in ~/Content/Site.css).
+WriteLiteral("\r\n<div id=\"ErrorBar\"><b id=\"ErrorBarHeading\"></b> <span id=\"ErrorBarMessage\"></span></div>\r\n" +
+"<div id=\"SuccessBar\"><b id=\"SuccessBarHeading\"></b> <span id=\"SuccessBarMessage\"></span></div>\r\n");
+
         }
     }
 }

@@ -93,14 +93,16 @@ namespace BookingGateway.Areas.Mobile.Controllers
                     ((Config)filterContext.HttpContext.Session[SessionKey.Config]).BookingTypeParam = EnumID.BookingType.ThreeRings;
             }
 
-            // A visitor not detected as mobile but asking for the mobile view is sent to the same
-            // controller and action outside the area, keeping every query value.
-            if (!new ClinicUtility().IsMobile(Request, Session) && Request.RawUrl.ToLower().Contains("?v=m") && !Request.IsAjaxRequest())
+            // A visitor not detected as mobile but asking for the mobile view, or opening a page of the area (not a
+            // piece that a root page renders or a script loads), is sent to the same controller, action and id outside
+            // the area, keeping every query value.
+            if (!new ClinicUtility().IsMobile(Request, Session) && (Request.RawUrl.ToLower().Contains("?v=m") || (string)RouteData.DataTokens["area"] == "Mobile" && Request.HttpMethod == "GET" && !filterContext.IsChildAction) && !Request.IsAjaxRequest())
             {
                 RouteValueDictionary data = new RouteValueDictionary() {
                     { "controller", filterContext.ActionDescriptor.ControllerDescriptor.ControllerName },
                     { "action", filterContext.ActionDescriptor.ActionName },
-                    { "area", string.Empty}
+                    { "area", string.Empty},
+                    { "id", RouteData.Values["id"] }
                 };
                 // Query keys with the same name as controller, action or area make Add throw.
                 foreach (String key in Request.QueryString.AllKeys)
