@@ -318,7 +318,8 @@ namespace BookingGateway.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CLIENT WHERE ClientID = @p0 AND BGEmail = @p1 AND BGPassword = @p2", clientId, email, Hash("secret1")));
         }
 
-        // J10: the client registers a linked client, who is linked to the account and listed with its status.
+        // J10: the client registers a linked client who shares the client's details (the e-mail address among them), who
+        // is linked to the account and listed with its status.
         [Fact]
         public void ClientRegistersALinkedClientAndSeesItsStatus()
         {
@@ -327,13 +328,16 @@ namespace BookingGateway.Tests
             int clientId = Clinic.Client(email, "secret1");
             var client = SignedInClient(email);
             Assert.Contains("No linked client.", client.Get("/Account/MyLinkedClients").Body);
-            Assert.Contains("<form action=\"/Mobile/Account/LinkedClient\" method=\"post\">", client.Get("/Account/LinkedClient").Body);
+            string page = client.Get("/Account/LinkedClient").Body;
+            Assert.Contains("<form action=\"/Mobile/Account/LinkedClient\" method=\"post\">", page);
+            Assert.Contains("find('#Email').attr('parent', '" + email + "')", page);
 
             SiteResponse response = client.Post("/Mobile/Account/LinkedClient", Form("ExistingClient", "false", "HasOwnContactDetails", "false",
-                "Name", "Kim", "Surname", surname, "DateOfBirth", "01/02/2015", "Gender", "1", "DynamicPhoneNumber", "0400000001"));
+                "Name", "Kim", "Surname", surname, "DateOfBirth", "01/02/2015", "Gender", "1", "DynamicPhoneNumber", "0400000001", "Email", email));
 
             Assert.Contains("Kim " + surname + " has been registered as a linked client.", response.Body);
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM BGPendingClient p JOIN BGClientLink l ON l.ClientID = p.GuestClientID WHERE p.Surname = @p0 AND p.ParentID = @p1 AND l.GroupID = @p1", surname, clientId));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM BGPendingClient p JOIN BGClientLink l ON l.ClientID = p.GuestClientID WHERE p.Surname = @p0 AND p.ParentID = @p1 AND l.GroupID = @p1 AND p.ClientEmail = @p2",
+                surname, clientId, email));
             client.UserAgent = Site.Phone;
             string list = client.Get("/Mobile/Account/MyLinkedClients").Body;
             Assert.Matches("Kim " + surname + "</h4>\\s*<div class=\"\">\\s*<p class=\"LinkedClientStatus Guest\">Guest, awaiting verification", list);

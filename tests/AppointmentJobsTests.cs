@@ -152,6 +152,19 @@ namespace BookingGateway.Tests
             Assert.Equal("true", site.Get("/Mobile/Appointment/CanClientMakeBooking").Body);
         }
 
+        // A client whose usual practitioner offers no appointment type online is offered the types of the first profession
+        // that has any.
+        [Fact]
+        public void FirstStepOffersAProfessionsTypesWhenTheUsualPractitionerHasNone()
+        {
+            var client = new Client();
+            Db.Execute("DELETE FROM PracAppType WHERE PracID = @p0", client.PracId);
+            int profession = Count("SELECT ProfessionID FROM Practice WHERE PracID = @p0", client.PracId);
+            Clinic.AppType(Clinic.Practitioner(Clinic.Location("Appointments " + Guid.NewGuid()), profession), "Assessment");
+
+            Assert.True(int.Parse(Fields(client.Site.Get("/Appointment/New").Body)["AppTypeID"]) > 0);
+        }
+
         // A profession may take online bookings only from clients it has seen lately, or ask first whether their
         // condition has changed: the step after the practitioner says why the client cannot book, or goes on once the
         // client confirms.

@@ -109,12 +109,13 @@ namespace BookingGateway.Models
             }
             // With more than one default practitioner, appointment types come from the first
             // profession that has any; otherwise each default practitioner is tried in turn before
-            // falling back to professions.
+            // falling back to professions. The "Select Location" placeholder row has no profession.
+            List<SelectListItem> bookableProfessions = Professions.Where(p => p.Value != string.Empty).ToList();
             if (DefaultPractitioners.Count() > 1)
             {
-                for (var i = 0; i < Professions.Count(); i++)
+                for (var i = 0; i < bookableProfessions.Count; i++)
                 {
-                    AppointmentTypes = utility.GetAppTypesByProfession(Convert.ToInt32(Professions[i].Value), Client.ClientID);
+                    AppointmentTypes = utility.GetAppTypesByProfession(Convert.ToInt32(bookableProfessions[i].Value), Client.ClientID);
                     if (AppointmentTypes.Count > 0)
                     {
                         break;
@@ -135,9 +136,9 @@ namespace BookingGateway.Models
                 // there are no default practitioners.
                 if (AppointmentTypes.Count == 0)
                 {
-                    for (var i = 0; i < Professions.Count(); i++)
+                    for (var i = 0; i < bookableProfessions.Count; i++)
                     {
-                        AppointmentTypes = utility.GetAppTypesByProfession(Convert.ToInt32(Professions[i].Value), Client.ClientID);
+                        AppointmentTypes = utility.GetAppTypesByProfession(Convert.ToInt32(bookableProfessions[i].Value), Client.ClientID);
                         if (AppointmentTypes.Count > 0)
                         {
                             break;

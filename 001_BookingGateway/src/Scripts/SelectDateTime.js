@@ -79,4 +79,12 @@ function SelectDateTime_init() {
     $('#SearchTabBtn, .AppointmentSearchLink').click(function () { SelectDateTime_Tab(true); return false; });
     SelectDateTime_Tab(false);
     SelectDateTime_Search();
+
+    // What is booked: the first step's choices, which its headings show.
+    var appType = $('#Content1 #AccordionAppointmentType .AccordionHeadingText').text();
+    $('.NextAvailSummaryPracChoice').text($('#Content1 #AccordionPractitioner .AccordionHeadingText').text());
+    $('.NextAvailSummaryLocChoice').text($('#Content1 #AccordionLocation .AccordionHeadingText').text());
+    $('.NextAvailSummaryAppTypeChoice').text(appType);
+    if (isVowel(appType[0]))
+        $('.VowelReplace').text('an');
 }

@@ -41,12 +41,20 @@ function SelectPractitioner_OngoingCare() {
     });
 }
 
+// The heading of a section of the step shows the choice made in it (the next steps' summaries read them).
+function SelectPractitioner_Choice(section, radio) {
+    var label = $('label[for="' + radio.attr('id') + '"]');
+    $('#' + section + ' .AccordionHeadingText').text($.trim(label.find('.AppTypeDescription').text() || label.text()));
+}
+
 function SelectPractitioner_Choose(loc, prof, pracId) {
     SelectPractitioner_Field('LocationID').val(loc);
     SelectPractitioner_Field('ProfessionID').val(prof);
     SelectPractitioner_Field('AppTypeProfessionID').val(prof);
     $('[name="rdbLocationGrp"][value="' + loc + '"]').prop('checked', true);
     $('#Location' + loc + ' [name="rdbProfessionGrp"][value="' + prof + '"]').prop('checked', true);
+    SelectPractitioner_Choice('AccordionLocation', $('[name="rdbLocationGrp"]:checked'));
+    SelectPractitioner_Choice('AccordionHealthService', $('[name="rdbProfessionGrp"]:checked'));
     if ($('#Location' + loc).length) {
         $('.ProfsInLoc').hide();
         $('#Location' + loc).show();
@@ -69,10 +77,12 @@ function SelectPractitioner_init() {
     });
     $(document).on('change.SelectPractitioner', '[name="rdbPractitionerGrp"]', function () {
         SelectPractitioner_Field('PractitionerIDs').val(this.value);
+        SelectPractitioner_Choice('AccordionPractitioner', $(this));
         SelectPractitioner_FilterAppTypes();
     });
     $(document).on('change.SelectPractitioner', '[name="rdbAppTypeGrp"]', function () {
         SelectPractitioner_Field('AppTypeID').val(this.value);
+        SelectPractitioner_Choice('AccordionAppointmentType', $(this));
     });
     // Another linked client: that client's usual location, profession and practitioners.
     $(document).on('change.SelectPractitioner', '[name="rdbClientsGrp"]', function () {

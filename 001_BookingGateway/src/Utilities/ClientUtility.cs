@@ -588,7 +588,7 @@ namespace BookingGateway.Utilities
                         Name = c.Name,
                         Surname = c.Surname,
                         Title = c.Title,
-                        Email = c.Email,
+                        ClientEmail = c.Email,
                         ParentID = c.ClientID
                     }).First();
         }
