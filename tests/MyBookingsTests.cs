@@ -178,19 +178,21 @@ namespace BookingGateway.Tests
             Assert.Equal("/Mobile/Home/Unavailable", Reached(barredSite, MobilePage));
         }
 
-        // The printed list holds the bookings of every linked client, or of the one asked for; a client who is not
-        // linked is not printed, in either area.
+        // The printed list holds the bookings of every linked client, or of the one asked for, each class beside its
+        // client's name; a client who is not linked is not printed, in either area.
         [Theory]
         [InlineData(Page + "/Print", "/", null)]
         [InlineData(MobilePage + "/Print", "/Mobile/Home", Site.Phone)]
         public void PrintListsTheLinkedClientsBookingsAndNoOtherClients(string print, string home, string userAgent)
         {
-            string email, aloneEmail;
-            int client = Client(out email), linked = Client(), other = Client(), alone = Client(out aloneEmail);
+            string email, linkedEmail, aloneEmail;
+            int client = Client(out email), linked = Client(out linkedEmail), other = Client(), alone = Client(out aloneEmail);
             Link(client, linked);
             string mine = "Dr Mine " + Clinic.Unique(), theirs = "Dr Theirs " + Clinic.Unique(), others = "Dr Other " + Clinic.Unique(), own = "Dr Own " + Clinic.Unique();
             Clinic.Appointment(Practitioner(mine), client, Day.AddHours(10));
-            Clinic.Appointment(Practitioner(theirs), linked, Day.AddHours(11));
+            int theirsId = Practitioner(theirs);
+            Clinic.Appointment(theirsId, linked, Day.AddHours(11));
+            ClassData.Place(ClassData.Class(theirsId, ClassData.ClassType("Pilates " + Clinic.Unique()), Day.AddHours(15), 5), linked);
             Clinic.Appointment(Practitioner(others), other, Day.AddHours(12));
             Clinic.Appointment(Practitioner(own), alone, Day.AddHours(13));
             var site = Site.SignedIn(email, "secret1");
@@ -202,6 +204,7 @@ namespace BookingGateway.Tests
             Assert.Contains(theirs, all);
             Assert.DoesNotContain(mine, one);
             Assert.Contains(theirs, one);
+            Assert.All(new[] { all, one }, list => Assert.Contains("AppointmentPatient\">Test " + linkedEmail + "</span>", list.Substring(list.IndexOf("floatLeft MyClasses"))));
             Assert.Equal(home, site.Get(print + "/" + other).Header("Location"));
             var aloneSite = Site.SignedIn(aloneEmail, "secret1");
             aloneSite.UserAgent = site.UserAgent;

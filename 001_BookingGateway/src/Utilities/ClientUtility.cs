@@ -411,7 +411,8 @@ namespace BookingGateway.Utilities
                         Address3 = c.Address3,
                         LocationPhone = c.LocationPhone,
                         LocationEmail = c.LocationEmail,
-                        ClientID = ClientID
+                        ClientID = ClientID,
+                        ClientName = thisClient.Name + " " + thisClient.Surname
                     }).ToList();
 
             }
@@ -438,7 +439,8 @@ namespace BookingGateway.Utilities
                     Address3 = c.Address3,
                     LocationPhone = c.LocationPhone,
                     LocationEmail = c.LocationEmail,
-                    ClientID = ClientID
+                    ClientID = ClientID,
+                    ClientName = LinkedAccounts.First(x => x.ClientID == ClientID).Name
                 })).ToList();
             }
 
