@@ -169,9 +169,9 @@ namespace BookingGateway.Areas.Admin.Controllers
                 ExportDataBuilder.AppendLine(activityRow);
             }
 
-            // ASCII encoding turns every non-ASCII character (accented letters in translated
-            // headers or e-mail addresses) into '?', so the byte count equals the character count.
-            byte[] content = Encoding.ASCII.GetBytes(ExportDataBuilder.ToString());
+            // UTF-8 encoding keeps non-ASCII characters (accented letters in translated
+            // headers or e-mail addresses), so the byte count may exceed the character count.
+            byte[] content = Encoding.UTF8.GetBytes(ExportDataBuilder.ToString());
 
             Response.Clear();
             Response.AddHeader("content-disposition", "attachment; filename=Export.Csv");
