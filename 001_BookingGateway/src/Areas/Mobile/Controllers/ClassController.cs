@@ -219,6 +219,11 @@ namespace BookingGateway.Areas.Mobile.Controllers
                 ClientID = Convert.ToInt32(User.Identity.Name);
             }
 
+            if (!((Config)Session["Config"]).LinkedAccounts.Any(l => l.ClientID == ClientID))
+            {
+                return new HttpStatusCodeResult(401, string.Format("You do not have access to that class note."));
+            }
+
             ViewBag.AppID = AppID;
             ViewBag.ClientID = ClientID;
             var result = new ClinicUtility().GetClassNote(AppID, ClientID);
