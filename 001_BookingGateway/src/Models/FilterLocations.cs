@@ -28,8 +28,8 @@ namespace BookingGateway.Models
             // Taken from LocationsWithProfessionsGuest; the untouched maps are kept so the default
             // case at the end can restore them.
             var LWPwithDeactivated = Utility.LocationsWithProfessionsGuest();
-            LocsWithProfs = LWPwithDeactivated.LocsWithProfs;
-            ProfsWithLocs = LWPwithDeactivated.ProfsWithLocs;
+            LocsWithProfs = LWPwithDeactivated.LocsWithProfs.ToDictionary(a => a.Key, a => a.Value.ToList());
+            ProfsWithLocs = LWPwithDeactivated.ProfsWithLocs.ToDictionary(a => a.Key, a => a.Value.ToList());
 
             var LWPnoDeactivated = new List<SelectListItem>();
             foreach (KeyValuePair<SelectListItem, List<SelectListItem>> loc in LocsWithProfs)
@@ -66,8 +66,8 @@ namespace BookingGateway.Models
                 // reduce locs and profs to with location param if not deactivated
                 LocsWithProfs = LocsWithProfs.Where(a => SessionObj.LocationParam.Contains(a.Key.Value)).ToDictionary(a => a.Key, a => a.Value);
                 // Despite the name nothing is removed from the dictionary; the location lists of
-                // the other professions are trimmed in place. Those lists are shared with
-                // LWPwithDeactivated, so the default-case restore sees the trimmed lists too.
+                // the other professions are trimmed in place. Those lists are copies, so the
+                // default-case restore still sees the untouched lists in LWPwithDeactivated.
                 var KeysToRemove = ProfsWithLocs.Where(a => !SessionObj.LocationParam.Contains(a.Key.Value)).ToList();
                 foreach (KeyValuePair<SelectListItem, List<SelectListItem>> kvp in KeysToRemove)
                 {
@@ -93,7 +93,7 @@ namespace BookingGateway.Models
 
                 // reduce loc and prof lists
                 var KeysToRemove = LocsWithProfs.Where(a => !SessionObj.ServiceParam.Contains(a.Key.Value)).ToList();
-                // As above, this trims the shared lists in place and removes no keys.
+                // As above, this trims the copied lists in place and removes no keys.
                 foreach (KeyValuePair<SelectListItem, List<SelectListItem>> kvp in KeysToRemove)
                 {
                     kvp.Value.RemoveAll(a => !SessionObj.ServiceParam.Contains(a.Value));
@@ -109,7 +109,7 @@ namespace BookingGateway.Models
             if (LocsWithProfs.Count() == 0 || ProfsWithLocs.Count() == 0)
             {
                 // If either map ends up empty, everything goes back to the unfiltered lists so the
-                // page never shows an empty selector; lists trimmed in place above stay trimmed.
+                // page never shows an empty selector.
                 Professions = Utility.Professions();
                 Locations = LWPnoDeactivated.Where(a => CurPracList.Any(b => b.Value == a.Value)).ToList();
                 LocsWithProfs = LWPwithDeactivated.LocsWithProfs;
