@@ -94,10 +94,10 @@ namespace BookingGateway.Models
             }
             else
             {
-                // This branch runs only when SelectDateTime is null, so reading MinTime here
-                // throws a NullReferenceException.
-                LastAppTimeSpecific = DateTime.Today.AddHours(SelectDateTime.MinTime);
-                FirstAppTimeSpecific = DateTime.Today.AddHours(SelectDateTime.MinTime);
+                // This branch runs only when SelectDateTime is null, so no MinTime is available
+                // and both times fall back to the start of today.
+                LastAppTimeSpecific = DateTime.Today;
+                FirstAppTimeSpecific = DateTime.Today;
             }
         }
     }
