@@ -75,12 +75,12 @@ namespace BookingGateway.Models
 					Locations = tempLocWithNoProfFilter.Where(a => Professions.Any(b => b.Value.ToString() == a.Value)).ToList();
 				}
 				LocsWithProfs = LocsWithProfs.Where(a => SessionObj.LocationParam.Contains(a.Key.Value)).ToDictionary(a => a.Key, a => a.Value);
-				// The RemoveAll calls change the lists inside the dictionary values, which are the
-				// same lists held by locProfs, so the fallback below restores the keys but not the
-				// removed entries.
-				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> ProfWithLoc in ProfsWithLocs.Where(a => !Locations.Any(b => b.Value == a.Key.Value)))
+				// The RemoveAll calls change copies of the lists inside the dictionary values, so the
+				// lists held by locProfs stay whole for the fallback below.
+				ProfsWithLocs = ProfsWithLocs.ToDictionary(a => a.Key, a => new List<SelectListItem>(a.Value));
+				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> ProfWithLoc in ProfsWithLocs)
 				{
-					ProfWithLoc.Value.RemoveAll(a => a.Value == ProfWithLoc.Key.Value);
+					ProfWithLoc.Value.RemoveAll(a => !Locations.Any(b => b.Value == a.Value));
 				}
 			}
 			if (SessionObj.ServiceParam != null)
@@ -90,9 +90,10 @@ namespace BookingGateway.Models
 				{
 					Professions = utility.Professions().ToList();
 				}
-				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> LocWithProf in LocsWithProfs.Where(a => !Professions.Any(b => b.Value == a.Key.Value)))
+				LocsWithProfs = LocsWithProfs.ToDictionary(a => a.Key, a => new List<SelectListItem>(a.Value));
+				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> LocWithProf in LocsWithProfs)
 				{
-					LocWithProf.Value.RemoveAll(a => a.Value == LocWithProf.Key.Value);
+					LocWithProf.Value.RemoveAll(a => !Professions.Any(b => b.Value == a.Value));
 				}
 				ProfsWithLocs = ProfsWithLocs.Where(a => SessionObj.ServiceParam.Contains(a.Key.Value.ToString())).ToDictionary(a => a.Key, a => a.Value);
 			}
@@ -101,9 +102,8 @@ namespace BookingGateway.Models
 			if (LocsWithProfs.Count() == 0 || ProfsWithLocs.Count() == 0)
 			{
 				Professions = utility.Professions().ToList();
-				// Unlike the earlier location fallback, this keeps locations whose value matches
-				// no profession value.
-				Locations = tempLocWithNoProfFilter.Where(a => !Professions.Any(b => b.Value == a.Value)).ToList();
+				// Unlike the earlier location fallback, this keeps every unfiltered location.
+				Locations = tempLocWithNoProfFilter.ToList();
 				LocsWithProfs = locProfs.LocsWithProfs;
 				ProfsWithLocs = locProfs.ProfsWithLocs;
             }
@@ -124,6 +124,7 @@ namespace BookingGateway.Models
             }
             else
             {
+                AppointmentTypes = new List<AppTypeOption>();
                 for (var i = 0; i < DefaultPractitioners.Count(); i++)
                 {
                     AppointmentTypes = utility.GetAppTypesByPractitioner(DefaultPractitioners.ElementAt(i).PractitionerID, Client.ClientID);
@@ -132,8 +133,8 @@ namespace BookingGateway.Models
                         break;
                     }
                 }
-                // AppointmentTypes is only assigned inside these loops, so it stays null here if
-                // there are no default practitioners.
+                // AppointmentTypes starts empty, so with no default practitioners the profession
+                // loop below is used.
                 if (AppointmentTypes.Count == 0)
                 {
                     for (var i = 0; i < bookableProfessions.Count; i++)
@@ -200,9 +201,8 @@ namespace BookingGateway.Models
 				ConditionHasNotChanged = false;
 				OngoingCareText = utility.CheckOngoingCareForProfession(AppointmentTypes.First().ProfessionID);
 				AllowAppTypeChange = true;
-				// Takes the location of the first default practitioner; this needs at least one
-				// default practitioner.
-				LocationID = DefaultPractitioners.First().LocationID;
+				// Takes the location of the first default practitioner, if there is one.
+				LocationID = DefaultPractitioners.Any() ? DefaultPractitioners.First().LocationID : LocationID;
 			}
 			else
 			{
@@ -248,9 +248,10 @@ namespace BookingGateway.Models
 					Locations = tempLocWithNoProfFilter.Where(a => Professions.Any(b => b.Value.ToString() == a.Value)).ToList();
 				}
 				LocsWithProfs = LocsWithProfs.Where(a => SessionObj.LocationParam.Contains(a.Key.Value)).ToDictionary(a => a.Key, a => a.Value);
-				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> ProfWithLoc in ProfsWithLocs.Where(a => !Locations.Any(b => b.Value == a.Key.Value)))
+				ProfsWithLocs = ProfsWithLocs.ToDictionary(a => a.Key, a => new List<SelectListItem>(a.Value));
+				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> ProfWithLoc in ProfsWithLocs)
 				{
-					ProfWithLoc.Value.RemoveAll(a => a.Value == ProfWithLoc.Key.Value);
+					ProfWithLoc.Value.RemoveAll(a => !Locations.Any(b => b.Value == a.Value));
 				}
 			}
 			if (SessionObj.ServiceParam != null)
@@ -260,9 +261,10 @@ namespace BookingGateway.Models
 				{
 					Professions = utility.Professions().ToList();
 				}
-				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> LocWithProf in LocsWithProfs.Where(a => !Professions.Any(b => b.Value == a.Key.Value)))
+				LocsWithProfs = LocsWithProfs.ToDictionary(a => a.Key, a => new List<SelectListItem>(a.Value));
+				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> LocWithProf in LocsWithProfs)
 				{
-					LocWithProf.Value.RemoveAll(a => a.Value == LocWithProf.Key.Value);
+					LocWithProf.Value.RemoveAll(a => !Professions.Any(b => b.Value == a.Value));
 				}
 				ProfsWithLocs = ProfsWithLocs.Where(a => SessionObj.ServiceParam.Contains(a.Key.Value.ToString())).ToDictionary(a => a.Key, a => a.Value);
 			}
@@ -271,7 +273,7 @@ namespace BookingGateway.Models
 			if (LocsWithProfs.Count() == 0)
 			{
 				Professions = utility.Professions().ToList();
-				Locations = tempLocWithNoProfFilter.Where(a => !Professions.Any(b => b.Value == a.Value)).ToList();
+				Locations = tempLocWithNoProfFilter.ToList();
 				LocsWithProfs = locProfs.LocsWithProfs;
 				ProfsWithLocs = locProfs.ProfsWithLocs;
 			}
@@ -319,9 +321,10 @@ namespace BookingGateway.Models
 					Locations = tempLocWithNoProfFilter.Where(a => Professions.Any(b => b.Value.ToString() == a.Value)).ToList();
 				}
 				LocsWithProfs = LocsWithProfs.Where(a => SessionObj.LocationParam.Contains(a.Key.Value)).ToDictionary(a => a.Key, a => a.Value);
-				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> ProfWithLoc in ProfsWithLocs.Where(a => !Locations.Any(b => b.Value == a.Key.Value)))
+				ProfsWithLocs = ProfsWithLocs.ToDictionary(a => a.Key, a => new List<SelectListItem>(a.Value));
+				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> ProfWithLoc in ProfsWithLocs)
 				{
-					ProfWithLoc.Value.RemoveAll(a => a.Value == ProfWithLoc.Key.Value);
+					ProfWithLoc.Value.RemoveAll(a => !Locations.Any(b => b.Value == a.Value));
 				}
 			}
 			if (SessionObj.ServiceParam != null)
@@ -331,16 +334,17 @@ namespace BookingGateway.Models
 				{
 					Professions = utility.Professions().ToList();
 				}
-				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> LocWithProf in LocsWithProfs.Where(a => !Professions.Any(b => b.Value == a.Key.Value)))
+				LocsWithProfs = LocsWithProfs.ToDictionary(a => a.Key, a => new List<SelectListItem>(a.Value));
+				foreach (KeyValuePair<SelectListItem, List<SelectListItem>> LocWithProf in LocsWithProfs)
 				{
-					LocWithProf.Value.RemoveAll(a => a.Value == LocWithProf.Key.Value);
+					LocWithProf.Value.RemoveAll(a => !Professions.Any(b => b.Value == a.Value));
 				}
 				ProfsWithLocs = ProfsWithLocs.Where(a => SessionObj.ServiceParam.Contains(a.Key.Value.ToString())).ToDictionary(a => a.Key, a => a.Value);
 			}
 			if (LocsWithProfs.Count() == 0)
 			{
 				Professions = utility.Professions().ToList();
-				Locations = tempLocWithNoProfFilter.Where(a => !Professions.Any(b => b.Value == a.Value)).ToList();
+				Locations = tempLocWithNoProfFilter.ToList();
 				LocsWithProfs = locProfs.LocsWithProfs;
 				ProfsWithLocs = locProfs.ProfsWithLocs;
 			}
@@ -364,7 +368,8 @@ namespace BookingGateway.Models
 			else if (filterAppTypes != null && filterAppTypes.AppTypeOptions.Any(a => a.AppTypeID == app.AppTypeID))
 			{
 				AppTypeID = app.AppTypeID;
-				IEnumerable<AppTypeOption> existingApps = AppointmentTypes.Where(a => a.AppTypeID == app.AppTypeID);
+				IEnumerable<AppTypeOption> existingApps = filterAppTypes.AppTypeOptions.Where(a => a.AppTypeID == app.AppTypeID).ToList();
+				AppointmentTypes.AddRange(existingApps);
 				// pro is not null here, because filterAppTypes is only set when pro is found.
 				AppTypeOption existingAppType = existingApps.FirstOrDefault(a => a.ProfessionID == pro.ProfessionID);
 				if (existingAppType != null)
