@@ -104,7 +104,7 @@ namespace BookingGateway.Utilities
             if (Request!=null){
                 string output = Request.ServerVariables["HTTP_X_FORWARDED_FOR"];
                 if (String.IsNullOrEmpty(output) || String.IsNullOrWhiteSpace(output) || output.ToLower().Equals("unknown")) output = Request.ServerVariables["REMOTE_ADDR"];
-                if (String.IsNullOrEmpty(output) || String.IsNullOrWhiteSpace(output) || output.ToLower().Equals("unknown")) output = new Utilities.ClinicUtility().ClientIPAddress(Request);
+                if (String.IsNullOrEmpty(output) || String.IsNullOrWhiteSpace(output) || output.ToLower().Equals("unknown")) output = Request.UserHostAddress;
                 return output;
             }
             return null;
