@@ -224,7 +224,7 @@ namespace BookingGateway.Utilities
 
         /// <summary>
         /// Same setup as the HttpRequest overload, for MVC session types. It has no response, so
-        /// failures are swallowed and the caller gets no sign of them.
+        /// failures are passed on to the caller.
         /// </summary>
         public void InitPBG(HttpSessionStateBase Session, System.Security.Principal.IPrincipal User)
         {
@@ -344,7 +344,7 @@ namespace BookingGateway.Utilities
                     {
                         ClientUtility cu2 = new ClientUtility();
                         // The client ID is read from User.Identity.Name; a value that is not a
-                        // number throws and is swallowed below.
+                        // number throws and is passed on to the caller.
                         CLIENT client = cu2.GetClientByID(Convert.ToInt32(User.Identity.Name));
 
                         ((Config)Session[SessionVariableKey.CONFIG]).ClientEmail = client.BGEmail;
@@ -365,7 +365,7 @@ namespace BookingGateway.Utilities
             }
             catch
             {
-
+                throw;
             }
         }
     }
