@@ -761,25 +761,25 @@ namespace BookingGateway.Utilities
 				// Each token is replaced in turn, so a value that itself holds a token, such as a
 				// first name containing "[LastName]", is expanded again by a later Replace in the
 				// chain.
-				base.Subject = bGEmailTemplate.Subject.Replace("[ClinicName]", practiceName).Replace("[ClinicAddress]", practiceName).Replace("[ClinicWebsite]", adminPhone)
+				base.Subject = bGEmailTemplate.Subject.Replace("[ClinicName]", practiceName).Replace("[ClinicAddress]", practiceName).Replace("[ClinicWebsite]", URL)
 					.Replace("[FullName]", title + " " + firstName + " " + lastName)
 					.Replace("[FullPhone]", clientPhone)
 					.Replace("[Title]", title)
 					.Replace("[FirstName]", firstName)
 					.Replace("[LastName]", lastName)
 					.Replace("[PreferredName]", (!string.IsNullOrEmpty(preferredName)) ? preferredName : firstName)
-					.Replace("[AdminPhone]", URL);
+					.Replace("[AdminPhone]", adminPhone);
 				// The body swaps [ActivationLink] first for the link every caller builds (the site's
 				// URL, path and code); the rest of the chain matches the subject's.
 				base.Body = bGEmailTemplate.Body.Replace("[ActivationLink]", ActivationCode).Replace("[ClinicName]", practiceName).Replace("[ClinicAddress]", practiceName)
-					.Replace("[ClinicWebsite]", adminPhone)
+					.Replace("[ClinicWebsite]", URL)
 					.Replace("[FullName]", title + " " + firstName + " " + lastName)
 					.Replace("[FullPhone]", clientPhone)
 					.Replace("[Title]", title)
 					.Replace("[FirstName]", firstName)
 					.Replace("[LastName]", lastName)
 					.Replace("[PreferredName]", (!string.IsNullOrEmpty(preferredName)) ? preferredName : firstName)
-					.Replace("[AdminPhone]", URL);
+					.Replace("[AdminPhone]", adminPhone);
 			}
 		}
 	}
