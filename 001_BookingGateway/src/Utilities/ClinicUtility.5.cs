@@ -19,7 +19,7 @@ namespace BookingGateway.Utilities
             List<GuestBookingPractitioner> pracs = frontDesk.Practices.Where(p => PracsWithGuestBookings.Contains(p.PracID)
                                                                         && p.AvailableForWebAppoints).Select(p => new GuestBookingPractitioner
                                                                           {
-                                                                              LocationID = p.PhysicalLocationID.Value,
+                                                                              LocationID = p.PhysicalLocationID ?? 0,
                                                                               LocationName = frontDesk.PhysicalLocations.FirstOrDefault(pl => pl.PhysicalLocationID == p.PhysicalLocationID.Value).DisplayName,
                                                                               PractitionerID = p.PracID,
                                                                               PractitionerName = p.Name,

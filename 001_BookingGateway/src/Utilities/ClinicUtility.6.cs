@@ -21,7 +21,7 @@ namespace BookingGateway.Utilities
 
             var q = PracListQ.Select(p => new GuestBookingPractitioner
             {
-                LocationID = p.PhysicalLocationID.Value,
+                LocationID = p.PhysicalLocationID ?? 0,
                 LocationName = frontDesk.PhysicalLocations.FirstOrDefault(l => l.PhysicalLocationID == p.PhysicalLocationID.Value).DisplayName,
                 PractitionerID = p.PracID,
                 PractitionerName = p.Name,
