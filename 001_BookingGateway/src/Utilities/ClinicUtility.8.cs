@@ -70,7 +70,7 @@ namespace BookingGateway.Utilities
                 if (frontDesk.BGSystemDatas.Select(t => t.ReceiveMessagesViaEmail).First() == true)
                 {
                     EmailUtility e1 = new EmailUtility();
-                    e1.SendEmail(new EmailClientContactRequest(ClientID, ContactPhone, ContactTimes, ContactBookingLocationLine == string.Empty ? string.Empty : ContactBookingLocationLine.Substring(12)));
+                    e1.SendEmail(new EmailClientContactRequest(ClientID, ContactPhone, ContactTimes, ContactBookingLocationLine == string.Empty ? string.Empty : ContactBookingLocationLine.Substring("\nBooking Location: ".Length)));
                 }
 
                 // Single throws if the client is missing or duplicated. By then any email has
@@ -98,7 +98,7 @@ namespace BookingGateway.Utilities
             if (frontDesk.BGSystemDatas.Select(t => t.ReceiveMessagesViaEmail).First() == true)
             {
                 EmailUtility e1 = new EmailUtility();
-                e1.SendEmail(new EmailClientContactRequest(ClientName, ContactPhone, ContactTimes, ContactBookingLocationLine == string.Empty ? string.Empty : ContactBookingLocationLine.Substring(12)));
+                e1.SendEmail(new EmailClientContactRequest(ClientName, ContactPhone, ContactTimes, ContactBookingLocationLine == string.Empty ? string.Empty : ContactBookingLocationLine.Substring("\nBooking Location: ".Length)));
             }
 
             string Message = "Contact request: " + ClientName + "\nPhone: " + ContactPhone + ContactBookingLocationLine + "\nTimes: " + ContactTimes;
