@@ -243,12 +243,12 @@ namespace BookingGateway.Utilities
                     .Replace("CLIENTSURNAME", surname)
                     .Replace("CLIENTPREFERREDNAME", !string.IsNullOrEmpty(preferredName) ? preferredName : name)
                     .Replace("PRACTITIONERS", practitioners)
-                    .Replace("LOCATIONS", locations)
                     .Replace("PRACTITIONERLOCATIONS", revisedaddress)
+                    .Replace("LOCATIONS", locations)
                     .Replace("CLINICURL", clinicUrl)
                     .Replace("ADDRESS", address)
-                    .Replace("CONTACTS", contacts)
-                    .Replace("REVISEDCONTACTS", revisedcontacts);
+                    .Replace("REVISEDCONTACTS", revisedcontacts)
+                    .Replace("CONTACTS", contacts);
             }
         }
     }
