@@ -195,6 +195,7 @@ public sealed class SqlMaintenanceService : ServiceBase
                                     command.CommandType = CommandType.Text;
                                     command.ExecuteNonQuery();
                                 }
+                                dbcon.ChangeDatabase(sqlConStr.InitialCatalog);
 
                                 using (SqlCommand command = new SqlCommand(spCYVERABackupFull, dbcon))
                                 {
@@ -208,12 +209,14 @@ public sealed class SqlMaintenanceService : ServiceBase
                                     command.ExecuteNonQuery();
                                 }
 
+                                if (!string.IsNullOrEmpty(spAdditionalScript1))
                                 using (SqlCommand command = new SqlCommand(spAdditionalScript1, dbcon))
                                 {
                                     command.CommandType = CommandType.Text;
                                     command.ExecuteNonQuery();
                                 }
 
+                                if (!string.IsNullOrEmpty(spAdditionalScript2))
                                 using (SqlCommand command = new SqlCommand(spAdditionalScript2, dbcon))
                                 {
                                     command.CommandType = CommandType.Text;
@@ -448,8 +451,7 @@ public sealed class SqlMaintenanceService : ServiceBase
 
     /// <summary>
     /// Reads PBGSQLConfig.ini from special folder 35 and builds one connection per section. It
-    /// returns false only when the folder lookup fails; a parse error returns true with a list that
-    /// may be empty or only partly filled.
+    /// returns false when the folder lookup fails or the file cannot be read or parsed.
     /// </summary>
     public bool TryLoadConnections(out List<SqlConnectionStringBuilder> lstSqlConStrBuilder)
     {
@@ -507,6 +509,7 @@ public sealed class SqlMaintenanceService : ServiceBase
         }
         catch
         {
+            bResult = false;
         }
 
         return bResult;
