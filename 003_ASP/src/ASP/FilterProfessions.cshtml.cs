@@ -51,11 +51,15 @@ WriteLiteral("\r\n");
       Dictionary<SelectListItem, List<SelectListItem>> _LocationsWithProfessions = new Dictionary<SelectListItem, List<SelectListItem>>();
 
       // When BookingOrder is 1 only the first location is paired with the full profession list. In
-      // that case an empty Locations gives a null key and Add throws. Any other value uses the
-      // grouping the model supplies.
+      // that case an empty Locations adds no entry. Any other value uses the grouping the model
+      // supplies.
       if (BookingGateway.Utilities.GlobalConfig.BookingOrder == 1)
       {
-        _LocationsWithProfessions.Add(Model.Locations.FirstOrDefault(), Model.Professions);
+        SelectListItem firstLocation = Model.Locations.FirstOrDefault();
+        if (firstLocation != null)
+        {
+            _LocationsWithProfessions.Add(firstLocation, Model.Professions);
+        }
       }
       else
       {
