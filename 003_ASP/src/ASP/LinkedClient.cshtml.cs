@@ -216,7 +216,7 @@ WriteLiteral(@"    <script>
                                                          // Only fields that receive a "parent" attribute here
                                                          // are filled and locked by ShareDetails. Any other
                                                          // input stays as the user left it.
-                                                         Write(parentDetails.Address1);
+                                                         WriteLiteral(HttpUtility.JavaScriptStringEncode(parentDetails.Address1));
 
             
             #line default
@@ -228,7 +228,7 @@ WriteLiteral("\');\r\n            $(\'#PersonalDetails\').find(\'#Address2\').at
 
             
             #line 172 "..\..\Areas\Mobile\Views\Account\LinkedClient.cshtml"
-                                                         Write(parentDetails.Address2);
+                                                         WriteLiteral(HttpUtility.JavaScriptStringEncode(parentDetails.Address2));
 
             
             #line default
@@ -237,7 +237,7 @@ WriteLiteral("\');\r\n            $(\'#PersonalDetails\').find(\'#Email\').attr(
 
             
             #line 173 "..\..\Areas\Mobile\Views\Account\LinkedClient.cshtml"
-                                                        Write(parentDetails.ClientEmail);
+                                                        WriteLiteral(HttpUtility.JavaScriptStringEncode(parentDetails.ClientEmail));
 
             
             #line default
@@ -246,7 +246,7 @@ WriteLiteral("\');\r\n            $(\'#PersonalDetails\').find(\'#DynamicPhoneNu
 
             
             #line 174 "..\..\Areas\Mobile\Views\Account\LinkedClient.cshtml"
-                                                                   Write(parentPhone);
+                                                                   WriteLiteral(HttpUtility.JavaScriptStringEncode(parentPhone));
 
             
             #line default
@@ -255,7 +255,7 @@ WriteLiteral("\');\r\n            $(\'#PersonalDetails\').find(\'#DynamicPhoneNu
 
             
             #line 175 "..\..\Areas\Mobile\Views\Account\LinkedClient.cshtml"
-                                                                      Write(parentPhone2);
+                                                                      WriteLiteral(HttpUtility.JavaScriptStringEncode(parentPhone2));
 
             
             #line default
