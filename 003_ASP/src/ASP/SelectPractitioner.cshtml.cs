@@ -674,11 +674,10 @@ WriteLiteral(">\r\n");
                                            // "rdbClient" plus that ID so the label below can
                                            // target it. It is pre-checked only when the clients
                                            // step is hidden, meaning one account or a reschedule.
-                                           // Every accessible radio is pre-checked then, which is
-                                           // why the step must stay hidden in that case. When the
-                                           // step is visible, nothing is pre-checked and the
-                                           // patient must choose.
-                                           Write(Html.RadioButton("rdbClientsGrp", client.ClientID, (!accountAssociated), new { id = "rdbClient" + client.ClientID, style = "position:inherit;" }));
+                                           // With several accounts only the model's client is
+                                           // pre-checked then. When the step is visible, nothing
+                                           // is pre-checked and the patient must choose.
+                                           Write(Html.RadioButton("rdbClientsGrp", client.ClientID, (!accountAssociated && (clients.Count == 1 || client.ClientID == Model.ClientID)), new { id = "rdbClient" + client.ClientID, style = "position:inherit;" }));
 
 #line default
 #line hidden
