@@ -231,7 +231,7 @@ WriteLiteral(">\r\n");
                                 // AppointmentID. For example, ID 512 gives
                                 // "SelectedAppointmentInput_512", and the label's for attribute
                                 // points at it. This makes the whole label a click target.
-                                foreach (BookingGateway.Models.Appointment add in Model.ReservedAppointments)
+                                foreach (BookingGateway.Models.Appointment add in Model.ReservedAppointments ?? Enumerable.Empty<BookingGateway.Models.Appointment>())
                                 {
 
 #line default
