@@ -49,14 +49,6 @@ function ClassGuest_Post(url, data, holder) {
     });
 }
 
-// The days and times to search, with the start date the options page shows, although its field is disabled.
-function ClassGuest_Options(form) {
-    var data = form.serializeArray();
-    if (!form.find('#StartDate').is(':enabled'))
-        data.push({ name: 'StartDate', value: form.find('#StartDate').val() });
-    return $.param(data);
-}
-
 function ClassGuest_Next() {
     var page = ClassGuest_Page();
     var id = page.attr('id');
@@ -65,7 +57,7 @@ function ClassGuest_Next() {
         if (classes.length > 0 && classes.find('#SelectedClasses').val())
             ClassGuest_Post(classes.attr('action'), classes.serialize(), ClassGuest_Find('#Content2'));
         else if (page.find('#ClassDateTimeContainer form').length > 0)
-            ClassGuest_Post(ClassBookingGuest_URL_BookClassNow_DateTimeOptions, ClassGuest_Options(page.find('#ClassDateTimeContainer form')), page.find('#ClassResultsHolder'));
+            ClassGuest_Post(ClassBookingGuest_URL_BookClassNow_DateTimeOptions, page.find('#ClassDateTimeContainer form').serialize(), page.find('#ClassResultsHolder'));
     } else if (id == 'Content2') {
         ClassGuest_Post(page.find('form').attr('action'), page.find('form').serialize(), ClassGuest_Find('#Content3'));
     } else if (id == 'Content3') {

@@ -299,7 +299,7 @@ WriteLiteral("                    ");
 
             
             #line 104 "..\..\Areas\Mobile\Views\BookClassNow\DateTimeOptions.cshtml"
-               Write(Html.HiddenFor(m => m.StartDate, new { @class = "form-control", @style="margin-right: 1.5%;", disabled="readonly"}));
+               Write(Html.HiddenFor(m => m.StartDate, new { @class = "form-control", @style="margin-right: 1.5%;", @readonly="readonly"}));
 
             
             #line default
