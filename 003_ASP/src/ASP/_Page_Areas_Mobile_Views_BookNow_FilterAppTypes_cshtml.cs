@@ -17,7 +17,7 @@ namespace ASP
 
             // A row click checks the radio inside it and then calls $.uniform.update(), because
             // the uniform-styled widgets do not redraw on their own when checked is set in code.
-            WriteLiteral("\r\n<script>\r\n    $(function(){\r\n        $('[name=\"AppTypes\"]:first').prop('checked', 'checked');\r\n        $('[name=\"AppTypes\"][type=\"radio\"]').uniform();\r\n        $('[name=\"rdbAppTypeGrp\"][type=\"radio\"]').uniform();\r\n\r\n        $('.MultiRadio a.list-group-item').click(function () {\r\n            $(this).find('input[type=\"radio\"]').prop('checked', 'checked');\r\n            $.uniform.update();\r\n        });\r\n    });\r\n</script>\r\n<div");
+            WriteLiteral("\r\n<script>\r\n    $(function(){\r\n        $('[name=\"rdbAppTypeGrp\"]:first').prop('checked', 'checked');\r\n        $('[name=\"AppTypes\"][type=\"radio\"]').uniform();\r\n        $('[name=\"rdbAppTypeGrp\"][type=\"radio\"]').uniform();\r\n\r\n        $('.MultiRadio > label').click(function () {\r\n            $(this).find('input[type=\"radio\"]').prop('checked', 'checked');\r\n            $.uniform.update();\r\n        });\r\n    });\r\n</script>\r\n<div");
             WriteLiteral(" id=\"FilteredAppointments\"");
             WriteLiteral(" class=\"AccordionSection form-group ");
             // A single option gets marker classes here and on each row, so styling can treat that
