@@ -369,7 +369,7 @@ WriteLiteral("                            ");
             #line 84 "C:\inetpub\wwwroot\5.4\Source\BookingGateway\Areas\Mobile\Views\Class\SelectClassType.cshtml"
                        // The anonymous Value overrides whatever the model holds, so the hidden
                        // field starts as the first default location's PhysicalLocationID.
-                       Write(Html.HiddenFor(m => m.SelectedLocations, new { Value = firstDefaultLocation.PhysicalLocationID }));
+                       Write(Html.HiddenFor(m => m.SelectedLocations, new { Value = firstDefaultLocation != null ? (object)firstDefaultLocation.PhysicalLocationID : "" }));
 
             
             #line default
@@ -400,7 +400,7 @@ WriteLiteral(" ");
 
             
             #line 85 "C:\inetpub\wwwroot\5.4\Source\BookingGateway\Areas\Mobile\Views\Class\SelectClassType.cshtml"
-                                                                                                                                                                                                          Write(firstDefaultLocation.DisplayName);
+                                                                                                                                                                                                          Write(firstDefaultLocation != null ? firstDefaultLocation.DisplayName : "");
 
             
             #line default
@@ -1210,7 +1210,7 @@ WriteLiteral(" ");
                                                                                                                                                     // by matching on PhysicalLocationID. This matches
                                                                                                                                                     // the initial value of the hidden SelectedLocations
                                                                                                                                                     // field.
-                                                                                                                                                    Write(location.PhysicalLocationID == firstDefaultLocation.PhysicalLocationID ? "checked=\"checked\"" : "");
+                                                                                                                                                    Write(firstDefaultLocation != null && location.PhysicalLocationID == firstDefaultLocation.PhysicalLocationID ? "checked=\"checked\"" : "");
 
             
             #line default
