@@ -83,6 +83,7 @@ WriteLiteral("\r\n");
     ContactUs findClinic = new ContactUs();
     List<ContactDetail> locationInfo = new List<ContactDetail>();
     //create location info section
+    if (appointments.Apps != null)
     foreach (var item in appointments.Apps)
     {
         foreach (var clinic in findClinic.ContactDetails)
@@ -101,6 +102,7 @@ WriteLiteral("\r\n");
             }
         }
     }
+    if (classes != null)
     foreach (var item in classes.Classes)
     {
         foreach (var clinic in findClinic.ContactDetails)
