@@ -344,7 +344,7 @@ namespace BookingGateway.Tests
         }
 
         // J11: "contact me" from a signed-in client and from a guest: each request is recorded for the front desk and
-        // e-mailed to the clinic.
+        // e-mailed to the clinic (with the booking location, when given).
         [Fact]
         public void ContactRequestsAreRecordedAndEmailed()
         {
@@ -363,9 +363,9 @@ namespace BookingGateway.Tests
             Db.Execute("UPDATE BGSystemData SET EmailRecipient = @p0", clinic);
             var visitor = Site.Visitor(Site.Phone);
             Assert.Contains("/Mobile/Account/ContactMeGuest", visitor.Get("/Mobile/Account/ContactMeGuest").Body);
-            Assert.Equal("true", visitor.Post("/Mobile/Account/ContactMeGuestSubmit", Form("ContactName", guest, "ContactPhone", "0400000003", "ContactDatesTimes", "Evenings")).Body);
+            Assert.Equal("true", visitor.Post("/Mobile/Account/ContactMeGuestSubmit", Form("ContactName", guest, "ContactPhone", "0400000003", "ContactDatesTimes", "Evenings", "ContactBookingLocation", "Northside Clinic")).Body);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SMSReply WHERE MessageType = 8 AND MessageText LIKE @p0", "Contact request: " + guest + "%0400000003%Evenings%"));
-            Assert.NotNull(Mail.To(clinic));
+            Assert.Contains("<p>Northside Clinic</p>", Mail.To(clinic).HtmlBody);
         }
     }
 }

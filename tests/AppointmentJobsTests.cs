@@ -241,7 +241,8 @@ namespace BookingGateway.Tests
         }
 
         // From the root site on a computer and from the Mobile area on a phone: the appointment moves to the time
-        // chosen, the change is recorded and the receipt e-mailed.
+        // chosen (the page picks the appointment's client, not a linked client), the change is recorded and the
+        // receipt e-mailed.
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
@@ -252,10 +253,12 @@ namespace BookingGateway.Tests
             client.Site.UserAgent = phone ? Site.Phone : client.Site.UserAgent;
             string area = phone ? "/Mobile" : "";
             int appId = client.Appointment(Later.AddHours(9));
+            Db.Execute("INSERT INTO BGClientLink (GroupID, ClientID) VALUES (@p0, @p1)", client.Id, Clinic.Client(Guid.NewGuid() + "@example.com", "x"));
             Assert.Contains("AppTableReschedule", client.Site.Post("/Mobile/Appointment/ChangeApp", new Dictionary<string, string> { { "AppID", appId.ToString() }, { "ClientID", client.Id.ToString() } }).Body);
 
             SiteResponse page = client.Site.Get(area + "/Appointment/Reschedule/" + appId);
             Assert.Contains("Reschedule Appointment", page.Body);
+            Assert.Equal(new[] { client.Id.ToString() }, Regex.Matches(page.Body, "<input checked=\"checked\" id=\"rdbClient(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value));
             List<int> offered = Offered(FirstTimes(client, area + "/Appointment/Reschedule/" + appId));
             int later = offered.Single(id => Time(id) == Tomorrow.AddHours(10));
             Assert.Contains("successfully booked", Confirm(client, later, appId).Body);

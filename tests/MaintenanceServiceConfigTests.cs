@@ -21,6 +21,9 @@ namespace BookingGateway.Tests
             Assert.Equal(new[] { "db1", "PBGDCServer" }, servers.Select(s => s.DataSource));
             Assert.Equal("a=b", servers[0].Password);
             Assert.Equal("FD", servers[1].InitialCatalog);
+
+            using (MaintenanceIni.Write("[default]", "server=db0", "[default]"))
+                Assert.False(new SqlMaintenanceService().TryLoadConnections(out servers));
         }
 
         [Fact]
