@@ -78,7 +78,7 @@ namespace BookingGateway.Tests
             return Regex.Matches(page.Body, "id=\"SelectedAppointmentInput_(\\d+)\"").Cast<Match>().Select(m => int.Parse(m.Groups[1].Value)).ToList();
         }
 
-        // J1/J2: a guest who has held times signs in: the held times are given back, the client goes to the page asked
+        // A guest who has held times signs in: the held times are given back, the client goes to the page asked
         // for, and the log-on page then sends the signed-in client on.
         [Theory]
         [InlineData("/Account/LogOn", "/MyAppointments")]
@@ -122,7 +122,7 @@ namespace BookingGateway.Tests
             Assert.Contains("id=\"LogOnForm\"", response.Body);
         }
 
-        // J4: logging off expires both cookies, and the account pages then ask for a log-on again.
+        // Logging off expires both cookies, and the account pages then ask for a log-on again.
         [Fact]
         public void LogOffEndsTheClientsSession()
         {
@@ -146,7 +146,7 @@ namespace BookingGateway.Tests
             Assert.Equal("/Mobile/Account/LogOn", mobile.Get("/Mobile").Header("Location"));
         }
 
-        // J5: the desktop register form posts to the root, which hands it to the Mobile registration: a pending client
+        // The desktop register form posts to the root, which hands it to the Mobile registration: a pending client
         // and its client record are saved and the confirmation e-mail carries the link to the confirmation page.
         [Fact]
         public void VisitorRegistersAndIsEmailedTheConfirmationLink()
@@ -187,7 +187,7 @@ namespace BookingGateway.Tests
             Assert.Equal(0, Count("SELECT COUNT(*) FROM BGPendingClient WHERE Email = @p0", email));
         }
 
-        // J6: the link of the confirmation e-mail verifies the client, who may then sign in; the link works once, and an
+        // The link of the confirmation e-mail verifies the client, who may then sign in; the link works once, and an
         // unknown code is refused.
         [Fact]
         public void ConfirmationLinkVerifiesTheEmailOnce()
@@ -213,7 +213,7 @@ namespace BookingGateway.Tests
             return clientId;
         }
 
-        // J7: the activation link opens the form (the root page through the Mobile action, without recursing), which
+        // The activation link opens the form (the root page through the Mobile action, without recursing), which
         // posts back to the link: the password is set, the account verified and the client signed in.
         [Fact]
         public void ClientActivatesTheAccountWithTheFirstPassword()
@@ -256,7 +256,7 @@ namespace BookingGateway.Tests
             Assert.Equal(0, Count("SELECT COUNT(*) FROM CLIENT WHERE ClientID = @p0 AND BGVerified = 1", clientId));
         }
 
-        // J8: a forgotten password: the e-mail carries the reset link, whose form sets the new password; an address
+        // A forgotten password: the e-mail carries the reset link, whose form sets the new password; an address
         // with no account is told so.
         [Fact]
         public void ClientResetsAForgottenPasswordThroughTheEmailedLink()
@@ -280,7 +280,7 @@ namespace BookingGateway.Tests
             SignedInClient(email, "secret2");
         }
 
-        // J9: My Preferences shows both dialogs, and their forms change the password and the e-mail address (JSON).
+        // My Preferences shows both dialogs, and their forms change the password and the e-mail address (JSON).
         [Fact]
         public void ClientChangesPasswordAndEmailInMyPreferences()
         {
@@ -318,7 +318,7 @@ namespace BookingGateway.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM CLIENT WHERE ClientID = @p0 AND BGEmail = @p1 AND BGPassword = @p2", clientId, email, Hash("secret1")));
         }
 
-        // J10: the client registers a linked client who shares the client's details (the e-mail address among them), who
+        // The client registers a linked client who shares the client's details (the e-mail address among them), who
         // is linked to the account and listed with its status.
         [Fact]
         public void ClientRegistersALinkedClientAndSeesItsStatus()
@@ -343,7 +343,7 @@ namespace BookingGateway.Tests
             Assert.Matches("Kim " + surname + "</h4>\\s*<div class=\"\">\\s*<p class=\"LinkedClientStatus Guest\">Guest, awaiting verification", list);
         }
 
-        // J11: "contact me" from a signed-in client and from a guest: each request is recorded for the front desk and
+        // "Contact me" from a signed-in client and from a guest: each request is recorded for the front desk and
         // e-mailed to the clinic (with the booking location, when given).
         [Fact]
         public void ContactRequestsAreRecordedAndEmailed()

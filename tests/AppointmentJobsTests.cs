@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BookingGateway.Tests
 {
-    // A signed-in client's appointment jobs (jobs.md J12-J15) from their entry pages at the root and in the Mobile
+    // A signed-in client's appointment jobs from their entry pages at the root and in the Mobile
     // area: book through the steps, reschedule, cancel, and the appointment's note.
     public class AppointmentJobsTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace BookingGateway.Tests
 {
     // A signed-in client's class jobs through the site (Mobile ClassController, the page of /Class/New and
-    // /Mobile/Class/New): book classes step by step (J19), give up a place, keep a note on it, the change page (J20).
+    // /Mobile/Class/New): book classes step by step, give up a place, keep a note on it, the change page.
     public class ClassJobTests
     {
         private const string Places = "SELECT COUNT(*) FROM GroupAppDetail WHERE GroupAppID = @p0 AND ClientID = @p1";
@@ -184,7 +184,7 @@ namespace BookingGateway.Tests
             }
         }
 
-        // J20: the change page, a note kept on the place, the place given up with the reason recorded; another
+        // The change page, a note kept on the place, the place given up with the reason recorded; another
         // client's place is not given up.
         [Fact]
         public void AClientKeepsANoteOnAClassAndGivesUpThePlace()

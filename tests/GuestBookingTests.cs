@@ -104,7 +104,7 @@ namespace BookingGateway.Tests
             Assert.Contains(container, page.Body);
         }
 
-        // J21: the first step's lists, the held time, the details with a password, the booking for the temporary patient,
+        // The first step's lists, the held time, the details with a password, the booking for the temporary patient,
         // the booking-complete page (its appointment list and note), the receipt and the activation link.
         [Fact]
         public void GuestBooksAnAppointmentAndGetsTheActivationLink()
@@ -133,7 +133,7 @@ namespace BookingGateway.Tests
             Confirm(email, client);
         }
 
-        // J22: class type at the location, options, classes found, confirmation, details with a password, the places
+        // Class type at the location, options, classes found, confirmation, details with a password, the places
         // booked for the temporary patient, the booking-complete page, the receipt and the activation link.
         [Fact]
         public void GuestBooksClassesAndGetsTheActivationLink()

@@ -147,7 +147,7 @@ namespace BookingGateway.Utilities
                     GlobalConfig.ShowNoOfBookings = cu.GetDisplayNoOfBookings();
                     GlobalConfig.MaxGroupAppsPerRequest = dbConfig.MaxGroupAppsPerRequest;
                     GlobalConfig.ShowAppDuration = dbConfig.ShowAppDuration;
-                    //PBS-16338 - Webpage redirects from HTTP to HTTPS
+                    // Webpage redirects from HTTP to HTTPS
 
                     if(bool.TryParse(WebConfigurationManager.AppSettings["PublicAddressHTTPS"] ?? System.Boolean.FalseString, out bool result))
                     {
@@ -186,7 +186,6 @@ namespace BookingGateway.Utilities
                     GlobalConfig.RequireGender = dbConfig.RequireGender;
                     GlobalConfig.BookingOrder = dbConfig.BookingOrder;
 
-                    //PBS-7325
                     if (User.Identity.IsAuthenticated)
                     {
                         ClientUtility cu2 = new ClientUtility();
@@ -306,7 +305,7 @@ namespace BookingGateway.Utilities
                     GlobalConfig.ShowNoOfBookings = cu.GetDisplayNoOfBookings();
                     GlobalConfig.MaxGroupAppsPerRequest = dbConfig.MaxGroupAppsPerRequest;
                     GlobalConfig.ShowAppDuration = dbConfig.ShowAppDuration;
-                    //PBS-16338 - Webpage redirects from HTTP to HTTPS
+                    // Webpage redirects from HTTP to HTTPS
 
                     if(bool.TryParse(WebConfigurationManager.AppSettings["PublicAddressHTTPS"] ?? System.Boolean.FalseString, out bool result))
                     {
@@ -339,7 +338,6 @@ namespace BookingGateway.Utilities
                     GlobalConfig.RequireGender = dbConfig.RequireGender;
                     GlobalConfig.BookingOrder = dbConfig.BookingOrder;
 
-                    //PBS-7325
                     if (User.Identity.IsAuthenticated)
                     {
                         ClientUtility cu2 = new ClientUtility();
