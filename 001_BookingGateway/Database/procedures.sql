@@ -60,8 +60,8 @@ RETURNS TABLE (pracid integer, apptypeid integer, t timestamp, len integer, cell
 -- AppointmentID, ClientID = the request's client or 0 for a guest, Expiry = now + 2 minutes for a client, 10 for
 -- a guest: the times ClinicUtility's removal timers wait) by which ReservedAppRemover releases it. Times that
 -- overlap an earlier hold of the same search are skipped unless another column is free, so all may be booked.
--- One search offers at most 5 times. The result pages (SelectAppointment.cshtml_main.cs and the Mobile
--- Appointment/SelectAppointment view) list every time found in one radio list without paging and offer
+-- One search offers at most 5 times. The result pages (the Mobile BookNow/SelectAppointment and
+-- Appointment/SelectAppointment views) list every time found in one radio list without paging and offer
 -- "More Times" (BGMoreReservedApps, after the last one shown) for the rest; every time shown blocks the book for
 -- everyone else until released, and the search limits (BGSystemData.MaxAppsBeforeLockout against
 -- BGClientSearchResults.NoOfAppsSeen, Session["BGMaxReservations"] for guests) count the times shown, with 6 the
