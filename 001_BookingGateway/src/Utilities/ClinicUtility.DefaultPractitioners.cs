@@ -79,8 +79,8 @@ namespace BookingGateway.Utilities
 
         public IEnumerable<Practitioner> GetDefaultPractitioners(int ClientID)
         {
-            var bgv_brav = frontDesk.BGGetPracs(ClientID).ToList();
-            if (bgv_brav.Count == 0)
+            var clientPracs = frontDesk.BGGetPracs(ClientID).ToList();
+            if (clientPracs.Count == 0)
             {
                 // Returns null, not an empty list, so callers must check for null.
                 return null;
@@ -88,21 +88,21 @@ namespace BookingGateway.Utilities
 
             // First throws InvalidOperationException when no row has IsDefault set, even
             // though the list is non-empty; a null PracID becomes 0.
-            int blueprecPracID = bgv_brav.First(e => e.IsDefault == true).PracID.GetValueOrDefault();
+            int defaultPracID = clientPracs.First(e => e.IsDefault == true).PracID.GetValueOrDefault();
 
             // OrderBy on a bool puts rows with IsDefault false or null first and
             // true last.
-            var DefaultPractitioners = frontDesk.BGGetProfessions(ClientID, blueprecPracID).OrderBy(e => e.IsDefault == true).ToList();
+            var DefaultPractitioners = frontDesk.BGGetProfessions(ClientID, defaultPracID).OrderBy(e => e.IsDefault == true).ToList();
 
             //if a practitioner is to be displayed, we just display practitioner(s) else we do the same as for the profession page filter
-            switch (ValidPractitioner(blueprecPracID))
+            switch (ValidPractitioner(defaultPracID))
             {
                 case true:
                     {
                         // Filtering runs in SQL before ToList, so the projection below runs in
                         // memory; p.Professions is loaded lazily, so this context must still be
                         // open when the result is read.
-                        List<Practice> pracs = frontDesk.Practices.Where(e => e.PracID == blueprecPracID).ToList();
+                        List<Practice> pracs = frontDesk.Practices.Where(e => e.PracID == defaultPracID).ToList();
                         IEnumerable<Practitioner> FDDefaultPractitioner = from p in pracs
                                                                           select new Practitioner()
                                                                           {
