@@ -460,13 +460,12 @@ public sealed class SqlMaintenanceService : ServiceBase
 
         char[] buffer = new char[300];
 
-        int i = Convert.ToInt32(35);
         bResult = false;
         lstSqlConStrBuilder = new List<SqlConnectionStringBuilder>();
 
         try
         {
-            bResult = SHGetSpecialFolderPath(IntPtr.Zero, buffer, i, false);
+            bResult = SHGetSpecialFolderPath(IntPtr.Zero, buffer, 35, false);
 
             // The fixed 300-char buffer is padded with NULs, and these are removed before the file
             // name is added.
