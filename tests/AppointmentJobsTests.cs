@@ -308,15 +308,36 @@ namespace BookingGateway.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Appoint WHERE AppointmentID = @p0", othersApp));
         }
 
-        // The note form shows the appointment's note and saves it; an emptied note is removed.
+        // A practitioner chosen by ID who offers no appointment types online still opens the first step, with no type
+        // chosen.
+        [Fact]
+        public void ChosenPractitionerWithoutAppointmentTypesOpensTheFirstStep()
+        {
+            var client = new Client();
+            int bare = Clinic.Practitioner(Clinic.Location("Appointments " + Guid.NewGuid()));
+            client.Site.UserAgent = Site.Phone;
+            SiteResponse page = client.Site.Get("/Mobile/Appointment/SelectPractitioner?PractitionerID=" + bare + "&AppointmentID=0");
+
+            Assert.Equal(200, page.Status);
+            Assert.Equal("-1", Fields(page.Body)["AppTypeID"]);
+        }
+
+        // The note form shows the appointment's note and saves it; an emptied note is removed. Another client's
+        // appointment note is neither shown nor written.
         [Fact]
         public void ClientWritesAnAppointmentNote()
         {
             var client = new Client();
             int appId = client.Appointment(Tomorrow.AddHours(12));
+            int othersApp = Clinic.Appointment(client.PracId, Clinic.Client(Guid.NewGuid().ToString("N") + "@example.com", "secret1"), Tomorrow.AddHours(14));
             client.Site.UserAgent = Site.Phone;
-            Func<string, string> save = notes => client.Site.Post("/Mobile/Appointment/UpdateAppointmentNote", new Dictionary<string, string> {
-                { "AppointmentID", appId.ToString() }, { "ClientID", client.Id.ToString() }, { "Notes", notes } }).Body;
+            Func<int, string, string> write = (app, notes) => client.Site.Post("/Mobile/Appointment/UpdateAppointmentNote", new Dictionary<string, string> {
+                { "AppointmentID", app.ToString() }, { "ClientID", client.Id.ToString() }, { "Notes", notes } }).Body;
+            Func<string, string> save = notes => write(appId, notes);
+
+            Assert.Equal("false", write(othersApp, "Not mine"));
+            Assert.Null(Db.Scalar("SELECT PBGNotes FROM Appoint WHERE AppointmentID = @p0", othersApp) as string);
+            Assert.DoesNotContain("name=\"AppointmentID\" value=\"" + othersApp + "\"", client.Site.Get("/Mobile/Appointment/UpdateAppointmentNote?ID=" + othersApp).Body);
 
             Assert.Contains("name=\"AppointmentID\" value=\"" + appId + "\"", client.Site.Get("/Mobile/Appointment/UpdateAppointmentNote?ID=" + appId).Body);
             Assert.Equal("true", save("Running late"));

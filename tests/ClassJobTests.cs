@@ -185,7 +185,7 @@ namespace BookingGateway.Tests
         }
 
         // The change page, a note kept on the place, the place given up with the reason recorded; another
-        // client's place is not given up.
+        // client's note is not written and their place is not given up.
         [Fact]
         public void AClientKeepsANoteOnAClassAndGivesUpThePlace()
         {
@@ -207,6 +207,8 @@ namespace BookingGateway.Tests
             Assert.Equal("true", Post(site, "/Mobile/Class/UpdateClassNote", new Dictionary<string, string> { { "AppointmentID", booked.ToString() }, { "ClientID", client.ToString() }, { "Notes", "Bring a mat" } }).Body);
             Assert.Equal("Bring a mat", Db.Scalar("SELECT PBGNotes FROM GroupAppDetail WHERE GroupAppID = @p0 AND ClientID = @p1", booked, client));
             Assert.Contains("Bring a mat", site.Get("/Mobile/Class/UpdateClassNote?AppID=" + booked + "&ClientID=0").Body);
+            Assert.Equal("false", Post(site, "/Mobile/Class/UpdateClassNote", new Dictionary<string, string> { { "AppointmentID", booked.ToString() }, { "ClientID", other.ToString() }, { "Notes", "Not mine" } }).Body);
+            Assert.Null(Db.Scalar("SELECT PBGNotes FROM GroupAppDetail WHERE GroupAppID = @p0 AND ClientID = @p1", booked, other) as string);
 
             Assert.Equal("{\"success\":false}", Post(site, "/Mobile/Class/CancelAppointment", new Dictionary<string, string> { { "AppointmentID", booked.ToString() }, { "ClientID", other.ToString() }, { "Reason", "" } }).Body);
             Assert.Equal("{\"success\":true}", Post(site, "/Mobile/Class/CancelAppointment", new Dictionary<string, string> { { "AppointmentID", booked.ToString() }, { "ClientID", "0" }, { "Reason", "Away that week" } }).Body);

@@ -573,6 +573,11 @@ namespace BookingGateway.Areas.Mobile.Controllers
         [MyAuthorize(Roles = "Client")]
         public ActionResult UpdateAppointmentNote(int ID)
         {
+            if (!((Config)Session["Config"]).LinkedAccounts.Any(a => new ClinicUtility().VerifyClientApp(a.ClientID, ID)))
+            {
+                return new HttpStatusCodeResult(401, "Unauthorized");
+            }
+
             ViewBag.ID = ID;
             return PartialView("~/Areas/Mobile/Views/Appointment/_UpdateAppointmentNote.cshtml", new ClinicUtility().GetAppointmentNote(ID));
         }
@@ -584,6 +589,11 @@ namespace BookingGateway.Areas.Mobile.Controllers
         [MyAuthorize(Roles = "Client")]
         public JsonResult UpdateAppointmentNote(BookingGateway.Models.AppointmentNote Model)
         {
+            if (!((Config)Session["Config"]).LinkedAccounts.Any(a => new ClinicUtility().VerifyClientApp(a.ClientID, Model.AppointmentID)))
+            {
+                return Json(false);
+            }
+
             return Json(new ClinicUtility().SetAppointmentNote(Model));
         }
 

@@ -233,6 +233,11 @@ namespace BookingGateway.Areas.Mobile.Controllers
         [HttpPost]
         public JsonResult UpdateClassNote(AppointmentNote Model)
         {
+            if (!((Config)Session["Config"]).LinkedAccounts.Any(l => l.ClientID == Model.ClientID))
+            {
+                return Json(false);
+            }
+
             var result = new ClinicUtility().SetClassNote(Model);
             return Json(result);
         }
