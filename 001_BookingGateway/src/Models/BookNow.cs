@@ -268,14 +268,12 @@ namespace BookingGateway.Models
             if (SessionObj.LocationParam != null)
             {
                 // Limit based on Location Param First.
-                Locations = Locations.Where(l => l.Value == SessionObj.LocationParam.ToString()).ToList();
+                Locations = Locations.Where(l => SessionObj.LocationParam.Contains(l.Value)).ToList();
                 // If no locations are selected, supplied location was invalid.
                 if (Locations.Count() == 0)
                 {
-                    // Fallback is the location whose value is "1" rather than the full list, so an
-                    // unknown LocationParam shows one location at most, and none if no such
-                    // location is present.
-                    Locations = LocsWithProfsList.Where(l => l.Value == "1").ToList();
+                    // Get the original list, without limits.
+                    Locations = LocsWithProfsList;
                 }
 
                 // The dictionary is filtered by the raw LocationParam, not by the Locations list,
