@@ -214,7 +214,7 @@ namespace BookingGateway.Models
 
 		/// <summary>
 		/// Builds the form for one chosen practitioner; appointment types come only from that
-		/// practitioner, so First() below needs them to offer at least one.
+		/// practitioner.
 		/// </summary>
 		public SelectPractitioner(Config SessionObj, LinkedAccount Client, int PractitionerID)
 		{
@@ -278,10 +278,11 @@ namespace BookingGateway.Models
 				ProfsWithLocs = locProfs.ProfsWithLocs;
 			}
 			AppointmentTypes = utility.GetAppTypesByPractitioner(PractitionerID, Client.ClientID);
-			AppTypeID = AppointmentTypes.First().AppTypeID;
-			AppTypeProfessionID = AppointmentTypes.First().ProfessionID;
+			// -1 for both IDs when the practitioner offers no appointment type, as in the default constructor.
+			AppTypeID = AppointmentTypes.Count > 0 ? AppointmentTypes.First().AppTypeID : -1;
+			AppTypeProfessionID = AppointmentTypes.Count > 0 ? AppointmentTypes.First().ProfessionID : -1;
 			ConditionHasNotChanged = false;
-			OngoingCareText = utility.CheckOngoingCareForProfession(AppointmentTypes.First().ProfessionID);
+			OngoingCareText = utility.CheckOngoingCareForProfession(AppTypeProfessionID);
 			AllowAppTypeChange = true;
 		}
 
