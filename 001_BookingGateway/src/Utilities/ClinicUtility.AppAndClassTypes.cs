@@ -71,6 +71,9 @@ namespace BookingGateway.Utilities
             return frontDesk.BGGetAppTypesForProfession(ProfessionID, ClientID).ToList();
         }
 
+        // The timers not yet fired: a timer that nothing references may be collected before it fires.
+        private static readonly HashSet<Timer> PendingRemovalTimers = new HashSet<Timer>();
+
         /// <summary>
         /// Start a timer to get rid of timed-out reserved appointments.
         /// </summary>
@@ -80,8 +83,10 @@ namespace BookingGateway.Utilities
 
             // A period of -1 ms makes the timer fire once, 2 min 5 s after creation, rather than
             // repeating.
-            Timer timer = new Timer(new TimerCallback(sProcsClass.RemoveReservedApps),
+            Timer timer = null;
+            timer = new Timer(state => { sProcsClass.RemoveReservedApps(state); lock (PendingRemovalTimers) PendingRemovalTimers.Remove(timer); },
                     null, new TimeSpan(0, 0, 2, 5), TimeSpan.FromMilliseconds(-1));
+            lock (PendingRemovalTimers) PendingRemovalTimers.Add(timer);
         }
 
         public void ReservedGuestAppRemovalTimer()
@@ -90,8 +95,10 @@ namespace BookingGateway.Utilities
 
             // Same one-shot timer as for regular reservations, but with a 10 min 5 s delay for
             // guest bookings.
-            Timer timer = new Timer(new TimerCallback(sProcsClass.RemoveReservedApps),
+            Timer timer = null;
+            timer = new Timer(state => { sProcsClass.RemoveReservedApps(state); lock (PendingRemovalTimers) PendingRemovalTimers.Remove(timer); },
                    null, new TimeSpan(0, 0, 10, 5), TimeSpan.FromMilliseconds(-1));
+            lock (PendingRemovalTimers) PendingRemovalTimers.Add(timer);
         }
         /// <summary>
         /// Removes reserved appointment using IDs. Used for class appointment failures.
