@@ -56,17 +56,17 @@ namespace BookingGateway.Utilities
         /// </summary>
         public void StartEndTime (string PractitionerIDs, ref int StartTime, ref int EndTime, ref int EndDateOffset)
         {
-            // Every comma-separated part must parse as an int. An empty or non-numeric part makes
-            // Int32.Parse throw.
-            var PracIDs = Array.ConvertAll(PractitionerIDs.Split(','), new Converter<string, int>(Int32.Parse));
+            // Every comma-separated part must parse as an int; empty parts are skipped, and a
+            // non-numeric part makes Int32.Parse throw.
+            var PracIDs = Array.ConvertAll(PractitionerIDs.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries), new Converter<string, int>(Int32.Parse));
 
             var Timing = frontDesk.PracAppBookTimes.Where(t => PracIDs.Contains(t.PracID)).ToList();
 
 
             // Stored times are the display value divided by 5, so multiplying restores it. A
-            // stored 100 gives 500. With no matching rows, Max gives null and .Value throws.
-            EndTime = (Timing.Max(t => t.AppointmentEndTime) * 5).Value;
-            StartTime = (Timing.Min(t => t.AppointmentStartTime) * 5).Value;
+            // stored 100 gives 500. With no matching rows, the caller's fallback values stay.
+            EndTime = (Timing.Max(t => t.AppointmentEndTime) * 5) ?? EndTime;
+            StartTime = (Timing.Min(t => t.AppointmentStartTime) * 5) ?? StartTime;
 
             // The configured value is multiplied by 30, so 3 gives a 90-day search window.
             EndDateOffset = GlobalConfig.DefaultAppEndTime * 30;
