@@ -196,6 +196,8 @@ function SelectPractitionerGuest_init() {
             Initial: step.find('[name=ExistingClient]:checked').val() != 'true'
         }, function (response) {
             step.find('#AppTypesList').html(response);
+            // The first type starts chosen, as the list shows it.
+            step.find('[name=rdbAppTypeGrp]:first').prop('checked', true).change();
         });
     });
 
