@@ -133,6 +133,33 @@ namespace BookingGateway.Tests
             Confirm(email, client);
         }
 
+        // A link's location narrows the first step to that location; one that matches no location keeps the location
+        // step with every location.
+        [Fact]
+        public void LinkedLocationNarrowsTheFirstStep()
+        {
+            int loc = Clinic.Location("Link " + Clinic.Unique());
+            Clinic.Practitioner(loc);
+            Clinic.Practitioner(Clinic.Location("Link " + Clinic.Unique()));
+            Func<string, string> locationStep = location => First(Site.Visitor(Site.Phone).Get("/Mobile/BookNow/SelectPractitioner?location=" + location).Body,
+                "(id=\"AccordionLocation\"[^>]*)");
+
+            Assert.Contains("display:none", locationStep(loc.ToString()));
+            Assert.DoesNotContain("display:none", locationStep("0"));
+        }
+
+        // A practitioner with no booking hours kept still leads on to the search for a time.
+        [Fact]
+        public void PractitionerWithoutBookingHoursLeadsOnToTheSearch()
+        {
+            string u = Clinic.Unique();
+            int loc = Clinic.Location("Guest " + u), prof = Clinic.Profession("Guest " + u), prac = Clinic.Practitioner(loc, prof), appType = Clinic.AppType(prac, "Visit " + u);
+            Db.Execute("DELETE FROM PracAppBookTime WHERE PracID = @p0", prac);
+
+            Assert.Contains("SelectDateTimeExpandedSearchForm", Site.Visitor().Post("/Mobile/BookNow/SelectPractitioner", Form("LocationID", loc, "ProfessionID", prof,
+                "PractitionerIDs", prac, "AppTypeID", appType, "AppTypeProfessionID", prof, "ConditionHasNotChanged", "False", "ExistingClient", "false")).Body);
+        }
+
         // Class type at the location, options, classes found, confirmation, details with a password, the places
         // booked for the temporary patient, the booking-complete page, the receipt and the activation link.
         [Fact]
