@@ -573,13 +573,14 @@ namespace BookingGateway.Areas.Mobile.Controllers
         [MyAuthorize(Roles = "Client")]
         public ActionResult UpdateAppointmentNote(int ID)
         {
-            if (!((Config)Session["Config"]).LinkedAccounts.Any(a => new ClinicUtility().VerifyClientApp(a.ClientID, ID)))
+            ClinicUtility cu = new ClinicUtility();
+            if (!((Config)Session["Config"]).LinkedAccounts.Any(a => cu.VerifyClientApp(a.ClientID, ID)))
             {
                 return new HttpStatusCodeResult(401, "Unauthorized");
             }
 
             ViewBag.ID = ID;
-            return PartialView("~/Areas/Mobile/Views/Appointment/_UpdateAppointmentNote.cshtml", new ClinicUtility().GetAppointmentNote(ID));
+            return PartialView("~/Areas/Mobile/Views/Appointment/_UpdateAppointmentNote.cshtml", cu.GetAppointmentNote(ID));
         }
 
 
@@ -589,12 +590,13 @@ namespace BookingGateway.Areas.Mobile.Controllers
         [MyAuthorize(Roles = "Client")]
         public JsonResult UpdateAppointmentNote(BookingGateway.Models.AppointmentNote Model)
         {
-            if (!((Config)Session["Config"]).LinkedAccounts.Any(a => new ClinicUtility().VerifyClientApp(a.ClientID, Model.AppointmentID)))
+            ClinicUtility cu = new ClinicUtility();
+            if (!((Config)Session["Config"]).LinkedAccounts.Any(a => cu.VerifyClientApp(a.ClientID, Model.AppointmentID)))
             {
                 return Json(false);
             }
 
-            return Json(new ClinicUtility().SetAppointmentNote(Model));
+            return Json(cu.SetAppointmentNote(Model));
         }
 
         //POST: /Appointment/ChangeApp
